@@ -1,0 +1,7 @@
+/// <summary>
+/// Minimal source contract carrying only an Id. TransformerResolver returns it.
+/// </summary>
+public interface BasicSourceSupport
+{
+	string Id { get; set; }
+}

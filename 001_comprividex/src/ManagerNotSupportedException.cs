@@ -1,0 +1,14 @@
+using System;
+using System.ComponentModel;
+
+[LicenseProvider(typeof(ProductLicenseProvider))]
+public class ManagerNotSupportedException : Exception
+{
+	public ManagerNotSupportedException(string Message)
+        : base(Message)
+    {
+        // Without a valid license, creating this exception throws LicenseException instead.
+        LicenseManager.Validate(typeof(ManagerNotSupportedException));
+		
+	}
+}

@@ -1,0 +1,42 @@
+using System;
+using System.Collections;
+using System.Web;
+using System.Text;
+using System.IO;
+using System.ComponentModel;
+
+namespace com.prividex.compatibility {
+	[LicenseProvider(typeof(com.prividex.utils.ReleaseLicenseProvider))]
+	public class Utils {
+		
+		public Utils() {
+			LicenseManager.Validate(typeof(Utils));
+		}
+		
+		public static string[] splitString(string theString, Char[] separators) {
+			// Empty entries are kept, so two separators in a row give an empty string in the
+			// result.
+			return theString.Split(separators);
+		}
+		
+		public static string urlDecode(string theString) {
+			return HttpUtility.UrlDecode(
+						theString,
+						new UTF8Encoding());
+		}
+		
+		public static void CopyResourceToArrayList(string theString, string theCodefile, ArrayList gTagList, object instance) {
+			// The resource name is built as "Resources." followed by the folder, a slash and the
+			// file name; if no such resource exists the stream is null and the reader cannot be
+			// made.
+			StreamReader sw = new StreamReader(instance.GetType().Module.Assembly.GetManifestResourceStream(("Resources.") + theString + ("/") + theCodefile));
+
+            string line = sw.ReadLine();
+			// Each line is added without its line ending, and the reader is never closed here.
+			while (line != null) {
+				gTagList.Add(line);
+                line = sw.ReadLine();
+			}
+		}
+	}
+}

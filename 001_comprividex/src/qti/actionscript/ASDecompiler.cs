@@ -1,0 +1,10 @@
+namespace com.prividex.qti.actionscript{
+    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.QtiLicenseProvider))]
+    public class ASDecompiler {
+        public ASDecompiler() {
+            // Construction fails with LicenseException unless QtiLicenseProvider grants a license
+            // for this type.
+            System.ComponentModel.LicenseManager.Validate( typeof(ASDecompiler));
+        }
+    }
+}

@@ -1,0 +1,24 @@
+using System.ComponentModel;
+namespace com.prividex.qti
+{
+	/// <summary>
+	/// String value type that checks the license and then calls validate, which accepts every
+	/// value.
+	/// </summary>
+	[System.SerializableAttribute()]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(QtiLicenseProvider))]
+	public class caseType:com.prividex.xml.types.SchemaString
+	{
+		public caseType(string newValue):base(newValue)
+		{
+			System.ComponentModel.LicenseManager.Validate(typeof(caseType));
+			// Virtual call from the constructor; an override runs before its subclass constructor
+			// body.
+			this.validate();
+		}
+		
+		public virtual void  validate()
+		{
+		}
+	}
+}

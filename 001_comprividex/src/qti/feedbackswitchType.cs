@@ -1,0 +1,24 @@
+using System.ComponentModel;
+namespace com.prividex.qti
+{
+	/// <summary>
+	/// String value type that checks the license and then calls validate, which accepts every
+	/// value.
+	/// </summary>
+	[System.SerializableAttribute()]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(QtiLicenseProvider))]
+	public class feedbackswitchType:com.prividex.xml.types.SchemaString
+	{		
+		public feedbackswitchType(string newValue):base(newValue)
+		{
+			System.ComponentModel.LicenseManager.Validate(typeof(feedbackswitchType));
+			// Virtual call from the constructor; an override runs before its own subclass
+			// constructor body.
+			this.validate();
+		}
+		
+		public  virtual void  validate()
+		{
+		}
+	}
+}

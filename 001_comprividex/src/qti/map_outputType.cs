@@ -1,0 +1,44 @@
+using System;
+using System.Xml;
+using System.ComponentModel;
+using com.prividex.xml.types;
+using com.prividex.xml;
+using com.prividex.xml.binding;
+using com.prividex.xml.mapping;
+	
+namespace com.prividex.qti
+{
+/*
+ * map_outputType xml element
+ */
+[Serializable]
+[LicenseProvider(typeof(QtiLicenseProvider))]
+public  class map_outputType : com.prividex.qti.parsing.Pmap_outputType
+{
+
+	/// <summary>
+	/// Licence is checked on every construction path after the base constructor has wrapped the
+	/// node or document.
+	/// </summary>
+	public map_outputType() {
+LicenseManager.Validate(typeof(map_outputType));
+}
+	
+		
+	public map_outputType(map_outputType node) : base(node)  {
+LicenseManager.Validate(typeof(map_outputType));
+}
+	
+		
+	public map_outputType(XmlNode node) : base(node) {
+LicenseManager.Validate(typeof(map_outputType));
+}
+	
+		
+	public map_outputType(XmlDocument doc) : base(doc) {
+LicenseManager.Validate(typeof(map_outputType));
+}
+	
+
+}
+}

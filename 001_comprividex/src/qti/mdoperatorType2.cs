@@ -1,0 +1,20 @@
+using System;
+using SchemaString = com.prividex.xml.types.SchemaString;
+
+namespace com.prividex.qti
+{
+    [System.Serializable, System.ComponentModel.LicenseProviderAttribute(typeof(com.prividex.LicenseManager.ELicenseProvider))]
+    public class mdoperatorType2:com.prividex.xml.types.SchemaString
+	{
+		public mdoperatorType2(System.String newValue):base(newValue)
+		{
+			System.ComponentModel.LicenseManager.Validate(typeof(mdoperatorType2));
+			// Called after the licence check; it accepts every value because it has no body.
+			validate();
+		}
+		
+		public virtual void  validate()
+		{
+		}
+	}
+}

@@ -1,0 +1,23 @@
+using System;
+using System.ComponentModel;
+using BHf33xBmb744O29Lf5;
+using FlashGateway.io;
+namespace com.prividex.qti.parsing{
+[System.Serializable
+][LicenseProvider(typeof(Provider)),
+]public class PspaceType2 : com.prividex.xml.types.SchemaString{
+public PspaceType2(String newValue):base(newValue)
+	{
+            // Licensing is checked before the value is stored or validated.
+            LicenseManager.Validate(typeof(PspaceType2));
+            SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
+
+		// No restriction is applied because validate() is empty.
+		validate();
+	}
+
+	public virtual void  validate()
+	{
+	}
+}
+}

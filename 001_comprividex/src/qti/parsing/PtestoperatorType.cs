@@ -1,0 +1,20 @@
+using System;
+using SchemaString = com.prividex.xml.types.SchemaString;
+
+namespace com.prividex.qti.parsing
+{
+    [System.Serializable, System.ComponentModel.LicenseProviderAttribute(typeof(com.prividex.LicenseManager.ELicenseProvider))]
+    public class PtestoperatorType:com.prividex.xml.types.SchemaString
+	{
+		public PtestoperatorType(System.String newValue):base(newValue)
+		{
+			System.ComponentModel.LicenseManager.Validate(typeof(PtestoperatorType));
+			// Called after the licence check; it accepts every value because it has no body.
+			validate();
+		}
+		
+		public virtual void  validate()
+		{
+		}
+	}
+}

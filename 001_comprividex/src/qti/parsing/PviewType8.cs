@@ -1,0 +1,18 @@
+using System;
+using System.ComponentModel;
+namespace com.prividex.qti.parsing
+{
+	[Serializable]
+	[LicenseProvider(typeof(LicenseProvider))]
+	public class PviewType8 : com.prividex.xml.types.SchemaString {
+		public PviewType8(string newValue):base(newValue){
+			LicenseManager.Validate(typeof(PviewType8));
+			initInstance();
+			// validate runs after initInstance, so a subclass override can use initialised state.
+			// Here it checks nothing.
+			validate();
+		}
+		public virtual void validate (){
+		}
+	}
+}

@@ -1,0 +1,24 @@
+using System;
+using System.ComponentModel;
+using BHf33xBmb744O29Lf5;
+using FlashGateway.io;
+namespace com.prividex.qti{
+[System.Serializable
+][LicenseProvider(typeof(Provider)),
+]public class rcardinalityType3 : com.prividex.xml.types.SchemaString{
+public rcardinalityType3(String newValue):base(newValue)
+	{
+            // The licence check runs before validate(), so an unlicensed caller never reaches
+            // value checking.
+            LicenseManager.Validate(typeof(rcardinalityType3));
+            SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
+
+		// validate() is empty, so any string, including an empty one, is accepted.
+		validate();
+	}
+
+	public virtual void  validate()
+	{
+	}
+}
+}

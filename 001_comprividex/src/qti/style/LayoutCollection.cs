@@ -1,0 +1,833 @@
+namespace com.prividex.qti.style
+{
+	using System;
+	using System.Collections;
+	using System.Text;
+	using com.prividex.qti.handlers.interfaces;
+	using com.prividex.compatibility;
+	using com.prividex.compatibility.text;
+	using com.prividex.flash;
+	using com.prividex.flash.text;
+	using com.prividex.utils;
+	using com.prividex.utils.file;
+	
+	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	public class LayoutCollection
+	{
+		public virtual string Language
+		{
+			get
+			{
+				return VISjLv5iX;
+			}
+			
+		}
+		public virtual string View
+		{
+			get
+			{
+				return A1rGpycFU;
+			}
+			
+		}
+		public virtual string TempDirectory
+		{
+			get
+			{
+				return KrFWpj58V;
+			}
+			
+		}
+		public virtual FileArchive FileArchive
+		{
+			get
+			{
+				return aGC8mV94Y;
+			}
+			
+		}
+		public virtual ImageCache ImageCache
+		{
+			get
+			{
+				return D7msHojjM;
+			}
+			
+		}
+		public virtual System.String ResponseID
+		{
+			get
+			{
+				return QltY3LvWL;
+			}
+			
+			set
+			{
+				QltY3LvWL = value;
+			}
+			
+		}
+		public virtual System.String ResponseType
+		{
+			get
+			{
+				return vktBv2YyS;
+			}
+			
+			set
+			{
+				vktBv2YyS = value;
+			}
+			
+		}
+		public virtual System.String Cardinality
+		{
+			get
+			{
+				return jvTJVkQRS;
+			}
+			
+			set
+			{
+				jvTJVkQRS = value;
+			}
+			
+		}
+		public virtual System.String RenderType
+		{
+			get
+			{
+				return YQK722WCo;
+			}
+			
+			set
+			{
+				YQK722WCo = value;
+				// Changing the render type starts fresh sprite lists, so references gathered under
+				// the previous render type never carry over.
+				gxv5EF5fZ = new System.Collections.ArrayList();
+				ah = new System.Collections.ArrayList();
+			}
+			
+		}
+		public virtual render_fibType Render_Fib
+		{
+			get
+			{
+				return YPbP7fE05;
+			}
+			
+			set
+			{
+				YPbP7fE05 = value;
+			}
+			
+		}
+		public virtual System.Collections.ArrayList SpriteRefs
+		{
+			get
+			{
+				// Returns a copy, so callers can't add to or reorder the live list; use
+				// addSpriteReference, which keeps both lists index-aligned.
+				return new ArrayList(gxv5EF5fZ);
+			}
+			
+		}
+		public virtual System.Collections.ArrayList SpriteRefsIDs
+		{
+			get
+			{
+				return new ArrayList(ah);
+			}
+			
+		}
+		public virtual bool FirstBackButton
+		{
+			get
+			{
+				return cB72uOW6l;
+			}
+			
+		}
+		public virtual System.Collections.ArrayList TagList
+		{
+			get
+			{
+				return p2QXF4Vmc;
+			}
+			
+		}
+		public virtual System.String Tags
+		{
+			get
+			{
+				// Concatenates every tag in insertion order with no separator; an empty list gives
+				// an empty string.
+				System.Text.StringBuilder sb = new System.Text.StringBuilder();
+				for (int i = 0; i < p2QXF4Vmc.Count; i++)
+					sb.Append(p2QXF4Vmc[i]);
+				return sb.ToString();
+			}
+			
+		}
+		public virtual System.String PreloadTags
+		{
+			get
+			{
+				System.Text.StringBuilder sb = new System.Text.StringBuilder();
+				for (int i = 0; i < DSg97g5yi.Count; i++)
+					sb.Append(DSg97g5yi[i]);
+				return sb.ToString();
+			}
+			
+		}
+		public virtual ResourceCounter ResourceCounter
+		{
+			get
+			{
+				return gpac4akXu;
+			}
+			
+		}
+		public virtual FontLoader FontTracker
+		{
+			get
+			{
+				return iiH6f6KJX;
+			}
+			
+		}
+		public virtual ImageIndex ImageTracker
+		{
+			get
+			{
+				return REuFGJf8Y;
+			}
+			
+		}
+		public virtual Rectangle CurrentArea
+		{
+			get
+			{
+				// Top of the area stack; throws when no area has been pushed, so call pushCanvas
+				// or pushCurrentArea first.
+				return (Rectangle) Nsbo4rbwH[Nsbo4rbwH.Count - 1];
+			}
+			
+		}
+		public virtual Rectangle Canvas
+		{
+			get
+			{
+				// Top of the canvas stack; like CurrentArea it throws when the stack is empty.
+				return (Rectangle) VivkuGnnI[VivkuGnnI.Count - 1];
+			}
+			
+		}
+		internal System.String KrFWpj58V;
+		internal StyleBank ag;
+        internal FontLoader iiH6f6KJX;
+        internal ImageIndex REuFGJf8Y;
+        internal ImageCache D7msHojjM;
+        internal ResourceCounter gpac4akXu;
+		internal SupportClass.HashSetSupport y7DRiVPGV;
+        internal System.Collections.ArrayList DSg97g5yi;
+        internal System.Collections.ArrayList p2QXF4Vmc;
+        internal FileArchive aGC8mV94Y;
+        internal System.Collections.ArrayList VivkuGnnI;
+        internal System.Collections.ArrayList Nsbo4rbwH;
+        internal System.String QltY3LvWL;
+        internal System.String vktBv2YyS;
+        internal System.String jvTJVkQRS;
+        internal System.String YQK722WCo;
+        internal render_fibType YPbP7fE05;
+        internal System.String A1rGpycFU;
+        internal System.String VISjLv5iX;
+        internal System.Collections.ArrayList gxv5EF5fZ;
+        internal System.Collections.ArrayList ah;
+        internal bool cB72uOW6l;
+        internal System.Collections.ArrayList JYaHUKPqr;
+        internal CompoundTextObject IQw4XbAbp;
+        internal int KeFpleKtJ;
+        internal int HTCmJ0ags;
+        private int a3vhib3h9;
+		
+		public LayoutCollection()
+		{
+			System.ComponentModel.LicenseManager.Validate(typeof (com.prividex.qti.style.LayoutCollection));
+SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
+			cB72uOW6l = true;
+			JYaHUKPqr = new System.Collections.ArrayList();
+			// Default cap for isMaxItems; setMaxItems replaces it.
+			KeFpleKtJ = 1000000;
+			ag = new StyleBank();
+			gpac4akXu = new ResourceCounter();
+			DSg97g5yi = new System.Collections.ArrayList();
+			p2QXF4Vmc = new System.Collections.ArrayList();
+			Nsbo4rbwH = new System.Collections.ArrayList();
+			VivkuGnnI = new System.Collections.ArrayList();
+			y7DRiVPGV = new SupportClass.HashSetSupport();
+		}
+		
+		/// <summary>
+		/// Must run before anything that uses the image cache, fonts, image index or view, since
+		/// those fields stay null until here.
+		/// </summary>
+		public virtual void  initialise(FileArchive docBase, System.String theView, System.String theLanguage, System.String temp, System.String fontFile)
+		{
+			KrFWpj58V = temp;
+			aGC8mV94Y = docBase;
+			D7msHojjM = new ImageCache(aGC8mV94Y, KrFWpj58V);
+            iiH6f6KJX = new FontLoader(fontFile);
+            // The image index writes into the same tag list that Tags and addTag use, so its
+            // output is interleaved with them in call order.
+            REuFGJf8Y = new ImageIndex(gpac4akXu, p2QXF4Vmc, 20, D7msHojjM);
+            A1rGpycFU = theView;
+            VISjLv5iX = theLanguage;
+		}
+		
+		public virtual void  removeLanguage()
+		{
+			ag.exitLastStyle();
+		}
+		
+		public virtual void  addLanguage(System.String newDefaultLanguage, System.String nameForStyle)
+		{
+			System.Collections.Hashtable hashTable = new System.Collections.Hashtable();
+			hashTable[@"s"] = newDefaultLanguage;
+			ag.addSingleStyle(nameForStyle, hashTable);
+			try
+			{
+				// Failure to enter the style is swallowed; the style is still registered, and
+				// removeLanguage will still exit the last style entered.
+				ag.enterStyle(nameForStyle);
+			}
+			catch (System.Exception e)
+			{
+			}
+		}
+		
+		public virtual void  removeControls()
+		{
+			ag.exitLastStyle();
+		}
+		
+		/// <summary>
+		/// Two passes: switches from controls with no view or view "Item" are read first, then
+		/// controls whose view matches the current view overwrite them, so view-specific settings
+		/// win regardless of array order. Within a pass, a later control overrides an earlier one.
+		/// </summary>
+		public virtual void  addControls(ControlInterface[] theControls, System.String nameForStyle)
+		{
+			System.String solutionswitch = null;
+			System.String hintswitch = null;
+			System.String feedbackswitch = null;
+			
+			for (int i = 0; i < theControls.Length; i++)
+			{
+				if (theControls[i].getviewCount() < 1 || theControls[i].getviewString().ToUpper().Equals("Item".ToUpper()))
+				{
+					if (theControls[i].gethintswitchCount() > 0)
+						hintswitch = theControls[i].gethintswitchString();
+					if (theControls[i].getsolutionswitchCount() > 0)
+						solutionswitch = theControls[i].getsolutionswitchString();
+					if (theControls[i].getfeedbackswitchCount() > 0)
+						feedbackswitch = theControls[i].getfeedbackswitchString();
+				}
+			}
+			for (int i = 0; i < theControls.Length; i++)
+			{
+				if (theControls[i].getviewCount() > 0 && theControls[i].getviewString().ToUpper().Equals(A1rGpycFU.ToUpper()))
+				{
+					if (theControls[i].gethintswitchCount() > 0)
+						hintswitch = theControls[i].gethintswitchString();
+					if (theControls[i].getsolutionswitchCount() > 0)
+						solutionswitch = theControls[i].getsolutionswitchString();
+					if (theControls[i].getfeedbackswitchCount() > 0)
+						feedbackswitch = theControls[i].getfeedbackswitchString();
+				}
+			}
+			System.Collections.Hashtable hashTable = new System.Collections.Hashtable();
+			// Only switches that were actually found become style entries, so unset ones fall
+			// through to enclosing styles.
+			if (solutionswitch != null)
+				hashTable["solutionswitch"] = solutionswitch;
+			if (hintswitch != null)
+				hashTable["hintswitch"] = hintswitch;
+			if (feedbackswitch != null)
+				hashTable["feedbackswitch"] = feedbackswitch;
+			
+			ag.addSingleStyle(nameForStyle, hashTable);
+			try
+			{
+				ag.enterStyle(nameForStyle);
+			}
+			catch (System.Exception e)
+			{
+			}
+		}
+		
+		public virtual void  addSpriteReference(System.String spriteRef, System.String spriteRefID)
+		{
+			gxv5EF5fZ.Add(spriteRef);
+			ah.Add(spriteRefID);
+		}
+		
+		public virtual void  setFirstBackButtonFalse()
+		{
+			cB72uOW6l = false;
+		}
+		
+		public virtual void  addTag(System.String theTag)
+		{
+			p2QXF4Vmc.Add(theTag);
+		}
+		
+		public virtual void  addTags(System.Collections.ArrayList theTags)
+		{
+			p2QXF4Vmc.AddRange(theTags);
+		}
+		
+		public virtual void  addPreloadTag(System.String theTag)
+		{
+			DSg97g5yi.Add(theTag);
+		}
+		
+		public virtual void  addPreloadTags(System.Collections.ArrayList theTags)
+		{
+			DSg97g5yi.AddRange(theTags);
+		}
+		
+		public virtual void  printTags()
+		{
+			for (int i = 0; i < p2QXF4Vmc.Count; i++)
+				System.Console.Out.WriteLine(p2QXF4Vmc[i]);
+		}
+		
+		public virtual void  moveTagsToPreload()
+		{
+			// Current tags go in front of any existing preload tags, keeping their order, and the
+			// main list is left empty.
+			DSg97g5yi.InsertRange(0, p2QXF4Vmc);
+			p2QXF4Vmc.Clear();
+		}
+		
+		public virtual void  incCode(System.String codefile)
+		{
+			// Each code file is copied at most once; a failed load is still marked as done and is
+			// not retried.
+			if (!y7DRiVPGV.Contains(codefile))
+			{
+				y7DRiVPGV.Add(codefile);
+				try
+				{
+					Utils.CopyResourceToArrayList("Flaunt.css.code.", codefile, p2QXF4Vmc, this);
+				}
+				catch (System.Exception e)
+				{
+					System.Console.Out.WriteLine("EXCEPTION loading CSS Code from: " + codefile);
+					SupportClass.WriteStackTrace(e, System.Console.Error);
+				}
+				
+			}
+		}
+		
+		public virtual int newID()
+		{
+			return gpac4akXu.newID();
+		}
+		
+		public virtual int newIDFromTop()
+		{
+			return gpac4akXu.newIDFromTop();
+		}
+		
+		public virtual void  addStyles()
+		{
+			System.Collections.ArrayList styleSheets = aGC8mV94Y.getFilesFromDirectory("css", ".css");
+			for (int i = 0; i < styleSheets.Count; i++)
+			{
+				try
+				{
+					ag.addStyles(aGC8mV94Y.getInputStream((System.String) styleSheets[i]));
+				}
+				catch (System.IO.IOException e2)
+				{
+					throw new LayoutException("Stylesheet " + styleSheets[i] + " not present in fileArchive");
+				}
+				catch (StyleUnspecifiedException e3)
+				{
+					throw new LayoutException("Malformed stylesheet - " + e3.Message);
+				}
+			}
+		}
+		
+		public virtual void  enterStyle(System.String theString)
+		{
+			// Entry splits on spaces, but exit splits on commas; exitStyle pops one style per
+			// comma-separated token without checking its name.
+			SupportClass.Tokenizer st = new SupportClass.Tokenizer(theString, " ", false);
+			
+			while (st.HasMoreTokens())
+			{
+				System.String token = st.NextToken();
+				ag.enterStyle(token);
+			}
+		}
+		
+		public virtual void  exitStyle(System.String theString)
+		{
+			SupportClass.Tokenizer st = new SupportClass.Tokenizer(theString, ",", false);
+			
+			while (st.HasMoreTokens())
+			{
+				System.String token = st.NextToken();
+				ag.exitLastStyle();
+			}
+		}
+		
+		public virtual System.String getCurrentValue(System.String elementName)
+		{
+			try
+			{
+				return ag.getCurrentValue(elementName);
+			}
+			catch (StyleUnspecifiedException sue)
+			{
+				throw new LayoutException("Malformed stylesheet - Unable to get value for " + elementName);
+			}
+		}
+		
+		/// <summary>
+		/// Falls back to the backup key only when the first key is unspecified; the error names the
+		/// first key.
+		/// </summary>
+		public virtual System.String getCurrentValue(System.String elementName, System.String backup)
+		{
+			try
+			{
+				return ag.getCurrentValue(elementName);
+			}
+			catch (StyleUnspecifiedException sue)
+			{
+				try
+				{
+					return ag.getCurrentValue(backup);
+				}
+				catch (StyleUnspecifiedException s)
+				{
+					throw new LayoutException("Malformed stylesheet - Unable to get value for " + elementName);
+				}
+			}
+		}
+		
+		public virtual void  pushReferenceBank(referenceType newBank)
+		{
+			JYaHUKPqr.Add(newBank);
+		}
+		
+		public virtual void  popReferenceBank()
+		{
+			JYaHUKPqr.RemoveAt(JYaHUKPqr.Count - 1);
+		}
+		
+		/// <summary>
+		/// Searches from the most recently pushed bank down, so inner banks shadow outer ones; null
+		/// entries are skipped.
+		/// </summary>
+		public virtual Referenceable getReference(System.String reference)
+		{
+			int top = JYaHUKPqr.Count;
+			for (int r = top - 1; r >= 0; r--)
+			{
+				if (JYaHUKPqr[r] != null && ((referenceType) JYaHUKPqr[r]).getReferencedMat(reference) != null)
+					return ((referenceType) JYaHUKPqr[r]).getReferencedMat(reference);
+			}
+			throw new LayoutException("Reference not found " + reference);
+		}
+		
+		public virtual void  pushCanvas(Rectangle canvasRectangle)
+		{
+			// Both stacks get copies, so later changes to the current area never alter the canvas
+			// bounds or the caller's rectangle.
+			VivkuGnnI.Add(new Rectangle(canvasRectangle));
+			pushCurrentArea(new Rectangle(canvasRectangle));
+		}
+		
+		public virtual void  pushCurrentArea(Rectangle newCurrentArea)
+		{
+			// Any open text flow is closed before a new area begins, so text never continues
+			// across areas.
+			if (Nsbo4rbwH.Count > 0)
+				closeTextObject();
+			Nsbo4rbwH.Add(new Rectangle(newCurrentArea));
+		}
+		
+		public virtual void  popCurrentArea()
+		{
+			closeTextObject();
+			Nsbo4rbwH.RemoveAt(Nsbo4rbwH.Count - 1);
+		}
+		public virtual void  popCurrentAreaWithMove()
+		{
+			// Carries the inner area's lowest point out to the enclosing area, so following
+			// content starts below what was placed inside.
+			double ld = CurrentArea.LowestPoint;
+			popCurrentArea();
+			CurrentArea.LowestPoint = ld;
+		}
+		
+		public virtual void  popCanvas()
+		{
+			popCurrentArea();
+			VivkuGnnI.RemoveAt(VivkuGnnI.Count - 1);
+		}
+		
+		public virtual void  resetCurrentArea()
+		{
+			((Rectangle) Nsbo4rbwH[Nsbo4rbwH.Count - 1]).resetLowestPoint();
+		}
+			/// <summary>
+			/// Builds a canvas from the style values pushType+Left, Width, RightMargin, Top, Height
+			/// and BottomMargin; each missing or non-integer value is ignored. Left and Top are
+			/// relative to the canvas, not the current area. Example: canvas X 100, Left "20",
+			/// Width "300", RightMargin "10" gives x 120, width 290.
+			/// </summary>
+			public virtual void  pushCanvasFromRef(System.String pushType)
+		{
+			double cx = CurrentArea.X;
+			try
+			{
+				cx = Canvas.X + System.Int32.Parse(getCurrentValue(pushType + "Left"));
+			}
+			catch (System.Exception e)
+			{
+			}
+			
+			// Default width runs from cx to the current area's right edge.
+			double cw = CurrentArea.Width + CurrentArea.X - cx;
+			try
+			{
+				cw = System.Int32.Parse(getCurrentValue(pushType + "Width"));
+			}
+			catch (System.Exception e)
+			{
+			}
+			
+			try
+			{
+				cw -= System.Int32.Parse(getCurrentValue(pushType + "RightMargin"));
+			}
+			catch (System.Exception e)
+			{
+			}
+			
+			
+			// Default height is the space left below the lowest point of the current area.
+			double ch = CurrentArea.Height - (CurrentArea.LowestPoint - CurrentArea.Y);
+			double cy = CurrentArea.LowestPoint;
+			try
+			{
+				cy = Canvas.Y + System.Int32.Parse(getCurrentValue(pushType + "Top"));
+				// An explicit top makes the height reach the canvas bottom unless Height overrides
+				// it below.
+				ch = Canvas.Height + Canvas.Y - cy;
+			}
+			catch (System.Exception e)
+			{
+			}
+			
+			try
+			{
+				ch = System.Int32.Parse(getCurrentValue(pushType + "Height"));
+			}
+			catch (System.Exception e)
+			{
+			}
+			
+			try
+			{
+				ch -= System.Int32.Parse(getCurrentValue(pushType + "BottomMargin"));
+			}
+			catch (System.Exception e)
+			{
+			}
+			
+			pushCanvas(new Rectangle(cx, cy, cw, ch));
+		}
+		
+		
+		/// <summary>
+		/// True as soon as any one of the six offset values parses as an integer.
+		/// </summary>
+		public virtual bool offsetExists(System.String pushType)
+		{
+				try {
+					System.Int32.Parse(getCurrentValue(pushType + "Left"));
+					return true;
+				} catch(System.Exception e) { }
+				try {
+					System.Int32.Parse(getCurrentValue(pushType + "Width"));
+					return true;
+				} catch(System.Exception e) { }
+				try {
+					System.Int32.Parse(getCurrentValue(pushType + "RightMargin"));
+					return true;
+				} catch(System.Exception e) { }
+				try {
+					System.Int32.Parse(getCurrentValue(pushType + "Top"));
+					return true;
+				} catch(System.Exception e) { }
+				try {
+					System.Int32.Parse(getCurrentValue(pushType + "Height"));
+					return true;
+				} catch(System.Exception e) { }
+				try {
+					System.Int32.Parse(getCurrentValue(pushType + "BottomMargin"));
+					return true;
+				} catch(System.Exception e) { }
+				
+			return false;
+		}
+		
+		/// <summary>
+		/// Unlike pushCanvasFromRef, offsets here are relative to the current area. Example: area X
+		/// 50, width 400, Left "30" gives x 80, width 370; an explicit Width then replaces that.
+		/// </summary>
+		public virtual void  pushCurrentAreaFromRef(System.String pushType)
+		{
+			double cx = CurrentArea.X;
+			double cy = CurrentArea.LowestPoint;
+			double cw = CurrentArea.Width;
+			double ch = CurrentArea.Height - (CurrentArea.LowestPoint - CurrentArea.Y);
+			
+			try
+			{
+				cx += System.Int32.Parse(getCurrentValue(pushType + "Left"));
+				cw = CurrentArea.X + CurrentArea.Width - cx;
+			}
+			catch (System.Exception e)
+			{
+			}
+			
+			try
+			{
+				cy = CurrentArea.Y + System.Int32.Parse(getCurrentValue(pushType + "Top"));
+			}
+			catch (System.Exception e)
+			{
+			}
+			
+			try
+			{
+				cw = System.Int32.Parse(getCurrentValue(pushType + "Width"));
+			}
+			catch (System.Exception e)
+			{
+			}
+			
+			try
+			{
+				ch = System.Int32.Parse(getCurrentValue(pushType + "Height"));
+			}
+			catch (System.Exception e)
+			{
+			}
+			
+			pushCurrentArea(new Rectangle(cx, cy, cw, ch));
+		}
+		
+		public virtual CompoundTextObject addTextFormats(System.Collections.ArrayList textFormats, double lineSpacing, double xCoord, double yCoord, double width)
+		{
+			CompoundTextObject ret = null;
+			// Only the call that creates the text object returns it; later calls append to it and
+			// return null.
+			if (IQw4XbAbp == null)
+			{
+				IQw4XbAbp = new CompoundTextObject(xCoord, yCoord, width, CurrentArea.UsedRectangle, lineSpacing);
+				ret = IQw4XbAbp;
+			}
+			IQw4XbAbp.addTextFormats(textFormats, iiH6f6KJX);
+			CurrentArea.LowestPoint = IQw4XbAbp.LowestPoint;
+			CurrentArea.UsedRectangle = IQw4XbAbp.UsedRectangle;
+			return ret;
+		}
+		
+		public virtual void  closeTextObject()
+		{
+			try
+			{
+				// The empty-stack case is caught so this can run before any area exists; only the
+				// index exception is caught.
+				CurrentArea.UsedRectangle = null;
+			}
+			catch (System.IndexOutOfRangeException ie)
+			{
+			}
+			IQw4XbAbp = null;
+		}
+
+		public virtual Rectangle getPlacement(System.String alignment, bool isBackground, double width, double height, System.String x0string, System.String y0string)
+		{
+				com.prividex.utils.Rectangle thisCurrentArea, thisCanvas;
+				double x0;
+				thisCurrentArea = CurrentArea;
+				thisCanvas = Canvas;
+				Rectangle r = thisCurrentArea.UsedRectangle;
+				// Right-aligned items sit beside the previous used block when it is tall enough
+				// and the width left fits; they are bottom-aligned to that block.
+				if (r != null && r.Height >= height && thisCurrentArea.Width - r.Width >= width && alignment.ToUpper().Equals("Right".ToUpper())) {
+					// right-aligned, placed to the right of the previous object
+					double x = thisCurrentArea.X + r.Width;
+					double y = r.Y + r.Height - height;  // bottom of r
+					closeTextObject();
+					// The used block widens to cover the new item, so a later right item lines up
+					// after it.
+					thisCurrentArea.UsedRectangle = new Rectangle (r.X, r.Y, r.Width + width, r.Height);
+					return new Rectangle (x, y, width, height);
+				} else {
+					if (alignment.ToUpper().Equals("Left".ToUpper()))   x0 = thisCurrentArea.X;
+					else if (alignment.ToUpper().Equals("Right".ToUpper())) x0 = thisCurrentArea.X + thisCurrentArea.Width - width;
+					else x0 = thisCurrentArea.X + (thisCurrentArea.Width - width)/2;
+					// An explicit x replaces the alignment result and is measured from the canvas
+					// edge; a non-integer string throws.
+					if (x0string != null) x0 = thisCanvas.X + System.Int32.Parse(x0string);
+				}
+				
+				
+				double y0 = thisCurrentArea.LowestPoint;
+				if (y0string != null) y0 = thisCanvas.Y + System.Int32.Parse(y0string);
+				// Backgrounds don't advance the flow or close open text; other items push the
+				// lowest point to their bottom edge.
+				if (!isBackground) {
+					closeTextObject();
+					if(alignment.ToUpper().Equals("Left".ToUpper())) thisCurrentArea.UsedRectangle = new Rectangle(x0, y0, width, height);
+					thisCurrentArea.LowestPoint = y0 + height;
+				}
+			return new Rectangle(x0, y0, width, height);
+		}
+		
+		public virtual void  setMaxItems(int maxItemNumber)
+		{
+			KeFpleKtJ = maxItemNumber;
+		}
+		
+		public virtual bool isMaxItems()
+		{
+			// Counts every call, so each call uses up one item; true once calls exceed the cap,
+			// e.g. cap 2 turns true on the third call.
+			HTCmJ0ags++;
+			if (HTCmJ0ags > KeFpleKtJ)
+				return true;
+			return false;
+		}
+		
+		public virtual int getSCORMPageID(int increase)
+		{
+			// Returns the ID before adding the increase; with increase 0 it only reads. Example:
+			// counter 0, increase 3 returns 0 and leaves 3.
+			a3vhib3h9 = a3vhib3h9 + increase;
+			return a3vhib3h9 - increase;
+		}
+	}
+}

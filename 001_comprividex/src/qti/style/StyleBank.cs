@@ -1,0 +1,124 @@
+using System;
+using System.Collections;
+using System.IO;
+using com.prividex.qti.style.schema;
+namespace com.prividex.qti.style
+{
+    /// <summary>
+    /// Maps each style id to a Hashtable of property name to value. currentStyles is the stack of
+    /// entered style ids, with the last entry winning.
+    /// </summary>
+    [Serializable]
+    public class StyleBank : Hashtable
+    {
+        internal ArrayList currentStyles;
+        public StyleBank()
+        {
+            this.currentStyles = new ArrayList();
+        }
+        public StyleBank(Stream xmlInstance)
+        {
+            this.currentStyles = new ArrayList();
+            addStyles(xmlInstance);
+        }
+        /// <summary>
+        /// Adds every style in the sheet. A later pair with the same name in one style overwrites
+        /// the earlier one. An id already in the bank stops the load with an exception, leaving the
+        /// styles read before it in place.
+        /// </summary>
+        public virtual void addStyles(Stream xmlInstance)
+        {
+            cqstyle1p0Doc expr_22 = new cqstyle1p0Doc();
+            cascadingstylesType cascadingstylesType = new cascadingstylesType(expr_22.load(xmlInstance));
+            int num = cascadingstylesType.getstyleCount();
+            int i = 0;
+            while (i < num)
+            {
+                styleType styleAt = cascadingstylesType.getstyleAt(i);
+                int pairCount = styleAt.getpairCount();
+                Hashtable hashtable = new Hashtable();
+                int j = 0;
+                while (j < pairCount)
+                {
+                    pairType pairAt = styleAt.getpairAt(j);
+                    pairAt.getname().asString();
+                    hashtable[pairAt.getname().asString()] = pairAt.getvalue().asString();
+                    j++;
+                }
+                if (base.ContainsKey(styleAt.getid().asString()))
+                    throw new StyleUnspecifiedException(StringTable.Get(212242) + styleAt.getid().asString() + StringTable.Get(212262));
+                base[styleAt.getid().asString()] = hashtable;
+                i++;
+            }
+        }
+        /// <summary>
+        /// Unlike addStyles, this replaces an existing entry with the same id without complaint.
+        /// </summary>
+        public virtual void addSingleStyle(string theIdentifier, Hashtable theHashMap)
+        {
+            base[theIdentifier] = theHashMap;
+        }
+        /// <summary>
+        /// Searches from the top of the stack down and returns the first style that defines
+        /// elementName. For a stack [base, quiz], a value in quiz wins over one in base. Null
+        /// entries are skipped. Any cast or lookup failure is swallowed and ends in the same
+        /// exception as "not found".
+        /// </summary>
+        public virtual string getValue(ArrayList styles, string elementName)
+        {
+            try
+            {
+                int count = styles.Count;
+                for (int i = count - 1; i > -1; i--)
+                {
+                    if (styles[i] != null)
+                    {
+                        Hashtable hashtable = (Hashtable)this[(object)styles[i]];
+                        string text = (string)hashtable[(object)elementName];
+                        if (text != null)
+                        {
+                            return text;
+                        }
+                    }
+                }
+            }
+            catch (Exception)
+            {
+            }
+
+            // An empty list makes styles[Count - 1] throw an ArgumentOutOfRangeException here
+            // instead of the style exception.
+            throw new StyleUnspecifiedException(StringTable.Get(212372) + elementName + StringTable.Get(212400) + styles[styles.Count - 1]);
+        }
+        public virtual string getCurrentValue(string elementName)
+        {
+            string value = this.getValue(this.currentStyles, elementName);
+            // A value equal to the sentinel text, compared case-insensitively, is treated as
+            // explicitly unspecified.
+            if (value == null || value.ToUpper().Equals(StringTable.Get(212494).ToUpper()))
+            {
+                throw new StyleUnspecifiedException(StringTable.Get(212506) + elementName + StringTable.Get(212534));
+            }
+            return value;
+        }
+        /// <summary>
+        /// Only ids already in the bank may be pushed, so the stack never holds unknown ids.
+        /// </summary>
+        public virtual void enterStyle(string aStyle)
+        {
+            if (base[aStyle] != null)
+            {
+                this.currentStyles.Add(aStyle);
+                return;
+            }
+            throw new LayoutException(StringTable.Get(212588) + aStyle + StringTable.Get(212616));
+        }
+        /// <summary>
+        /// Throws on an empty stack. Calls must pair with enterStyle.
+        /// </summary>
+        public virtual void exitLastStyle()
+        {
+            this.currentStyles.RemoveAt(this.currentStyles.Count - 1);
+        }
+    }
+}

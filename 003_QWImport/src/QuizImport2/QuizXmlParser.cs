@@ -1,0 +1,624 @@
+using System;
+using System.Collections;
+using System.Xml;
+using System.Xml.XPath;
+using System.Windows.Forms;
+using TELRELOR;
+namespace QuizImport2
+{
+	/// <summary>
+	/// Each constructor in this file checks the license first, so a failed check stops construction
+	/// with a LicenseException.
+	/// </summary>
+	[System.ComponentModel.LicenseProvider(typeof(Licensing.DecryptingLicenseProvider))]
+	internal class QuizXmlParser
+	{
+		#region Local Variables
+
+		/// <summary>
+		/// Instance state, unlike the lookup tables below.
+		/// </summary>
+		private ArrayList					_oWarnList = new ArrayList();
+		
+		/// <summary>
+		/// These tables are static and shared by every parser instance. AssignXMLHashes replaces
+		/// them for each record, and the Create methods read them afterwards.
+		/// </summary>
+		private static Hashtable			_hashLabels		= new Hashtable();
+		private static Hashtable			_hashCorrectAnswer = new Hashtable();
+		private static Hashtable			_hashChoices	= new Hashtable();
+		private static Hashtable			allExcel		= new Hashtable();
+		private static Hashtable			_hashMultiValue	= new Hashtable();
+		private static Hashtable			_hashExplanation= new Hashtable();
+		/// <summary>
+		/// Used to trim titles, labels and answer text. Only spaces, line feeds and carriage
+		/// returns are removed, not tabs.
+		/// </summary>
+		private static char[] delimiterChars = { ' ', '\n', '\r'};
+		#endregion
+
+		public QuizXmlParser()
+		{
+			// Throws when the license does not validate, so no parser is created.
+			System.ComponentModel.LicenseManager.Validate(typeof(QuizXmlParser));
+		}
+
+		#region Public methods
+
+		/// <summary>
+		/// Transforms the XML document into a Quiz object whose questions
+		/// are gathered in a single section.
+		/// </summary>
+		/// <param name="document">XML document to transform.</param>
+		/// <returns>Quiz Object</returns>
+		public Quiz ParseQuiz(XmlDocument document)
+		{
+			// The quiz is created before any checks, so a failure below still returns an empty
+			// quiz that has no section.
+			Quiz objQuiz = new Quiz();
+			Question_Section section = new Question_Section();
+			XmlNodeList oRecords = null;
+                
+			try
+			{
+				// A null document or a missing record list is logged, not thrown, and the caller
+				// gets the empty quiz.
+				if (document == null)
+				{
+					throw new Exception(global::Resources.StringTable.GI4DSKjtA(1758));
+				}
+
+				// Retrieve the records with each question.
+				oRecords = document.SelectNodes(global::Resources.StringTable.GI4DSKjtA(1810));
+	
+				if (oRecords == null)
+				{
+					throw new Exception(global::Resources.StringTable.GI4DSKjtA(1838));
+				}
+			}
+			catch(Exception e)
+			{
+				ExceptionLog.vHandleException(e);
+				// Returning here skips adding the section, so an early failure gives a quiz with
+				// no section at all.
+				return objQuiz;
+			}
+
+			// Each record has its own try block. A bad record is logged and skipped, and the
+			// records after it are still imported.
+			foreach (XmlNode oRecord in oRecords)
+			{
+				try
+				{
+					// Retrieves each field within it's own child node.
+					XmlNode oFields				= oRecord.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(1900));
+					String strTitle				= "";
+					String strType				= XmlAttributes.XmlAttributeReader.GetAttribute(oFields, global::Resources.StringTable.GI4DSKjtA(1916));
+					XmlNode oTitleNode			= oRecord.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(1930));
+					if(oTitleNode != null)
+					{
+						// The record title comes first. The field title is appended after a
+						// separator only when the record title is not empty.
+						strTitle = oTitleNode.InnerText.Trim(delimiterChars);
+						oTitleNode = null;
+					}
+					if (oFields != null)
+						oTitleNode = oFields.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(1948));
+					if(oTitleNode != null)
+					{
+						if(strTitle.Length > 0)
+							strTitle += global::Resources.StringTable.GI4DSKjtA(1966);
+						strTitle +=oTitleNode.InnerText.Trim(delimiterChars);
+					}
+
+					// Locate the XML nodes that denote whether something is a label, choice,
+					// or answer and put them into a collection.
+					XmlNodeList oFieldCollection	= null;
+					XmlNodeList oSiteFieldCollection = null;
+					if (oFields != null)
+						oFieldCollection			= oFields.SelectNodes(global::Resources.StringTable.GI4DSKjtA(1976));
+					if (oRecord != null)
+						oSiteFieldCollection		= oRecord.SelectNodes(global::Resources.StringTable.GI4DSKjtA(1992));
+				
+					// This must run before any Create call. The Create methods read only the
+					// tables this call fills for the current record.
+					AssignXMLHashes(oFieldCollection, oSiteFieldCollection);
+
+					// Create different objects depending on the value of the question type.
+					QuestionBase question;
+					// A null type matches no branch and falls through to the explanation item at
+					// the end.
+					if (strType == global::Resources.StringTable.GI4DSKjtA(2010) // Multiple Response
+						|| strType == global::Resources.StringTable.GI4DSKjtA(2018))
+					{
+						question	= CreatePartialQuestion(strTitle);
+						section.AddQuestion(question);
+					}
+					else if (strType == global::Resources.StringTable.GI4DSKjtA(2038)) // Fill in the blanks
+					{
+						question	= CreatePartialCreditQuestion(strTitle);
+						section.AddQuestion(question);
+					}
+					else if (strType == global::Resources.StringTable.GI4DSKjtA(2048) // Multiple Choice
+						|| strType == global::Resources.StringTable.GI4DSKjtA(2056) // Image/Hot Spot
+						|| strType == global::Resources.StringTable.GI4DSKjtA(2076))
+					{
+						question	= CreateMultipleChoiceQuestion(strTitle);
+						section.AddQuestion(question);
+					}
+					else if (strType == global::Resources.StringTable.GI4DSKjtA(2084)) // True/False
+					{
+						question	= CreateTrueFalseQuestion(strTitle);
+						section.AddQuestion(question);
+					}
+					else if (strType == global::Resources.StringTable.GI4DSKjtA(2092)) // Essay
+					{
+						question	= CreateParagraphQuestion(strTitle);
+						section.AddQuestion(question);
+					}
+					else if (strType == global::Resources.StringTable.GI4DSKjtA(2106)) // Short Answer
+					{
+						question	= CreateShortAnswerQuestion(strTitle);
+						section.AddQuestion(question);
+					}
+					else if (strType == global::Resources.StringTable.GI4DSKjtA(2114) // Category/Ordering
+						|| strType == global::Resources.StringTable.GI4DSKjtA(2124))
+					{
+						question	= CreateMatchQuestion_MultipleChoice(strTitle);
+						section.AddQuestion(question);
+					}
+					else if (strType == global::Resources.StringTable.GI4DSKjtA(2134)) // Matching
+					{
+						question	= CreateMatchQuestion_MultipleChoice2(strTitle);
+						section.AddQuestion(question);
+					}
+					else if (strType == global::Resources.StringTable.GI4DSKjtA(2144)) // Lecture Notes/Help
+					{
+						question	= CreateReadOnly(strTitle);
+						section.AddQuestion(question);
+					}
+					else
+					{
+						// Deal with some times when the question format was not well.
+						question	= CreateMatchQuestion_Section(strTitle, strType);
+						section.AddQuestion(question);
+					}
+
+				}
+				catch (Exception e)
+				{
+					ExceptionLog.vHandleException(e);
+				}
+			}
+
+			// Add it to the Quiz Object
+			objQuiz.AddQuestion(section);
+
+			// Return the answer
+			return objQuiz;
+		}
+
+		#endregion 
+
+		#region Private methods
+
+		/// <summary>
+		/// Turns skipped question string into a Read-Only Question.
+		/// </summary>
+		private QuestionBase CreateReadOnly(String strStem)
+		{
+			// Only the stem is added. The field tables are ignored here.
+			Question_Explanation returnValue = new Question_Explanation();
+			
+			try
+			{
+				// Add Title
+				returnValue.AddQuestionText(strStem);
+
+			}
+			catch(Exception  e)
+			{
+				ExceptionLog.vHandleException(e);
+			}
+
+			return returnValue;
+		}
+ 
+		/// <summary>
+		/// Turns uncategorized items into explanation items
+		/// </summary>
+		private QuestionBase CreateMatchQuestion_Section(String strStem, String type)
+		{
+			Question_Explanation returnValue = new Question_Explanation();
+			
+			try
+			{
+				// Add Title
+				returnValue.AddTitle(global::Resources.StringTable.GI4DSKjtA(2156));
+
+				// Add Question Text
+				returnValue.AddQuestionText(string.Format(global::Resources.StringTable.GI4DSKjtA(2192), type, strStem));
+			}
+			catch(Exception  e)
+			{
+				ExceptionLog.vHandleException(e);
+			}
+
+			return returnValue;
+		}
+		
+		/// <summary>
+		/// Turns match questions into category segment
+		/// </summary>
+		private QuestionBase CreateMatchQuestion_MultipleChoice(String strStem)
+		{
+			// Hides the class field; here the only split character is a double quote.
+			char[] delimiterChars = { '"'};
+			// Returns a nested section with one multiple choice question per multi-value field,
+			// not a single question.
+			Question_Section returnValue = new Question_Section();
+			
+			try
+			{
+				// Hashtable order is unspecified, so the generated questions can come out in any
+				// order.
+				System.Collections.IDictionaryEnumerator myEnumerator = _hashMultiValue.GetEnumerator();
+				while(myEnumerator.MoveNext())
+				{
+					int intIsCorrect				= 0;
+					String strCorrect			="";
+					Question_MultipleChoice question = new Question_MultipleChoice();
+
+					//Add the match label
+					if (_hashExplanation != null && _hashExplanation.ContainsKey(myEnumerator.Key) && _hashExplanation[myEnumerator.Key] != null)
+						question.AddQuestionText(strStem + global::Resources.StringTable.GI4DSKjtA(2502) + _hashExplanation[myEnumerator.Key].ToString());
+					else
+						question.AddQuestionText(strStem);
+
+
+					//Flag the correct option																		
+					string[] strArray = QuizUtilities.ParseHelpers.SplitNonEmpty(allExcel[myEnumerator.Key].ToString(), delimiterChars);
+					// A field is flagged correct only when its choice value parses to a positive
+					// integer. The last quoted piece of its feedback text is then the answer.
+					if ((strArray != null)
+						&& (strArray.Length > 0)
+						&& (_hashChoices.ContainsKey(myEnumerator.Key))
+						&& (_hashChoices[myEnumerator.Key] != null)
+						&& QuizUtilities.ParseHelpers.TryParseInt(_hashChoices[myEnumerator.Key].ToString(), out intIsCorrect)
+						&& intIsCorrect > 0)
+					{
+						// The answer is trimmed, but the choice text is not. A choice with leading
+						// or trailing spaces never matches.
+						strCorrect = strArray[strArray.Length - 1].Trim();
+					}
+					//Add Choices
+					foreach (Object o in ((ArrayList)myEnumerator.Value))
+					{
+						if(strCorrect==o.ToString())
+							question.AddAnswerChoice(o.ToString(), "", true);
+						else
+							question.AddAnswerChoice(o.ToString(), "", false);
+					}
+					returnValue.AddQuestion(question);
+				}
+
+			}
+			catch(Exception  e)
+			{
+				ExceptionLog.vHandleException(e);
+			}
+
+			return returnValue;
+		}
+
+		/// <summary>
+		/// Turns match questions into single multiple choice question
+		/// </summary>
+		private QuestionBase CreateMatchQuestion_MultipleChoice2(String strStem)
+		{
+			// Hides the class field; here the only split character is a double quote.
+			char[] delimiterChars = { '"'};
+			String correct					= "";
+			int intIsCorrect				= 0;
+			Question_MultipleChoice returnValue = new Question_MultipleChoice();
+			
+			try
+			{
+				//Add the base stem or review question
+				returnValue.AddQuestionText(strStem);
+
+				//Add the correct answer option
+				foreach (System.Collections.DictionaryEntry entry in allExcel)
+				{
+					// allExcel only has keys whose feedback node existed, so fields without
+					// feedback are never considered.
+					string[] oExcel = QuizUtilities.ParseHelpers.SplitNonEmpty(entry.Value.ToString(), delimiterChars);
+						
+					if ((oExcel != null) 
+						&& (oExcel.Length > 0) 
+						&& (_hashChoices.ContainsKey(entry.Key))
+						&& (_hashChoices[entry.Key] != null)
+						&& QuizUtilities.ParseHelpers.TryParseInt(_hashChoices[entry.Key].ToString(), out intIsCorrect) 
+						&& intIsCorrect > 0)
+					{
+						// When several fields qualify, the one seen last in unspecified Hashtable
+						// order wins.
+						correct						= oExcel[oExcel.Length-1].Trim();
+					}
+				}
+				
+				//Add Choices
+				System.Collections.IDictionaryEnumerator myEnumerator = _hashMultiValue.GetEnumerator();
+				// The choices from all multi-value fields are merged into this one question.
+				while ( myEnumerator.MoveNext() )
+				{
+					ArrayList currentArray		= (ArrayList) myEnumerator.Value;
+
+					foreach (Object o in currentArray)
+					{
+						if(o.ToString() == correct)
+							returnValue.AddAnswerChoice(o.ToString(), "", true);
+						else
+							returnValue.AddAnswerChoice(o.ToString(), "", false);
+					}
+				}
+			
+			}
+			catch(Exception  e)
+			{
+				ExceptionLog.vHandleException(e);
+			}
+
+			return returnValue;
+		}
+
+		/// <summary>
+		/// Turns match questions into Short Answer Questions
+		/// </summary>
+		private QuestionBase CreateShortAnswerQuestion(String strStem)
+		{
+			Question_ShortAnswer returnValue = new Question_ShortAnswer();
+			
+			try
+			{
+				// Add Title
+				returnValue.AddQuestionText(strStem);
+
+				// Add answers
+                char[] delimiterChars = { '"' };
+                int intIsCorrect;
+
+                // Each correct field adds one accepted answer with its answer text.
+                foreach (System.Collections.DictionaryEntry entry in allExcel)
+				{
+					String[] oExcel			= QuizUtilities.ParseHelpers.SplitNonEmpty(entry.Value.ToString(), delimiterChars);
+					// Unlike the matching methods, this does not check for a null choice value. A
+					// null one throws, and the rest of the answers are lost.
+					if ((oExcel != null) 
+						&& (oExcel.Length > 0) 
+						&& (_hashChoices.ContainsKey(entry.Key))
+						&& QuizUtilities.ParseHelpers.TryParseInt(_hashChoices[entry.Key].ToString(), out intIsCorrect)
+						&& intIsCorrect > 0)
+					{
+						returnValue.AddCorrectAnswer(oExcel[oExcel.Length - 1], _hashCorrectAnswer[entry.Key].ToString());
+					}
+				}
+
+			}
+			catch(Exception  e)
+			{
+				ExceptionLog.vHandleException(e);
+			}
+
+			return returnValue;
+		}
+
+		/// <summary>
+		/// Turns match questions into Paragraph Question
+		/// </summary>
+		private QuestionBase CreateParagraphQuestion(String strStem)
+		{
+			Question_Paragraph returnValue = new Question_Paragraph();
+			
+			returnValue.AddQuestionText(strStem);
+
+			return returnValue;
+		}
+
+		/// <summary>
+		/// Turns fill question into a partial credit question with a single choice
+		/// </summary>
+		private QuestionBase CreatePartialCreditQuestion(String strStem)
+		{
+			// This cast is valid because CreatePartialQuestion always builds a
+			// Question_PartialCredit.
+			Question_PartialCredit returnValue = (Question_PartialCredit) CreatePartialQuestion(strStem);
+
+			// Must modify number of maximum choices instead of using the count of total wizard answers.
+			returnValue.SetMaximumChoices(1);
+
+			return returnValue;
+		}
+
+		/// <summary>
+		/// Turns an array list of xml nodes into a hash of xml nodes
+		/// </summary>
+		private static void AssignXMLHashes(XmlNodeList oFieldCollection, XmlNodeList oSiteFieldCollection) 
+		{
+				// Keys are cut at the first space so that site-field keys match the label keys.
+				char[] keyDelimiters = { ' ' };
+
+			try
+			{
+				// New tables are made before the null check, so a record with no fields leaves
+				// them empty, and no data from the previous record remains.
+				_hashLabels				= new Hashtable();
+				_hashChoices			= new Hashtable();
+				_hashCorrectAnswer		= new Hashtable();
+				allExcel			= new Hashtable();
+				_hashMultiValue			= new Hashtable();
+				_hashExplanation		= new Hashtable();
+
+				//This collection is the XML Node elements used for the items in the question
+				if(oFieldCollection == null)
+					return;
+				
+				foreach (XmlNode node in oFieldCollection)
+				{
+					// Hashtable.Add throws on a duplicate or null key. The catch below then ends
+					// the fill, keeping only the entries added so far.
+					_hashLabels.Add(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2534)), node.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(2542)).InnerText.Trim(delimiterChars));
+											
+					//Add multiple values to field
+					XmlNodeList listNodes		= node.SelectNodes(global::Resources.StringTable.GI4DSKjtA(2560));
+                    if (listNodes != null)
+                    {
+                        ArrayList  mlist = new ArrayList();
+                        foreach (XmlNode nodelist in listNodes)
+                        {
+                            mlist.Add(nodelist.InnerText);
+                        }
+
+                        // The list is stored even when empty, so a field with no list items still
+                        // adds an empty choice group.
+                        _hashMultiValue.Add(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2576)), mlist);
+                        XmlNode codeNode         = node.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(2584));
+                        if (codeNode != null)
+                            _hashExplanation.Add(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2602)), codeNode.InnerText.Trim(delimiterChars));
+                    }
+				}
+					
+				if(oSiteFieldCollection == null)
+					return;
+
+				foreach (XmlNode node in oSiteFieldCollection)
+				{
+					// Takes the first space-separated token of the attribute. An empty or missing
+					// attribute throws here and ends the fill.
+					_hashChoices.Add(
+                        QuizUtilities.ParseHelpers.SplitNonEmpty(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2610)), keyDelimiters)[0], 
+                                     XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2618)));
+
+                    // A missing answer node throws a NullReferenceException on InnerText, which
+                    // stops the rest of the site fields.
+                    _hashCorrectAnswer.Add(QuizUtilities.ParseHelpers.SplitNonEmpty(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2632)), keyDelimiters)[0], node.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(2640)).InnerText.Trim(delimiterChars));
+					XmlNode feedNode			= node.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(2658));
+					// Feedback is optional. Only fields that have it take part in the
+					// quoted-answer lookups.
+					if (feedNode != null)
+                        allExcel.Add(QuizUtilities.ParseHelpers.SplitNonEmpty(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2680)), keyDelimiters)[0], feedNode.InnerText);
+				}
+                
+			}
+			catch(Exception e)
+			{
+				ExceptionLog.vHandleException(e);
+			}
+		
+		}
+
+		/// <summary>
+		/// Creates an object of type Question_PartialCredit.
+		/// </summary>
+		private QuestionBase CreatePartialQuestion(String strStem)
+		{
+			Question_PartialCredit returnValue = new Question_PartialCredit();
+			
+			returnValue.AddQuestionText(strStem);
+
+			// Allows every label to be chosen unless the caller lowers the limit.
+			returnValue.SetMaximumChoices(_hashLabels.Count);
+	
+			//Adding answers to the question
+			int correct		= 0;
+			foreach (System.Collections.DictionaryEntry entry in _hashLabels)
+			{
+                // The parsed choice value becomes the credit for that answer. A missing or
+                // non-numeric value gives zero credit.
+                if (_hashChoices.ContainsKey(entry.Key) && QuizUtilities.ParseHelpers.TryParseInt(_hashChoices[entry.Key].ToString(), out correct))
+					returnValue.AddAnswerChoice(entry.Value.ToString(), new decimal(correct));
+				else
+					returnValue.AddAnswerChoice(entry.Value.ToString(), new decimal(0));
+			}
+
+			return returnValue;
+		}
+		
+		/// <summary>
+		/// Turns T/F questions into TrueFalse questions
+		/// </summary>
+		private QuestionBase CreateTrueFalseQuestion(String strStem)
+		{
+			Question_TrueFalse returnValue = new Question_TrueFalse();
+			
+			// Add Title
+			returnValue.AddQuestionText(strStem);
+
+			// Stays false unless a correct field's label starts with one of the two prefixes
+			// below.
+			bool answer				= false;
+			foreach (System.Collections.DictionaryEntry entry in _hashChoices)
+			{
+				int isCorrectAnswer;
+				// The parse result is ignored. A failed parse leaves zero, which counts as not
+				// correct.
+				QuizUtilities.ParseHelpers.TryParseInt(entry.Value.ToString(), out isCorrectAnswer);
+				if (isCorrectAnswer > 0) 
+					if ((_hashLabels[entry.Key].ToString().Trim().StartsWith(global::Resources.StringTable.GI4DSKjtA(2510)))||(_hashLabels[entry.Key].ToString().Trim().StartsWith(global::Resources.StringTable.GI4DSKjtA(2516))))
+							answer					= true;
+			}
+
+			returnValue.SetCorrectValue(answer);
+
+			// Set local variables
+			String right = "";
+			String wrong = "";
+			
+			// Adding extra feedback stuff					
+			foreach (System.Collections.DictionaryEntry entry in _hashLabels)
+			{
+				// Only one right and one wrong feedback are kept, and when several labels match,
+				// the last one seen wins.
+				if ((entry.Value.ToString().Trim().StartsWith(global::Resources.StringTable.GI4DSKjtA(2522)))||(entry.Value.ToString().Trim().StartsWith(global::Resources.StringTable.GI4DSKjtA(2528))))
+					right				= _hashCorrectAnswer[entry.Key].ToString();
+				else
+					wrong				= _hashCorrectAnswer[entry.Key].ToString();
+			}
+			returnValue.SetAnswerFeedbacks(right, wrong);
+
+			return returnValue;
+		}
+
+		/// <summary>
+		/// Turns multiple choice questions into MultipleChoice questions
+		/// </summary>
+		private QuestionBase CreateMultipleChoiceQuestion(String strStem)
+		{
+			Question_MultipleChoice returnValue = new Question_MultipleChoice();
+			
+			// Set local variables
+			bool right;
+			
+			// Add Title
+			returnValue.AddQuestionText(strStem);
+					
+			foreach (System.Collections.DictionaryEntry entry in _hashLabels)
+			{
+				right					= false;
+				if (_hashChoices.ContainsKey(entry.Key))
+				{
+					int isCorrectAnswer		= 0;
+					QuizUtilities.ParseHelpers.TryParseInt(_hashChoices[entry.Key].ToString(), out isCorrectAnswer);
+					if (isCorrectAnswer > 0) right			= true;
+				}
+				// A label with no matching answer text throws here, and ParseQuiz then drops the
+				// whole record.
+				returnValue.AddAnswerChoice(entry.Value.ToString(), _hashCorrectAnswer[entry.Key].ToString(), right);
+			}
+
+			return returnValue;
+		}
+		#endregion
+
+	}
+}

@@ -1,0 +1,454 @@
+namespace QuizImport3
+{
+    using Licensing;
+    using TELRELOR;
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.ComponentModel;
+    using System.Windows.Forms;
+    using System.Xml;
+    using Resources;
+    using QuizUtilities;
+    using XmlAttributes;
+
+    [LicenseProvider(typeof(DecryptingLicenseProvider))]
+    internal class QuizXmlParser
+    {
+        #region Fields
+        private ArrayList items;
+        private ArrayList answerTexts;
+        private ArrayList correctFlags;
+        private ArrayList answerFeedback;
+
+        private static char[] TrimChars;
+        #endregion
+
+        #region Methods
+
+        /// <summary>
+        /// Counts the true entries in correctFlags. Every entry is expected to be a boxed bool, and
+        /// any other type fails the cast.
+        /// </summary>
+        public int CountCorrectFlags()
+        {
+            int num = 0;
+            foreach (object response in (IEnumerable) this.correctFlags)
+            {
+                if ((bool) response)
+                {
+                    num++;
+                }
+            }
+            return num;
+        }
+
+        public Quiz ParseQuiz(XmlDocument document)
+        {
+            Quiz quiz = new Quiz();
+            Question_Section section = new Question_Section();
+            try
+            {
+                if (document == null)
+                {
+                    throw new Exception(StringTable.GI4DSKjtA(2718));
+                }
+                XmlNodeList list = document.SelectNodes(StringTable.GI4DSKjtA(2784));
+                if (list == null)
+                {
+                    throw new Exception(StringTable.GI4DSKjtA(2814));
+                }
+                foreach (XmlNode node in list)
+                {
+                    string type = XmlAttributeReader.GetAttribute(node, StringTable.GI4DSKjtA(2876));
+                    if ((type != StringTable.GI4DSKjtA(2888)) && (type != StringTable.GI4DSKjtA(2902)))
+                    {
+                        // Only questions that are not of the two matching types reach here;
+                        // ReadAnswerOptions refills answerTexts, answerFeedback and correctFlags
+                        // together, so all three share the same index for the same option.
+                        this.answerTexts = ReadAnswerOptions(node.SelectNodes(StringTable.GI4DSKjtA(2922)), out this.answerFeedback, out this.correctFlags);
+                    }
+                    else
+                    {
+                        // Matching questions refill only answerTexts. answerFeedback and
+                        // correctFlags keep whatever the previous question or the constructor left
+                        // in them.
+                        this.answerTexts = ReadMatchingPairs(node.SelectNodes(StringTable.GI4DSKjtA(2938)));
+                    }
+                    // This default object is replaced in every case that is handled. For types
+                    // that are not handled it is thrown away.
+                    QuestionBase base2 = new Question_TrueFalse();
+                    string str2;
+                    if ((str2 = type) != null)
+                    {
+                        // The lookup table is built once, on the first question whose type
+                        // attribute is present, and is then reused for every later document.
+                        if (QuestionTypeLookup.ad == null)
+                        {
+                            Dictionary<string, int> dictionary = new Dictionary<string, int>(9) {
+                                { StringTable.GI4DSKjtA(2964), 0 },
+                                { StringTable.GI4DSKjtA(2990), 1 },
+                                { StringTable.GI4DSKjtA(3012), 2 },
+                                { StringTable.GI4DSKjtA(3038), 3 },
+                                { StringTable.GI4DSKjtA(3052), 4 },
+                                { StringTable.GI4DSKjtA(3072), 5 },
+                                { StringTable.GI4DSKjtA(3086), 6 },
+                                { StringTable.GI4DSKjtA(3100), 7 }
+                            };
+                            dictionary.Add(StringTable.GI4DSKjtA(3122), 8);
+                            QuestionTypeLookup.ad = dictionary;
+                        }
+                        int num2;
+                        // A type that is not in the table, or a type that maps to 5, adds nothing
+                        // to the section. The node is skipped without any error.
+                        if (QuestionTypeLookup.ad.TryGetValue(str2, out num2))
+                        {
+                            switch (num2)
+                            {
+                                case 0:
+                                    // CountCorrectFlags reads the flags that ReadAnswerOptions
+                                    // just stored for this node. When more than one option has a
+                                    // positive score, the node is read again with
+                                    // ReadPartialCreditOptions, which replaces all three lists
+                                    // before CreatePartialCredit runs.
+                                    if (this.CountCorrectFlags() > 1)
+                                    {
+                                        this.answerTexts = ReadPartialCreditOptions(node.SelectNodes(StringTable.GI4DSKjtA(3148)), out this.answerFeedback, out this.correctFlags);
+                                        base2 = this.CreatePartialCredit(node);
+                                        section.AddQuestion((Question_PartialCredit) base2);
+                                        break;
+                                    }
+                                    base2 = this.CreateMultipleChoice(node);
+                                    section.AddQuestion((Question_MultipleChoice) base2);
+                                    break;
+
+                                case 1:
+                                    base2 = this.CreateTrueFalse(node);
+                                    section.AddQuestion((Question_TrueFalse) base2);
+                                    break;
+
+                                case 2:
+                                case 7:
+                                    base2 = this.CreateShortAnswer(node);
+                                    section.AddQuestion((Question_ShortAnswer) base2);
+                                    break;
+
+                                case 3:
+                                case 4:
+                                    base2 = this.CreateMatching(node);
+                                    section.AddQuestion((Question_Matching) base2);
+                                    break;
+
+                                case 6:
+                                    base2 = this.CreateParagraph(node);
+                                    section.AddQuestion((Question_Paragraph) base2);
+                                    break;
+
+                                case 8:
+                                    base2 = this.CreateExplanation(node);
+                                    section.AddQuestion((Question_ShortAnswer) base2);
+                                    break;
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception exception)
+            {
+                ExceptionLog.vHandleException(exception);
+            }
+            // The section is added even when it is empty, for example when the document is null or
+            // has no matching nodes.
+            quiz.AddQuestion(section);
+            return quiz;
+        }
+
+        private void AddTitleAndText(XmlNode node, QuestionBase question)
+        {
+            question.AddTitle(GetTitle(node));
+            question.AddQuestionText(GetQuestionText(node));
+        }
+
+        private Question_Paragraph CreateParagraph(XmlNode node)
+        {
+            Question_Paragraph question = new Question_Paragraph();
+            this.AddTitleAndText(node, question);
+            return question;
+        }
+
+        private Question_Matching CreateMatching(XmlNode node)
+        {
+            Question_Matching question = new Question_Matching();
+            this.AddTitleAndText(node, question);
+            // Each entry is expected to split into at least two non-empty parts on '='. Any part
+            // after the second is ignored. A pair text that contains '=' itself moves the split
+            // point and changes both halves.
+            char[] separator = new char[] { '=' };
+            foreach (string str in this.answerTexts)
+            {
+                string[] strArray = ParseHelpers.SplitNonEmpty(str, separator);
+                // An entry with fewer than two parts throws an IndexOutOfRangeException here.
+                // ParseQuiz catches it, and the loop stops.
+                question.AddMatchingPair(strArray[0].Trim(), strArray[1].Trim());
+            }
+            return question;
+        }
+
+        private QuestionBase CreateShortAnswer(XmlNode XMLnode)
+        {
+            Question_ShortAnswer answer = new Question_ShortAnswer();
+            this.AddTitleAndText(XMLnode, answer);
+            for (int i = 0; i < this.answerTexts.Count; i++)
+            {
+                // answerFeedback must have at least as many entries as answerTexts. This holds
+                // because ReadAnswerOptions adds to both lists in the same loop.
+                answer.AddCorrectAnswer((string) this.answerTexts[i], (string) this.answerFeedback[i]);
+            }
+            return answer;
+        }
+
+        private QuestionBase CreateTrueFalse(XmlNode node)
+        {
+            Question_TrueFalse question = new Question_TrueFalse();
+            this.AddTitleAndText(node, question);
+            return question;
+        }
+
+        private QuestionBase CreateMultipleChoice(XmlNode node)
+        {
+            Question_MultipleChoice question = new Question_MultipleChoice();
+            this.AddTitleAndText(node, question);
+            for (int i = 0; i < this.answerTexts.Count; i++)
+            {
+                // The three lists are read by the same index, so they must have equal lengths.
+                // ReadAnswerOptions keeps them in step as long as no option throws in the middle
+                // of being added.
+                question.AddAnswerChoice((string) this.answerTexts[i], (string) this.answerFeedback[i], (bool) this.correctFlags[i]);
+            }
+            return question;
+        }
+
+        private QuestionBase CreateMultipleResponse(XmlNode node)
+        {
+            Question_MultipleResponse question = new Question_MultipleResponse();
+            this.AddTitleAndText(node, question);
+            for (int i = 0; i < this.answerTexts.Count; i++)
+            {
+                question.AddAnswerChoice((string) this.answerTexts[i], (string) this.answerFeedback[i], (bool) this.correctFlags[i]);
+            }
+            return question;
+        }
+
+        private QuestionBase CreatePartialCredit(XmlNode node)
+        {
+            Question_PartialCredit question = new Question_PartialCredit();
+            this.AddTitleAndText(node, question);
+            // The maximum number of choices is the number of options, so every option may be
+            // chosen.
+            question.SetMaximumChoices(this.answerTexts.Count);
+            char[] separator = new char[] { '=' };
+            foreach (string str in this.answerTexts)
+            {
+                string[] strArray = ParseHelpers.SplitNonEmpty(str, separator);
+                // decimal.Parse uses the current culture. A score that was written with a
+                // different decimal separator can fail to parse or can parse to a different value.
+                decimal num = decimal.Parse(strArray[1].Trim());
+                question.AddAnswerChoice(strArray[0].Trim(), num);
+            }
+            return question;
+        }
+
+        private QuestionBase CreateExplanation(XmlNode node)
+        {
+            Question_Explanation question = new Question_Explanation();
+            this.AddTitleAndText(node, question);
+            return question;
+        }
+
+        private static string GetTitle(XmlNode Answer_Node)
+        {
+            if (Answer_Node == null)
+            {
+                return "";
+            }
+            // A missing title node gives an empty string instead of null, so AddTitle never
+            // receives null from here.
+            XmlNode node = Answer_Node.SelectSingleNode(StringTable.GI4DSKjtA(3164));
+            if (node != null)
+            {
+                return node.InnerText;
+            }
+            return "";
+        }
+
+        private static string GetQuestionText(XmlNode questionNode)
+        {
+            try
+            {
+                if (questionNode == null)
+                {
+                    // Unlike GetTitle, this returns null for a null node, and it also returns null
+                    // on failure or when the node is not found.
+                    return null;
+                }
+                // Two different child paths are checked for a marker attribute. If either one
+                // matches, the question text is taken from the alternate node rather than the
+                // default node.
+                if ((XmlAttributeReader.GetAttribute(questionNode.SelectSingleNode(StringTable.GI4DSKjtA(3186)), StringTable.GI4DSKjtA(3214)) == StringTable.GI4DSKjtA(3230)) ||
+                    (XmlAttributeReader.GetAttribute(questionNode.SelectSingleNode(StringTable.GI4DSKjtA(3242)), StringTable.GI4DSKjtA(3270)) == StringTable.GI4DSKjtA(3286)))
+                {
+                    XmlNode node = questionNode.SelectSingleNode(StringTable.GI4DSKjtA(3306));
+                    if (node != null)
+                    {
+                        return node.InnerText;
+                    }
+                }
+                else
+                {
+                    XmlNode node2 = questionNode.SelectSingleNode(StringTable.GI4DSKjtA(3344));
+                    if (node2 != null)
+                    {
+                        return node2.InnerText;
+                    }
+                }
+            }
+            catch (Exception exception)
+            {
+                ExceptionLog.vHandleException(exception);
+            }
+            return null;
+        }
+
+        private static ArrayList ReadAnswerOptions(XmlNodeList opts, out ArrayList correctans, out ArrayList BooleanArray)
+        {
+            ArrayList list = new ArrayList();
+            correctans = new ArrayList();
+            BooleanArray = new ArrayList();
+            try
+            {
+                if (opts == null)
+                {
+                    throw new Exception(StringTable.GI4DSKjtA(3382));
+                }
+                foreach (XmlNode node in opts)
+                {
+                    // If a child node is missing, SelectSingleNode returns null and the
+                    // dereference throws. The catch then ends the loop, and the lists keep only
+                    // the options read so far, still of equal length.
+                    list.Add(node.SelectSingleNode(StringTable.GI4DSKjtA(3428)).InnerText.Trim(TrimChars));
+                    correctans.Add(node.SelectSingleNode(StringTable.GI4DSKjtA(3440)).InnerText.Trim(TrimChars));
+                    // An option counts as correct only when its score is strictly greater than
+                    // zero. A missing attribute reads as 0, so that option is marked not correct.
+                    if (XmlAttributeReader.GetDecimalAttribute(node, StringTable.GI4DSKjtA(3470), new decimal(0)) > new decimal(0))
+                    {
+                        BooleanArray.Add(true);
+                    }
+                    else
+                    {
+                        BooleanArray.Add(false);
+                    }
+                }
+            }
+            catch (Exception exception)
+            {
+                ExceptionLog.vHandleException(exception);
+            }
+            return list;
+        }
+
+        private static ArrayList ReadPartialCreditOptions(XmlNodeList opts, out ArrayList correctans, out ArrayList BooleanArray)
+        {
+            ArrayList list = new ArrayList();
+            correctans = new ArrayList();
+            BooleanArray = new ArrayList();
+            try
+            {
+                if (opts == null)
+                {
+                    throw new Exception(StringTable.GI4DSKjtA(3490));
+                }
+                // flag remains true only while every option's score is zero or greater. A negative
+                // score anywhere turns off the rewrite of the score strings below for the whole
+                // question.
+                bool flag = true;
+                foreach (XmlNode node in opts)
+                {
+                    if (XmlAttributeReader.GetDecimalAttribute(node, StringTable.GI4DSKjtA(3536), new decimal(0)) < new decimal(0))
+                    {
+                        flag = false;
+                    }
+                }
+                foreach (XmlNode node2 in opts)
+                {
+                    string str = node2.SelectSingleNode(StringTable.GI4DSKjtA(3556)).InnerText.Trim(TrimChars);
+                    // The score is converted to a string before it is checked. That string is
+                    // later split on '=' and parsed again with decimal.Parse in
+                    // CreatePartialCredit, so the format used here has to agree with that split
+                    // and parse.
+                    string str2 = XmlAttributeReader.GetDecimalAttribute(node2, StringTable.GI4DSKjtA(3568), new decimal(0)).ToString();
+                    if (str2.StartsWith(StringTable.GI4DSKjtA(3588)) && flag)
+                    {
+                        str2 = StringTable.GI4DSKjtA(3594);
+                    }
+                    // Each entry becomes one combined text-and-score string. CreatePartialCredit
+                    // splits it back into text and score, so answerTexts does not hold plain
+                    // option text for this type.
+                    list.Add(string.Format(StringTable.GI4DSKjtA(3606), str, str2));
+                    correctans.Add(node2.SelectSingleNode(StringTable.GI4DSKjtA(3628)).InnerText.Trim(TrimChars));
+                }
+            }
+            catch (Exception exception)
+            {
+                ExceptionLog.vHandleException(exception);
+            }
+            return list;
+        }
+
+        private static ArrayList ReadMatchingPairs(XmlNodeList opts)
+        {
+            ArrayList list = new ArrayList();
+            try
+            {
+                if (opts == null)
+                {
+                    throw new Exception(StringTable.GI4DSKjtA(3658));
+                }
+                foreach (XmlNode node in opts)
+                {
+                    string str = node.SelectSingleNode(StringTable.GI4DSKjtA(3744)).InnerText.Trim(TrimChars);
+                    string str2 = node.SelectSingleNode(StringTable.GI4DSKjtA(3756)).InnerText.Trim(TrimChars);
+                    list.Add(string.Format(StringTable.GI4DSKjtA(3782), str, str2));
+                }
+                // On success the list is returned from inside the try. After an exception it holds
+                // the pairs read before the failure.
+                return list;
+            }
+            catch (Exception exception)
+            {
+                ExceptionLog.vHandleException(exception);
+            }
+            return list;
+        }
+        #endregion
+        
+        #region Constructors
+        public QuizXmlParser()
+        {
+            // The license is checked before any field is set. If validation fails, the parser is
+            // never constructed.
+            LicenseManager.Validate(typeof(QuizXmlParser));
+            this.items = new ArrayList();
+            this.answerTexts = new ArrayList();
+            this.correctFlags = new ArrayList();
+            this.answerFeedback = new ArrayList();
+        }
+
+        static QuizXmlParser()
+        {
+            // Only spaces, line feeds and carriage returns are trimmed from option text. Tabs and
+            // other whitespace are kept.
+            TrimChars = new char[] { ' ', '\n', '\r' };
+        }
+        #endregion
+    }
+}

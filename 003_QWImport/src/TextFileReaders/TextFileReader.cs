@@ -1,0 +1,31 @@
+using System.IO;
+using hLgQmR7qiCNMGiiGEe;
+
+namespace TextFileReaders
+{
+	/// <summary>
+	/// Construction fails with a LicenseException when the license does not validate.
+	/// </summary>
+	[System.ComponentModel.LicenseProvider(typeof(Licensing.DecryptingLicenseProvider))]
+	internal class TextFileReader : d
+	{
+		public TextFileReader()
+		{
+			System.ComponentModel.LicenseManager.Validate(typeof(TextFileReader));
+		}
+
+		#region Public Methods
+
+		public override string ReadAllText(string path)
+		{
+			// The whole file is read into memory as UTF-8 unless a byte order mark says otherwise.
+			StreamReader reader = File.OpenText(path);
+			string file			= reader.ReadToEnd();
+			reader.Close();
+			return file;
+		}
+
+		#endregion
+	}
+
+}
