@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 
-[LicenseProvider(typeof(ProductLicenseProvider))]
+[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 public class ManagerNotRecognizedException : Exception
 {
     public ManagerNotRecognizedException(string Message) : base(Message)

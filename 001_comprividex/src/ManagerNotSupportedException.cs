@@ -1,7 +1,7 @@
 using System;
 using System.ComponentModel;
 
-[LicenseProvider(typeof(ProductLicenseProvider))]
+[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 public class ManagerNotSupportedException : Exception
 {
 	public ManagerNotSupportedException(string Message)

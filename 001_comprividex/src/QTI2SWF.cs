@@ -1,5 +1,5 @@
 namespace com.prividex {
-	[System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.QtiLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class QTI2SWF {
         public QTI2SWF() {
             // Construction fails with LicenseException unless QtiLicenseProvider grants a license

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Collections;
 
-[LicenseProvider(typeof(ProductLicenseProvider))]
+[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 public class SaxAttributesSupport
 {
     private ArrayList attributes;
@@ -24,7 +24,7 @@ public class SaxAttributesSupport
         attributes = (ArrayList)List.attributes.Clone();
     }
 
-    [LicenseProvider(typeof(ProductLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class Att_Instance
     {
         public string att_URI, att_localName, att_fullName, att_type, att_value;

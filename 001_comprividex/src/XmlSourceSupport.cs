@@ -5,7 +5,7 @@ using System.IO;
 /// <summary>
 /// Each constructor sets exactly one source and leaves the other two null.
 /// </summary>
-[LicenseProvider(typeof(ProductLicenseProvider))]
+[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 public class XmlSourceSupport
 {
     private System.IO.Stream bytes;

@@ -12,7 +12,7 @@ using System.IO;using System.Windows.Forms;using System.Drawing.Design;using Sys
   /// Adds layout and display behaviour to the generated accessors. show() depends on the identifier
   /// that layout() stores.
   /// </summary>
-  [Serializable  ,LicenseProvider(typeof(Licenser))]        public class questvar_createType : Pquestvar_createType {
+  [Serializable  ,LicenseProvider(typeof(global::Licensing.LicenseGuard))]        public class questvar_createType : Pquestvar_createType {
                 /// <summary>
                 /// Set only by layout(). Until layout() has run it is null, and show() then passes
                 /// null to the escaper.

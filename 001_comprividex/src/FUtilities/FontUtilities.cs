@@ -13,7 +13,7 @@ using System.Diagnostics;
 
 namespace FUtilities
 {
-	[LicenseProvider(typeof(FlashCSharp.FlashLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class FontUtilities
 	{
 		/// <summary>

@@ -35,7 +35,7 @@ namespace com
 				/// Binds an ordering element. order_type is required, at most once (min and max
 				/// count 1). class2 and order_extension are optional, at most once each.
 				/// </summary>
-				[Serializable][LicenseProvider(typeof(q))]public class PorderType:XMLNode
+				[Serializable][LicenseProvider(typeof(global::Licensing.LicenseGuard))]public class PorderType:XMLNode
 				{
 					public PorderType():base()
 					{
@@ -260,7 +260,7 @@ namespace com
 				/// A string-valued feedback switch. Its constructor calls validate, which checks
 				/// nothing here, so every string is accepted.
 				/// </summary>
-				[Serializable][LicenseProvider(typeof(q))]public class PfeedbackswitchType2:SchemaString
+				[Serializable][LicenseProvider(typeof(global::Licensing.LicenseGuard))]public class PfeedbackswitchType2:SchemaString
 				{
 					public PfeedbackswitchType2(System.String newValue):base(newValue)
 					{
@@ -294,7 +294,7 @@ namespace com
 				/// and_selection, or_selection and not_selection each report a min and max count of
 				/// 1, so the schema expects every one of them exactly once.
 				/// </summary>
-				[Serializable][LicenseProvider(typeof(q))]public class Pand_selectionType:XMLNode
+				[Serializable][LicenseProvider(typeof(global::Licensing.LicenseGuard))]public class Pand_selectionType:XMLNode
 				{
 					public Pand_selectionType():base()
 					{
@@ -577,7 +577,7 @@ namespace com
 			/// PmatemtextType and hands every geometry and visibility query to the
 			/// HTMLTextFormatWrapper built in layout.
 			/// </summary>
-			[Serializable][LicenseProvider(typeof(q))]public class matbreakType:PmatemtextType, RenderableTextMat
+			[Serializable][LicenseProvider(typeof(global::Licensing.LicenseGuard))]public class matbreakType:PmatemtextType, RenderableTextMat
 			{
 				virtual public System.Collections.ArrayList FlashShow
 				{
@@ -725,7 +725,7 @@ namespace com
 				/// Gathers the show and hide lists of every rubric so they can be passed on as one
 				/// list.
 				/// </summary>
-				[LicenseProvider(typeof(q))]public class RubricHandler
+				[LicenseProvider(typeof(global::Licensing.LicenseGuard))]public class RubricHandler
 				{
 					virtual public System.Collections.ArrayList FlashShow
 					{
@@ -776,7 +776,7 @@ namespace com
 			/// <summary>
 			/// The fill-in-the-blank type value. validate is empty, so any string passes.
 			/// </summary>
-			[Serializable][LicenseProvider(typeof(q))]public class fibtypeType:SchemaString
+			[Serializable][LicenseProvider(typeof(global::Licensing.LicenseGuard))]public class fibtypeType:SchemaString
 			{
 				public fibtypeType(System.String newValue):base(newValue)
 				{
@@ -804,7 +804,7 @@ namespace com
 			/// <summary>
 			/// The feedback type value. validate is empty, so any string is accepted.
 			/// </summary>
-			[Serializable][LicenseProvider(typeof(q))]public class feedbacktypeType:SchemaString
+			[Serializable][LicenseProvider(typeof(global::Licensing.LicenseGuard))]public class feedbacktypeType:SchemaString
 			{
 				public feedbacktypeType(System.String newValue):base(newValue)
 				{

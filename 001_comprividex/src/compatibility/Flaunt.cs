@@ -8,7 +8,7 @@ namespace com.prividex.compatibility
 	/// to construct a SWF package.
 	/// 
 	/// </summary>
-	[System.ComponentModel.LicenseProvider(typeof(com.prividex.LicenseManager.ELicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class Flaunt
 	{
 

@@ -7,7 +7,7 @@ namespace com.prividex.compatibility{
     /// <summary>
     /// Writes still go to the underlying stream when no listeners are registered.
     /// </summary>
-    [LicenseProvider(typeof(mono.MonoLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class QWPrintStream : StreamWriter, StatusMessageEventPublisher{
 
 		private ArrayList listeners;

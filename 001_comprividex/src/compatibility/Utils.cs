@@ -6,7 +6,7 @@ using System.IO;
 using System.ComponentModel;
 
 namespace com.prividex.compatibility {
-	[LicenseProvider(typeof(com.prividex.utils.ReleaseLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class Utils {
 		
 		public Utils() {

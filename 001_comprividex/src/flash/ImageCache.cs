@@ -8,7 +8,7 @@ namespace com.prividex.flash
 	/// Loads each image from the archive once, keyed by its URI, and serves its dimensions, XML and
 	/// export IDs from that entry.
 	/// </summary>
-	[System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class ImageCache
 	{
 		private Hashtable ht;

@@ -3,7 +3,7 @@ using System.Collections;
 using System.ComponentModel;
 
 namespace com.prividex.flash {
-	[LicenseProvider(typeof(com.prividex.utils.ReleaseLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class ImageIndex
 	{
 		private ResourceCounter idCounter;

@@ -11,7 +11,7 @@ using com.anotherbigidea.compatibility;
 using com.anotherbigidea.util;
 namespace com.prividex.flash
 {	
-	[System.ComponentModel.LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class ImageXML
 	{
 		virtual public int[] Dimensions

@@ -5,7 +5,7 @@ namespace com.prividex.flash
 	/// <summary>
 	/// Hands out two id sequences: one counts up from 3001, the other down from 15999.
 	/// </summary>
-	[LicenseProviderAttribute(typeof(com.prividex.licensing.ComponentLicenseProvider))]
+	[LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class ResourceCounter
 	{
 		private int idSet;

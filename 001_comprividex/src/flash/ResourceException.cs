@@ -8,7 +8,7 @@ namespace com.prividex.flash {
     /// Creating this exception checks the licence as well, so raising it without a valid licence
     /// throws LicenseException instead.
     /// </summary>
-    [Serializable, LicenseProvider(typeof(ProductLicenseProvider))]
+    [Serializable, LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class ResourceException : Exception {
         
         public ResourceException()  {

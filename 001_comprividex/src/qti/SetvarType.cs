@@ -21,7 +21,7 @@ namespace com.prividex.qti
 	/// 
 	/// </summary>
     
-    [System.ComponentModel.LicenseProvider(typeof(OfferManager))]
+    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     [Serializable()]
 	public class setvarType:com.prividex.qti.parsing.PsetvarType
 	{

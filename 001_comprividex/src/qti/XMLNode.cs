@@ -8,7 +8,7 @@ using com.prividex.xml.types;
 namespace com.prividex.qti
 {
     [Serializable]
-    [LicenseProvider(typeof(QtiLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public abstract class XMLNode : com.prividex.xml.Node
     {
         protected internal LayoutCollection localLayout;

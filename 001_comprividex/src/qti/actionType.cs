@@ -9,7 +9,7 @@ namespace com.prividex.qti
     /// Schema string type for an action value. The value is checked through validate when it is
     /// built.
     /// </summary>
-    [Serializable()][System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+    [Serializable()][System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class actionType : SchemaString
     {
         public actionType(string newValue)

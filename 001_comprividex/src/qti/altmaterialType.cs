@@ -9,7 +9,7 @@ namespace com.prividex.qti
     /// Each constructor hands its argument to the base class and then validates the licence.
     /// </summary>
     [Serializable]
-    [LicenseProvider(typeof(mono.MonoLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class altmaterialType : PaltmaterialType
     {
         public altmaterialType() {

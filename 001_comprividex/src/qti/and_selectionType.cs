@@ -10,7 +10,7 @@ namespace com.prividex.qti
 	/// XML-bound wrapper for a selection element. Everything comes from the base class except the
 	/// license check in each constructor.
 	/// </summary>
-	[Serializable][System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[Serializable][System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class and_selectionType:com.prividex.qti.parsing.Pand_selectionType
 	{
 		public and_selectionType():base()

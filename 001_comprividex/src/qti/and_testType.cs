@@ -7,7 +7,7 @@ namespace com.prividex.qti
 	/// <summary>
 	/// Concrete and-test condition. All of its XML access comes from Pand_testType.
 	/// </summary>
-	[Serializable()][System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[Serializable()][System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class and_testType:Pand_testType
 	{
 		/// <summary> This constructor creates an empty container node that can hold the data

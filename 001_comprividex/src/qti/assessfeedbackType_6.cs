@@ -23,7 +23,7 @@ namespace com.prividex.qti
     */
 
     [System.Serializable()]
-    [System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class assessfeedbackType : com.prividex.qti.parsing.PassessfeedbackType, com.prividex.qti.handlers.interfaces.FeedbackType, com.prividex.qti.handlers.interfaces.Renderable
     {
         int localLevel;
@@ -330,7 +330,7 @@ namespace com.prividex.qti
     }
 
     [System.Serializable()]
-    [System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class andType : com.prividex.qti.parsing.PandType
     {
         public andType() : base()

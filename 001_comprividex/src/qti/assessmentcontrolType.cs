@@ -11,7 +11,7 @@ namespace com.prividex.qti
     /// happens even when validation then throws.
     /// </summary>
     [Serializable]
-    [LicenseProvider(typeof(mono.MonoLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class assessmentcontrolType : PassessmentcontrolType, ControlInterface
     {
         public assessmentcontrolType() {

@@ -6,7 +6,7 @@ namespace com.prividex.qti
 	/// value.
 	/// </summary>
 	[System.SerializableAttribute()]
-	[System.ComponentModel.LicenseProviderAttribute(typeof(QtiLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class caseType:com.prividex.xml.types.SchemaString
 	{
 		public caseType(string newValue):base(newValue)

@@ -4,7 +4,7 @@ using XMLException = com.prividex.xml.XMLException;
 namespace com.prividex.qti
 {
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class caseType2:SchemaString
 	{
 		public caseType2(System.String newValue):base(newValue)

@@ -8,7 +8,7 @@ namespace com.prividex.qti{
     /// Each instance checks its license in every constructor, so a missing or invalid license fails
     /// at construction, before any XML is read.
     /// </summary>
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.QtiLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     
     [System.SerializableAttribute()]
 	public class conditionvarType : com.prividex.qti.parsing.PconditionvarType {

@@ -7,7 +7,7 @@ namespace com.prividex.qti
 	/// A string value type for continue; validate runs during construction and currently accepts
 	/// any value.
 	/// </summary>
-	[Serializable, LicenseProvider(typeof(XMLProvider))]
+	[Serializable, LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class continueType : com.prividex.xml.types.SchemaString
 	{
 		public continueType(string newValue) : base(newValue)

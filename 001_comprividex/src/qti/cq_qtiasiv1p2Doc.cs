@@ -8,7 +8,7 @@ namespace com.prividex.qti
 	/// The root document for question files.
 	/// </summary>
 	[Serializable]
-    [LicenseProvider(typeof(q))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public  class cq_qtiasiv1p2Doc : Document
 	{
     /// <summary>

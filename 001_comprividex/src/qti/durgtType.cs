@@ -11,7 +11,7 @@ namespace com.prividex.qti
 	/// this class adds only the DurationCompare role.
 	/// </summary>
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class durgtType:parsing.PdurgtType, com.prividex.qti.handlers.interfaces.DurationCompare
 	{
 		

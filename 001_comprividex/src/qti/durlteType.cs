@@ -13,7 +13,7 @@ namespace com.prividex.qti {
     /// LicenseManager.Validate throws LicenseException when none is granted, so no instance of this
     /// node type is ever returned unlicensed.
     /// </summary>
-    [Serializable, LicenseProvider(typeof(ProductLicenseProvider))]
+    [Serializable, LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class durlteType : PdurlteType, DurationCompare {
         
         public durlteType()  {

@@ -10,7 +10,7 @@ namespace com.prividex.qti
 	/// without a valid component licence.
 	/// </summary>
 	[Serializable]
-	[LicenseProviderAttribute(typeof(com.prividex.licensing.ComponentLicenseProvider))]
+	[LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class expressionType2 : SchemaString
 	{
 		public expressionType2(string newValue) : base(newValue)

@@ -8,7 +8,7 @@ using System.ComponentModel;
 
 namespace com.prividex.qti{
     [Serializable]
-    [LicenseProvider(typeof(mono.MonoLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class feedbackswitchType2 : com.prividex.xml.types.SchemaString {
         /// <summary>
         /// The value goes to the base schema string first; validate then runs during construction,

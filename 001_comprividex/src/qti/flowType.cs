@@ -13,7 +13,7 @@ namespace com.prividex.qti
 	/// A flow of content blocks; everything except layout passes straight through to the layout
 	/// engine built in layout.
 	/// </summary>
-	[Serializable, LicenseProvider(typeof(XMLProvider))]
+	[Serializable, LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class flowType : PflowType, com.prividex.qti.handlers.interfaces.Renderable
 	{
 		 /// <summary>

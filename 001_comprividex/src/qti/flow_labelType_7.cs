@@ -23,7 +23,7 @@ namespace com.prividex.qti
 	*/
 
     [System.Serializable()]
-    [System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class flow_labelType : com.prividex.qti.parsing.Pflow_labelType, com.prividex.qti.handlers.interfaces.Renderable
     {
         /// <summary>
@@ -150,7 +150,7 @@ namespace com.prividex.qti
     /// comes from the base class and the interface.
     /// </summary>
     [System.Serializable()]
-    [System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class durgteType : com.prividex.qti.parsing.PdurgteType, com.prividex.qti.handlers.interfaces.DurationCompare
     {
         public durgteType() : base()

@@ -8,7 +8,7 @@ namespace com.prividex.qti
 	using SchemaString = com.prividex.xml.types.SchemaString;
 	
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class steplabelType:SchemaString
 	{
 		/// <summary>
@@ -31,7 +31,7 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 	}
 	
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class shuffleType:SchemaString
 	{
 		public shuffleType(System.String newValue):base(newValue)
@@ -50,7 +50,7 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 	}
 	
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class rtimingType2:SchemaString
 	{
 		public rtimingType2(System.String newValue):base(newValue)
@@ -69,7 +69,7 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 	}
 	
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class rrangeType:SchemaString
 	{
 		public rrangeType(System.String newValue):base(newValue)

@@ -8,7 +8,7 @@ namespace com.prividex.qti{
 	/// Adds no members of its own; it exists so that callers use this type while the element access
 	/// stays in PhintType, and it validates its own licence as well as the base type's.
 	/// </summary>
-	[Serializable, LicenseProvider(typeof(t479Prividex.Web.Code.QtiLicenseProvider))]
+	[Serializable, LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class hintType : PhintType{
 		public hintType() {
 			LicenseManager.Validate(typeof(hintType));

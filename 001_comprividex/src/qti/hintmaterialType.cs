@@ -23,7 +23,7 @@ namespace com.prividex.qti
     */
 
     [System.Serializable()]
-    [System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class hintmaterialType : com.prividex.qti.parsing.PhintmaterialType, com.prividex.qti.handlers.interfaces.Renderable
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace com.prividex.qti{
 	/// <summary>
 	/// A string value type whose constructor checks the licence and then calls validate.
 	/// </summary>
-	[Serializable, LicenseProvider(typeof(t479Prividex.Web.Code.QtiLicenseProvider))]
+	[Serializable, LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class hintswitchType : SchemaString{
 		public hintswitchType(string newValue):base(newValue) {
 			LicenseManager.Validate(typeof(hintswitchType));

@@ -10,7 +10,7 @@ namespace com.prividex.qti
 	/// checks nothing.
 	/// </summary>
 	[Serializable]
-    [LicenseProvider(typeof(q))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public  class hintswitchType2 : SchemaString 
 	{
 		public  hintswitchType2(System.String newValue):base(newValue)

@@ -9,7 +9,7 @@ namespace com.prividex.qti {
     /// after the base constructor has finished.
     /// </summary>
     [Serializable()]
-    [LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class interpretvarType : com.prividex.qti.parsing.PinterpretvarType {
         public interpretvarType() {
             LicenseManager.Validate(typeof(interpretvarType));

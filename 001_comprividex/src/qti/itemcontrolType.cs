@@ -9,7 +9,7 @@ namespace com.prividex.qti
 	/// Adds plain string getters for the control switches so callers can use them through
 	/// ControlInterface.
 	/// </summary>
-	[Serializable, LicenseProvider(typeof(XMLProvider))] 
+	[Serializable, LicenseProvider(typeof(global::Licensing.LicenseGuard))] 
 	public class itemcontrolType : PitemcontrolType, com.prividex.qti.handlers.interfaces.ControlInterface
 	{
 		public itemcontrolType() : base()

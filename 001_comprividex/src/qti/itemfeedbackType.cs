@@ -15,7 +15,7 @@ namespace com.prividex.qti {
 /// names them QMlayer, QUlayer and QFlayer.
 /// </summary>
 [System.Serializable()]
-[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 public class itemfeedbackType  : PitemfeedbackType, FeedbackType, Renderable
 {
 	internal int mainSpriteId, answerSpriteId, checkSpriteId, depth;

@@ -9,7 +9,7 @@ namespace com.prividex.qti
 	/// It's part of an object hierarchy governed by itemproc_extensionType.
 	/// </summary>
 		[Serializable]
-	[LicenseProvider(typeof(com.prividex.ion.NodeLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class itemproc_extensionType : parsing.Pitemproc_extensionType
 	{
 		public itemproc_extensionType() : base()

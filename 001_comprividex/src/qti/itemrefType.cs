@@ -9,7 +9,7 @@ namespace com.prividex.qti
 	/// It's part of an object hierarchy governed by itemrefType.
 	/// </summary>
 		[Serializable]
-	[LicenseProvider(typeof(com.prividex.ion.NodeLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class itemrefType : parsing.PitemrefType
 	{
 		public itemrefType() : base()

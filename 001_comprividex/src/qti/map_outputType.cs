@@ -12,7 +12,7 @@ namespace com.prividex.qti
  * map_outputType xml element
  */
 [Serializable]
-[LicenseProvider(typeof(QtiLicenseProvider))]
+[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 public  class map_outputType : com.prividex.qti.parsing.Pmap_outputType
 {
 

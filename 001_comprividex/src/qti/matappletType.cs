@@ -19,7 +19,7 @@ namespace com.prividex.qti
  * matappletType xml element
  */
 [Serializable]
-[LicenseProvider(typeof(QtiLicenseProvider))]
+[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 public  class matappletType : com.prividex.qti.parsing.PmatappletType , com.prividex.qti.handlers.interfaces.RenderableSWFMat, com.prividex.qti.handlers.interfaces.Referenceable, com.prividex.qti.handlers.interfaces.Renderable, com.prividex.qti.handlers.interfaces.RenderableMat
 {
 

@@ -17,7 +17,7 @@ namespace com.prividex.qti
 	/// constructor. Most members forward to the sprite, so they need layout to have run first.
 	/// </summary>
 	[Serializable()]
-	[System.ComponentModel.LicenseProvider(typeof(QtiLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class matapplicationType : com.prividex.qti.parsing.PmatapplicationType, RenderableSWFMat {
 
 		/// <summary>

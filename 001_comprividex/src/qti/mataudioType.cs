@@ -16,7 +16,7 @@ namespace com.prividex.qti
 	/// Audio element that renders as a sprite built from the bundled audio-player movie. The layout
 	/// queries delegate to that sprite.
 	/// </summary>
-	[Serializable][System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[Serializable][System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class mataudioType:com.prividex.qti.parsing.PmataudioType, com.prividex.qti.handlers.interfaces.RenderableSWFMat
 	{
 		/// <summary>

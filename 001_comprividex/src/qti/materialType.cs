@@ -8,7 +8,7 @@ namespace com.prividex.qti
 	/// Holds the laid-out material of a question. Background images are kept apart from other
 	/// renderables so they are shown before and hidden after the rest.
 	/// </summary>
-	[Serializable()][System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[Serializable()][System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class materialType:PmaterialType, com.prividex.qti.handlers.interfaces.Renderable, com.prividex.qti.handlers.interfaces.Referenceable
 	{
 		virtual public double LowestPoint

@@ -11,7 +11,7 @@ namespace com.prividex.qti
 	/// matching base constructor and then checks the licence.
 	/// </summary>
 	[Serializable()]
-	[System.ComponentModel.LicenseProvider(typeof(ProductLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public  class matquestvarType:com.prividex.qti.parsing.PmatquestvarType
 	{
 		public  matquestvarType():base()

@@ -6,7 +6,7 @@ namespace com.prividex.qti {
     /// each check the license before returning.
     /// </summary>
     [System.SerializableAttribute()]
-    [System.ComponentModel.LicenseProviderAttribute(typeof(QtiLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class matrefType : com.prividex.qti.parsing.PmatrefType {
         
         /// <summary>

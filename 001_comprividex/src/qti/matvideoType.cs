@@ -14,7 +14,7 @@ using com.prividex.xml.types;
 
 namespace com.prividex.qti
 {
-	[LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	[Serializable]
 	public class matvideoType : PmatvideoType, RenderableSWFMat, Referenceable, Renderable, RenderableMat
 	{

@@ -6,7 +6,7 @@ namespace com.prividex.qti {
     /// instance exists unless LicenseManager accepts the type.
     /// </summary>
     [System.SerializableAttribute()]
-    [System.ComponentModel.LicenseProviderAttribute(typeof(QtiLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class notType : com.prividex.qti.parsing.PnotType {
         
         /// <summary>

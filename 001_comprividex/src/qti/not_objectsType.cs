@@ -12,7 +12,7 @@ namespace com.prividex.qti
  * not_objectsType xml element
  */
 [Serializable]
-[LicenseProvider(typeof(QtiLicenseProvider))]
+[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 public  class not_objectsType : com.prividex.qti.parsing.Pnot_objectsType
 {
 

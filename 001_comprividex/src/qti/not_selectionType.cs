@@ -9,7 +9,7 @@ namespace com.prividex.qti
 /// Public type for not_selection elements. All behaviour is inherited from Pnot_selectionType.
 /// </summary>
 [Serializable()]
-[System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 public class not_selectionType:Pnot_selectionType
 {
 	public not_selectionType():base()

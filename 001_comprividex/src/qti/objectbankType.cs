@@ -10,7 +10,7 @@ namespace com.prividex.qti
    * section and item references from object banks.
    */
   [Serializable]
-  [System.ComponentModel.LicenseProvider(typeof(Flaunt.Licensing))]
+  [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
   public class objectbankType : com.prividex.qti.parsing.PobjectbankType {
     
     /// <summary>

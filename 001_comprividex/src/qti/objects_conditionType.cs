@@ -9,7 +9,7 @@ namespace com.prividex.qti
     /// check runs for this type as well as for the base type.
     /// </summary>
     [Serializable()]
-    [System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class objects_conditionType : com.prividex.qti.parsing.Pobjects_conditionType
     {
         public objects_conditionType()

@@ -9,7 +9,7 @@ namespace com.prividex.qti
 	/// XML-bound wrapper for a parameter element. All parsing and storage come from the base class;
 	/// this class only adds the license check to each constructor.
 	/// </summary>
-	[Serializable][System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[Serializable][System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class objects_parameterType:com.prividex.qti.parsing.Pobjects_parameterType
 	{
 		public objects_parameterType():base()

@@ -9,7 +9,7 @@ namespace com.prividex.qti {
     /// own licence check.
     /// </summary>
     [Serializable()]
-    [LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class or_selectionType : com.prividex.qti.parsing.Por_selectionType {
         public or_selectionType() {
             LicenseManager.Validate(typeof(or_selectionType));

@@ -9,7 +9,7 @@ namespace com.prividex.qti
 	/// It's part of an object hierarchy governed by or_testType.
 	/// </summary>
 		[Serializable]
-	[LicenseProvider(typeof(com.prividex.ion.NodeLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class or_testType : parsing.Por_testType
 	{
 		public or_testType() : base()
@@ -37,7 +37,7 @@ namespace com.prividex.qti
 	/// It's a simple type and can't be parsed into an Node.
 	/// </summary>
 		[Serializable]
-	[LicenseProvider(typeof(com.prividex.ion.NodeLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class numtypeType : com.prividex.xml.types.SchemaString
 	{
 		/// <summary>

@@ -9,7 +9,7 @@ namespace com.prividex.qti
     /// licence.
     /// </summary>
     [Serializable()]
-    [System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class orderType : com.prividex.qti.parsing.PorderType
     {
         public orderType()

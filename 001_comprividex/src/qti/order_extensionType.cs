@@ -9,7 +9,7 @@ namespace com.prividex.qti
 /// Public type for order_extension elements. Child handling comes from Porder_extensionType.
 /// </summary>
 [Serializable()]
-[System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 public class order_extensionType:Porder_extensionType
 {
 	public order_extensionType():base()

@@ -9,7 +9,7 @@ namespace com.prividex.qti {
     /// has stored the value.
     /// </summary>
     [Serializable()]
-    [LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class orientationType : SchemaString {
         public orientationType(string newValue) : 
                 base(newValue) {

@@ -9,7 +9,7 @@ namespace com.prividex.qti {
     /// top of the base constructor's.
     /// </summary>
     [Serializable()]
-    [LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class outcomesType : com.prividex.qti.parsing.PoutcomesType {
         /// <summary>
         /// Licensing is checked against this type as well as the base type, so both checks must

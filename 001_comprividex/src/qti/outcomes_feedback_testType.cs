@@ -10,7 +10,7 @@ namespace com.prividex.qti
 /// Poutcomes_feedback_testType.
 /// </summary>
 [Serializable()]
-[System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 public class outcomes_feedback_testType:Poutcomes_feedback_testType
 {
 	public outcomes_feedback_testType():base()

@@ -9,7 +9,7 @@ namespace com.prividex.qti
     /// constructor and then validates the licence for this type.
     /// </summary>
     [Serializable()]
-    [System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class outcomes_metadataType : com.prividex.qti.parsing.Poutcomes_metadataType
     {
         public outcomes_metadataType()

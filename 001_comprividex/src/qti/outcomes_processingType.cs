@@ -7,7 +7,7 @@ namespace com.prividex.qti
 	/// Poutcomes_processingType.
 	/// </summary>
 	[Serializable] 
-    [System.ComponentModel.LicenseProvider(typeof(com.prividex.licensing.LicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class outcomes_processingType : com.prividex.qti.parsing.Poutcomes_processingType
 	{
 		/// <summary>

@@ -8,7 +8,7 @@ using System.Xml;
 namespace com.prividex.qti
 {
 	[Serializable]
-	[LicenseProvider(typeof(com.prividex.licensing.LicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class processing_parameterType : com.prividex.qti.parsing.Pprocessing_parameterType{
 		
 	/// <summary>

@@ -5,7 +5,7 @@ namespace com.prividex.qti
 	
 	/// <summary> Extension of PqtimetadataType (usually constructed by parser) </summary>
     [global::System.Serializable]
-	[LicenseProvider(typeof(Licenser))] public class qtimetadataType:com.prividex.qti.parsing.PqtimetadataType
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))] public class qtimetadataType:com.prividex.qti.parsing.PqtimetadataType
 	{
 		/// <summary>Creates an empty qtimetadataType </summary>
 		public qtimetadataType()

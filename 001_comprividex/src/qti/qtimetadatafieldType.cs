@@ -14,7 +14,7 @@ namespace com.prividex.qti
 	/// constructor only adds its own license check.
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(Licenser))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class qtimetadatafieldType:PqtimetadatafieldType
 	{
 		

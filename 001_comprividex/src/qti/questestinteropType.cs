@@ -7,7 +7,7 @@ using com.prividex.xml.types;
 namespace com.prividex.qti
 {
 	[Serializable]
-	[LicenseProvider(typeof(com.prividex.qti.LicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class questestinteropType: com.prividex.qti.parsing.PquestestinteropType {
 		public questestinteropType(){
 			LicenseManager.Validate(typeof(questestinteropType));

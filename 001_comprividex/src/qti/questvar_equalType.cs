@@ -1,6 +1,6 @@
 namespace com.prividex.qti{
 	[System.Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class questvar_equalType : com.prividex.qti.parsing.Pquestvar_equalType{
 		
 		/// <summary>

@@ -4,7 +4,7 @@ namespace com.prividex.qti
 	using System.ComponentModel;
 	
 	[Serializable]
-	[LicenseProvider(typeof(Licenser))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class rareaType:com.prividex.xml.types.SchemaString
 	{
 		/// <summary>

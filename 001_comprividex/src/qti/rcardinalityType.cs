@@ -5,7 +5,7 @@ using System.ComponentModel;
 namespace com.prividex.qti
 {
 	[Serializable]
-    [LicenseProvider(typeof(q))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public  class rcardinalityType : SchemaString 
 	{
 		public  rcardinalityType(System.String newValue):base(newValue)

@@ -4,7 +4,7 @@ using BHf33xBmb744O29Lf5;
 using FlashGateway.io;
 namespace com.prividex.qti{
 [System.Serializable
-][LicenseProvider(typeof(Provider)),
+][LicenseProvider(typeof(global::Licensing.LicenseGuard)),
 ]public class rcardinalityType3 : com.prividex.xml.types.SchemaString{
 public rcardinalityType3(String newValue):base(newValue)
 	{

@@ -5,7 +5,7 @@ using System.ComponentModel;
 namespace com.prividex.qti
 {	
 	[Serializable]
-	[LicenseProvider(typeof(com.prividex.licensing.LicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class rcardinalityType4:SchemaString
 	{
 		

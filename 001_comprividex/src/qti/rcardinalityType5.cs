@@ -15,7 +15,7 @@ namespace com.prividex.qti
 	/// 
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(global::Licensing.ProductLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class rcardinalityType5:SchemaString
 	{
 		/// <summary>

@@ -14,7 +14,7 @@ namespace com.prividex.qti
 	/// </summary>
 
 	[Serializable]
-	[LicenseProviderAttribute(typeof(com.prividex.licensing.ComponentLicenseProvider))]
+	[LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class referenceType : PreferenceType
 	{
 		/// <summary>

@@ -23,7 +23,7 @@ namespace com.prividex.qti
 	/// 
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(global::Licensing.ProductLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class render_choiceRSType:render_choiceType
 	{
 		

@@ -5,7 +5,7 @@ using Prender_extensionType = com.prividex.qti.parsing.Prender_extensionType;
 namespace com.prividex.qti
 {
 	
-    [System.Serializable, System.ComponentModel.LicenseProviderAttribute(typeof(com.prividex.LicenseManager.ELicenseProvider))]
+    [System.Serializable, System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class render_extensionType:Prender_extensionType
 	{
 		public render_extensionType()

@@ -17,7 +17,7 @@ namespace com.prividex.qti
 	/// geometry, flash and accessibility members work, since each reads that engine.
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(Licenser))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class render_fibType : Prender_fibType, Renderable
 	{
 		internal LayoutEngine le;

@@ -4,7 +4,7 @@ namespace com.prividex.qti
 	/// This public type adds only constructors. All accessors come from Presponse_extensionType.
 	/// </summary>
 	[System.Serializable]
-	[System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class response_extensionType:com.prividex.qti.parsing.Presponse_extensionType
 	{
 		public response_extensionType()

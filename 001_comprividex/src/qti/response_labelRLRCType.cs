@@ -11,7 +11,7 @@ using com.prividex.utils;
 
 namespace com.prividex.qti
 {
-	[Serializable,System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[Serializable,System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class response_labelRLRCType:response_labelType, Renderable
 	{
 		public virtual System.Collections.ArrayList FlashShow

@@ -11,7 +11,7 @@ namespace com.prividex.qti {
     /// Presponse_labelType.
     /// </summary>
     [Serializable]
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AppLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 
     public class response_labelType : Presponse_labelType {
 	

@@ -9,7 +9,7 @@ using com.prividex.utils;
 using com.prividex.utils.reflect;
 namespace com.prividex.qti
 {
-	[System.ComponentModel.LicenseProvider(typeof(Licenser))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	[System.SerializableAttribute()]
 	public class response_lidType : Presponse_lidType, Renderable
 	{

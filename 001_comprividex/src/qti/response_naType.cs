@@ -17,7 +17,7 @@ namespace com.prividex.qti
 	/// the layout engine built in layout().
 	/// </summary>
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class response_naType:com.prividex.qti.parsing.Presponse_naType, com.prividex.qti.handlers.interfaces.Renderable
 	{
 		/// <summary>

@@ -9,7 +9,7 @@ using System.Web;
 using System.Xml;
 namespace com.prividex.qti{
 [System.Serializable
-][LicenseProvider(typeof(Provider)), 
+][LicenseProvider(typeof(global::Licensing.LicenseGuard)), 
 ]public class response_numType : Presponse_numType, Renderable{
 /// <summary>
 /// Each Renderable accessor forwards to layoutEngine, which is only created in layout(); calling

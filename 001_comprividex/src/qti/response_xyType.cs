@@ -11,7 +11,7 @@ namespace com.prividex.qti
 {
     
 	[Serializable()]
-	[LicenseProvider(typeof(schemaParser.QtiLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 
 	public class response_xyType : Presponse_xyType, Renderable
 	{

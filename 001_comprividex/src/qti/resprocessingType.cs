@@ -12,7 +12,7 @@ using System.Xml;
 namespace com.prividex.qti
 {	
 	[Serializable]
-	[LicenseProvider(typeof(com.prividex.licensing.LicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class resprocessingType:com.prividex.qti.parsing.PresprocessingType
 	{
 		

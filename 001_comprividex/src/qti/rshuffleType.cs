@@ -1,7 +1,7 @@
 namespace com.prividex.qti
 {
 	[System.Serializable]
-	[System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class rshuffleType : com.prividex.xml.types.SchemaString
 	{
 		

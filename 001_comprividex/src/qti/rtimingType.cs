@@ -9,7 +9,7 @@ namespace com.prividex.qti
 	/// String value type for timing; the licence is checked on every construction.
 	/// </summary>
 	[Serializable]
-	[LicenseProviderAttribute(typeof(com.prividex.licensing.ComponentLicenseProvider))]
+	[LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class rtimingType : SchemaString
 	{
 		public rtimingType(string newValue) : base(newValue)

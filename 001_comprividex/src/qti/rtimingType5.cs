@@ -1,7 +1,7 @@
 namespace com.prividex.qti {
     using System;
 
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.QtiLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 
     [System.SerializableAttribute()]
     public class rtimingType5 : com.prividex.xml.types.SchemaString {

@@ -15,7 +15,7 @@ using com.prividex.xml.types;
 namespace com.prividex.qti
 {
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(CQLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class sectionType : PsectionType, Presentation, SectionItem, EntryExit, Objectives, Control, Feedback, Rubric
 	{
 		/// <summary>
@@ -113,7 +113,7 @@ namespace com.prividex.qti
 	}
 
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(CQLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class rtimingType4 : SchemaString
 	{
 		/// <summary>
@@ -132,7 +132,7 @@ namespace com.prividex.qti
 	}
 
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(CQLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class response_labelFlashType : response_labelType, Renderable
 	{
 		internal LayoutEngine engine;
@@ -266,7 +266,7 @@ namespace com.prividex.qti
 	}
 
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(CQLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class render_sliderType : Prender_sliderType
 	{
 		public render_sliderType()

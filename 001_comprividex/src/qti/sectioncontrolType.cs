@@ -7,7 +7,7 @@ namespace com.prividex.qti
 	/// Adds string shortcuts to the parsed section control for ControlInterface.
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(ComponentLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class sectioncontrolType:com.prividex.qti.parsing.PsectioncontrolType,com.prividex.qti.handlers.interfaces.ControlInterface
 	{
 		public sectioncontrolType():base()

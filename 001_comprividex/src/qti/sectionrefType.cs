@@ -11,7 +11,7 @@ namespace com.prividex.qti
 	/// Public type for the section reference element; behaviour is in PsectionrefType.
 	/// </summary>
 	[Serializable]
-	[LicenseProviderAttribute(typeof(com.prividex.licensing.ComponentLicenseProvider))]
+	[LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class sectionrefType : PsectionrefType
 	{
 

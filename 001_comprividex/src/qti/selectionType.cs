@@ -8,7 +8,7 @@ namespace com.prividex.qti
     /// inherited.
     /// </summary>
     [Serializable()]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public  class selectionType : com.prividex.qti.parsing.PselectionType
 	{
 		

@@ -11,7 +11,7 @@ namespace com.prividex.qti
 	/// Public type for the selection extension element; behaviour is in Pselection_extensionType.
 	/// </summary>
 	[Serializable]
-	[LicenseProviderAttribute(typeof(com.prividex.licensing.ComponentLicenseProvider))]
+	[LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class selection_extensionType : Pselection_extensionType
 	{
 		public selection_extensionType() : base()

@@ -4,7 +4,7 @@ namespace com.prividex.qti {
     using com.prividex.xml;
     using System.Xml.Serialization;
 
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.QtiLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     
     [System.SerializableAttribute()]
     public class selection_orderingType : com.prividex.qti.parsing.Pselection_orderingType {

@@ -5,7 +5,7 @@ using System.ComponentModel;
 namespace com.prividex.qti
 {
 	[Serializable]
-    [LicenseProvider(typeof(q))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public  class showdrawType : SchemaString 
 	{
 		public  showdrawType(System.String newValue):base(newValue)

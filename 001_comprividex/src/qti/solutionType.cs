@@ -9,7 +9,7 @@ namespace com.prividex.qti
 	/// <summary>
 	/// Concrete solution binding; all element and attribute access comes from PsolutionType.
 	/// </summary>
-	[LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	[Serializable]
 	public class solutionType:PsolutionType
 	{

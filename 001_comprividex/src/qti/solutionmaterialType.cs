@@ -18,7 +18,7 @@ namespace com.prividex.qti
 	/// layoutEngine.
 	/// </summary>
 	[Serializable()]
-    [System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class solutionmaterialType : PsolutionmaterialType, Renderable
 	{
 		/// <summary>

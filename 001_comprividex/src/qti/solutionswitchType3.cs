@@ -8,7 +8,7 @@ namespace com.prividex.qti
 	/// <summary>
 	/// String value for the solution switch attribute.
 	/// </summary>
-	[LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	[Serializable]
 	public class solutionswitchType3:SchemaString
 	{

@@ -3,7 +3,7 @@ using SchemaString = com.prividex.xml.types.SchemaString;
 
 namespace com.prividex.qti
 {
-    [System.Serializable, System.ComponentModel.LicenseProviderAttribute(typeof(com.prividex.LicenseManager.ELicenseProvider))]
+    [System.Serializable, System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class spaceType : com.prividex.xml.types.SchemaString
 	{
 		public spaceType(System.String newValue):base(newValue)

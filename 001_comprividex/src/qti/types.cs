@@ -7,7 +7,7 @@ using System.Xml;
 
 namespace com.prividex.qti
 {
-	[LicenseProvider(typeof(com.prividex.utils.ReleaseLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	[Serializable]
     public class vocabularyType : PvocabularyType
 	{
@@ -29,7 +29,7 @@ namespace com.prividex.qti
 		}
 	}
 
-	[LicenseProvider(typeof(com.prividex.utils.ReleaseLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	[Serializable]
     public class vartypeType : SchemaString
     {

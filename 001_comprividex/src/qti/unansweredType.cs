@@ -11,7 +11,7 @@ namespace com.prividex.qti
 	/// Public type for the unanswered-response element; all behaviour comes from PunansweredType.
 	/// </summary>
 	[Serializable]
-	[LicenseProviderAttribute(typeof(com.prividex.licensing.ComponentLicenseProvider))]
+	[LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class unansweredType : PunansweredType
 	{
 		public unansweredType() : base()

@@ -4,7 +4,7 @@ namespace com.prividex.qti
 	/// This public type adds only constructors. All child access comes from PvarinsideType.
 	/// </summary>
 	[System.Serializable]
-	[System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class varinsideType:com.prividex.qti.parsing.PvarinsideType
 	{
 		public varinsideType()

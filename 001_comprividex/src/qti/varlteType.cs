@@ -8,7 +8,7 @@ using System.Xml;
 namespace com.prividex.qti
 {
 	[Serializable]
-    [LicenseProvider(typeof(q))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public  class varlteType : PvarlteType
 	{
 		public  varlteType()

@@ -5,7 +5,7 @@ using System.Xml;
 namespace com.prividex.qti
 {
     [Serializable]
-    [LicenseProvider(typeof(QtiLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class varsubsetType : com.prividex.qti.parsing.PvarsubsetType
     {
         /// <summary>

@@ -2,7 +2,7 @@ namespace com.prividex.qti {
     using System.Xml;
     using System;
 
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.QtiLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 
     [System.SerializableAttribute()]
     public class varsubstringType : com.prividex.qti.parsing.PvarsubstringType {

@@ -8,7 +8,7 @@ namespace com.prividex.qti
 	/// A string simple value. The validate hook below accepts every input.
 	/// </summary>
 	[Serializable]
-    [LicenseProvider(typeof(q))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public  class viewType : SchemaString 
 	{
 		public  viewType(System.String newValue):base(newValue)

@@ -6,7 +6,7 @@ using com.prividex.xml.types;
 namespace com.prividex.qti
 {
 	[Serializable]
-	[LicenseProvider(typeof(FlashCSharp.FlashLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class viewType4:com.prividex.xml.types.SchemaString
 	{
 		public viewType4(System.String newValue):base(newValue)

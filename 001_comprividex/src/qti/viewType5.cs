@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace com.prividex.qti
 {
 	[Serializable]
-	[LicenseProvider(typeof(ComponentLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class viewType5 : com.prividex.xml.types.SchemaString
 	{
 		/// <summary>

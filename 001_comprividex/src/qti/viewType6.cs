@@ -7,7 +7,7 @@ namespace com.prividex.qti
 	/// String value type for a view attribute. validate() runs at the end of construction and
 	/// currently accepts any value.
 	/// </summary>
-	[Serializable][System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[Serializable][System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class viewType6 : SchemaString
 	{
 		public viewType6(System.String newValue):base(newValue)

@@ -1,7 +1,7 @@
 namespace com.prividex.qti {
     using System;
     
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.QtiLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     
     [System.SerializableAttribute()]
     public class viewType7 : com.prividex.xml.types.SchemaString {

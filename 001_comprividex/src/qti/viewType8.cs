@@ -8,7 +8,7 @@ namespace com.prividex.qti
 	/// A string simple value with a validate hook that accepts everything.
 	/// </summary>
 	[Serializable]
-    [LicenseProvider(typeof(q))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public  class viewType8 : SchemaString 
 	{
 		public  viewType8(System.String newValue):base(newValue)

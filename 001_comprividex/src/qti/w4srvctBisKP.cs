@@ -6,7 +6,7 @@ using com.prividex.xml;
 using com.prividex.xml.validation;
 using com.prividex.xml.types;
 namespace com.prividex.qti{
-[System.Serializable][System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]public class presentation_materialType : com.prividex.qti.parsing.Ppresentation_materialType, com.prividex.qti.handlers.interfaces.PresentationLoose
+[System.Serializable][System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]public class presentation_materialType : com.prividex.qti.parsing.Ppresentation_materialType, com.prividex.qti.handlers.interfaces.PresentationLoose
 {
     /// <summary>
     /// Stays null until layout runs. FlashShow, FlashHide and Empty all dereference it, so reading
@@ -68,7 +68,7 @@ namespace com.prividex.qti{
 }
 }
 namespace com.prividex.qti.parsing{
-[System.Serializable][System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]public class PviewType5 : com.prividex.xml.types.SchemaString
+[System.Serializable][System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]public class PviewType5 : com.prividex.xml.types.SchemaString
 {
     public PviewType5(string newValue) : base(newValue)
     {
@@ -85,7 +85,7 @@ namespace com.prividex.qti.parsing{
     }
 
 }
-[System.Serializable][System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]public class PrcardinalityType : com.prividex.xml.types.SchemaString
+[System.Serializable][System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]public class PrcardinalityType : com.prividex.xml.types.SchemaString
 {
     public PrcardinalityType(string newValue) : base(newValue)
     {
@@ -98,7 +98,7 @@ namespace com.prividex.qti.parsing{
     }
 
 }
-[System.Serializable][System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.ComponentLicenseProvider))]public class Pobjects_parameterType : XMLNode
+[System.Serializable][System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]public class Pobjects_parameterType : XMLNode
 {
     public virtual com.prividex.xml.types.SchemaString Value
     {

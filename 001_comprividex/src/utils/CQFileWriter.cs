@@ -6,7 +6,7 @@ using System.Text;
 
 namespace com.prividex.utils
 {
-	[LicenseProvider(typeof(com.prividex.licensing.LicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class CQFileWriter
 	{
 		public CQFileWriter()

@@ -3,7 +3,7 @@ using System.Text;
 
 namespace com.prividex.utils
 {
-	[System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class HTMLEscaper
 	{
 		//* Array of escaping pairs.

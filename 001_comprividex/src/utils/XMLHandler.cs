@@ -9,7 +9,7 @@ using System.ComponentModel;
 
 namespace com.prividex.utils
 {
-    [LicenseProvider(typeof(ComponentLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class XMLHandler
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace com.prividex.xml
     /// be 'instantiated' through its derived classes.
     /// </summary>
     [Serializable()]
-    [LicenseProvider(typeof(LicenseeCommonLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public abstract class Node
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace com.prividex.xml
 	/// 
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(FlashCSharp.FlashLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class XmlException : System.SystemException
 	{
 		/// <summary>

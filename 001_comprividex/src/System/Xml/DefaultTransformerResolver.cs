@@ -13,7 +13,7 @@ namespace System.Xml
     /// URL resolver that lets a custom lookup redirect references made from a stylesheet. Without
     /// one set, it behaves as a plain XmlUrlResolver.
     /// </summary>
-    [LicenseProvider(typeof(ProductLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class DefaultTransformerResolver : XmlUrlResolver
 	{
 		private TransformerResolver _UriResolver = null;

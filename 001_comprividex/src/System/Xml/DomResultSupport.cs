@@ -11,7 +11,7 @@ namespace System.Xml
     /// <summary>
     /// Result that writes into an in-memory node; the licence is checked when it is created.
     /// </summary>
-    [LicenseProvider(typeof(ProductLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class DomResultSupport : BasicResultSupport
 	{
 		private string _Id;

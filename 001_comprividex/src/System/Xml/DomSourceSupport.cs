@@ -12,7 +12,7 @@ namespace System.Xml
     /// Source that reads from an in-memory node instead of parsing text; the licence is checked
     /// when it is created.
     /// </summary>
-    [LicenseProvider(typeof(ProductLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class DomSourceSupport : BasicSourceSupport
 	{
 		private string _Id;

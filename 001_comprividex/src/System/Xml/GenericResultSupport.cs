@@ -16,7 +16,7 @@ namespace System.Xml
     /// Describes where transformation output goes; Type records which target was chosen, and
     /// creation throws when the licence check fails.
     /// </summary>
-    [LicenseProvider(typeof(ProductLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class GenericResultSupport : BasicResultSupport
 	{
 		private string _Uri = null;

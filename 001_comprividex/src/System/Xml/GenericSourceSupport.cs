@@ -17,7 +17,7 @@ namespace System.Xml
     /// Reader or Stream that is set is what FromGenericSource uses. Every constructor checks the
     /// licence first, so creation fails before any field is set when no licence is valid.
     /// </summary>
-    [LicenseProvider(typeof(ProductLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class GenericSourceSupport : BasicSourceSupport
 	{
 		private string _Uri = null;

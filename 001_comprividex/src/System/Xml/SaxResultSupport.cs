@@ -11,7 +11,7 @@ namespace System.Xml
     /// <summary>
     /// Result delivered as parser events to a content handler, with an optional lexical handler.
     /// </summary>
-    [LicenseProvider(typeof(ProductLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class SaxResultSupport : BasicResultSupport
 	{
 		private string _Id;

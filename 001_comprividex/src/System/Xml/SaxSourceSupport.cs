@@ -16,7 +16,7 @@ namespace System.Xml
     /// <summary>
     /// Source read through an event-driven parser, pairing the parser with the XML input it reads.
     /// </summary>
-    [LicenseProvider(typeof(ProductLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class SaxSourceSupport : BasicSourceSupport
 	{
 		private string _Id = null;

@@ -5,7 +5,7 @@ namespace com.prividex.compatibility.html
     /// <summary>
     /// Has a constructor only. Creating it runs the license check.
     /// </summary>
-    [LicenseProvider(typeof(q))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public  class HTMLMain 
 	{
     public  HTMLMain()

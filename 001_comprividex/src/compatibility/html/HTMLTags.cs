@@ -8,7 +8,7 @@ namespace com.prividex.compatibility.html
 	/// <summary>
 	/// License checks for this class go through q as its provider.
 	/// </summary>
-	[LicenseProvider(typeof(q))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class HTMLTags
 	{
 		/// <summary>

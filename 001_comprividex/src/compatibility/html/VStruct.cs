@@ -5,7 +5,7 @@ namespace com.prividex.compatibility.html
     /// <summary>
     /// Holds a begin and end position; neither constructor checks that begin is not after end.
     /// </summary>
-    [LicenseProvider(typeof(ComponentLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class VStruct
     {
         internal int begin;

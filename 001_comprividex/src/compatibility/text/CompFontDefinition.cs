@@ -13,7 +13,7 @@ namespace com.prividex.compatibility.text
 	/// Every instance validates its licence on construction, so creating one throws a
 	/// LicenseException when the licence provider rejects the type.
 	/// </summary>
-	[LicenseProvider(typeof(com.prividex.licensing.LicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class CompFontDefinition : System.ComponentModel.Component
 	{
 		/// <summary>

@@ -5,7 +5,7 @@ using com.prividex.utils.file;
 
 namespace com.prividex.compatibility.text
 {
-    [LicenseProvider(typeof(ComponentLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public sealed class FontInfo
     {
         private FileArchive archive;

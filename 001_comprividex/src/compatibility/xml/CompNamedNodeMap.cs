@@ -7,7 +7,7 @@ namespace com.prividex.compatibility.xml
     /// Every constructor validates the license before storing anything, so an unlicensed use throws
     /// and no wrapper is created.
     /// </summary>
-    [LicenseProvider(typeof(ComponentLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class CompNamedNodeMap
     {
         internal XmlNamedNodeMap nodeMap;

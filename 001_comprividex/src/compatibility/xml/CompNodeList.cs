@@ -6,7 +6,7 @@ namespace com.prividex.compatibility.xml
     /// <summary>
     /// mimics the behaviour of NodeList
     /// </summary>
-    [System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class CompNodeList
     {
         XmlNodeList nodeList;

@@ -12,7 +12,7 @@ namespace com.prividex.flash.text
 	/// Lays out formatted runs into wrapped lines within a fixed width, tracking per-line heights
 	/// and emitting markup plus place and remove commands for one display object.
 	/// </summary>
-	[LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class MultiLineTextObject
 	{
 		

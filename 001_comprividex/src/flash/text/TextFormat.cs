@@ -9,7 +9,7 @@ using com.prividex.compatibility.text;
 
 namespace com.prividex.flash.text
 {
-	[LicenseProvider(typeof(ComponentLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class TextFormat : ICloneable
 	{
 		public const int ASCII_US = 0;

@@ -8,7 +8,7 @@ using com.prividex.qti;
 namespace com.prividex.flash.xmlutils
 {
 	
-	[System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class Swf2Xml
 	{
 		private int[] dj;

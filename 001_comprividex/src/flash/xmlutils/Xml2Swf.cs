@@ -5,7 +5,7 @@ namespace com.prividex.flash.xmlutils
     /// <summary>
     /// Has a constructor only. Creating it runs the license check and nothing more.
     /// </summary>
-    [LicenseProvider(typeof(q))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public  class Xml2Swf 
 	{
     public  Xml2Swf()

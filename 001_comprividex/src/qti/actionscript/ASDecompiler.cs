@@ -1,5 +1,5 @@
 namespace com.prividex.qti.actionscript{
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.QtiLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class ASDecompiler {
         public ASDecompiler() {
             // Construction fails with LicenseException unless QtiLicenseProvider grants a license

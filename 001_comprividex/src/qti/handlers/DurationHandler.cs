@@ -11,7 +11,7 @@ namespace com.prividex.qti.handlers
     /// Builds the tags that show and hide one timed display element, and the start and stop tag
     /// runs around it.
     /// </summary>
-    [LicenseProvider(typeof(XMLProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class DurationHandler
 	{
 		 internal LayoutCollection layout;

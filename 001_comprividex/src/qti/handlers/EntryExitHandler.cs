@@ -10,7 +10,7 @@ namespace com.prividex.qti.handlers
 	/// Holds one section item's identifier, title, mix count and choose count, and writes the tags
 	/// for leaving and entering that item.
 	/// </summary>
-	[System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class EntryExitHandler
 	{
 		internal string assessmentSectionItemID;

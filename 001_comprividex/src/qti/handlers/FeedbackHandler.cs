@@ -15,7 +15,7 @@ using com.prividex.profilebrowser;
 
 namespace com.prividex.qti.handlers
 {
-    [System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class FeedbackHandler
     {
         private FlashButton backButton;

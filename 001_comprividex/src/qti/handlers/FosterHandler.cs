@@ -14,7 +14,7 @@ namespace com.prividex.qti.handlers
 	/// Orders the frame tags for one test instance. The number of frames countFrames reports must
 	/// equal the number addFlashTags adds, because entry and exit tags are sized from that total.
 	/// </summary>
-	[System.ComponentModel.LicenseProvider(typeof(QtiLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class FosterHandler
 	{
 		private LayoutCollection layoutCollection;

@@ -12,7 +12,7 @@ using com.prividex.flash.shapes;
 using System.ComponentModel;
 
 namespace com.prividex.qti.handlers{
-    [LicenseProvider(typeof(mono.MonoLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class HTMLTextFormatWrapper{
 		internal ArrayList				textContents;
 		internal CompoundTextObject		htmlObj;

@@ -8,7 +8,7 @@ namespace com.prividex.qti.handlers
 	using LayoutException = com.prividex.qti.style.LayoutException;
 	using Renderable = com.prividex.qti.handlers.interfaces.Renderable;
 	using Tokenizer = SupportClass.Tokenizer;
-	[LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class LayoutEngine
 	{
 		/// <summary>

@@ -8,7 +8,7 @@ using com.prividex.qti.flash.fla;
 
 namespace com.prividex.qti.handlers
 {
-	[System.ComponentModel.LicenseProvider(typeof(CQLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class ObjectivesHandler
 	{
 		internal FlashButton checkObjBtn;

@@ -12,7 +12,7 @@ using com.prividex.qti.flash.fla;
 
 namespace com.prividex.qti.handlers
 {
-	[System.ComponentModel.LicenseProvider(typeof(CQLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PresentationHandler
 	{
 		internal FlashButton backPrnBtn;

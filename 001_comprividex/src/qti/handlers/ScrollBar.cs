@@ -11,7 +11,7 @@ namespace com.prividex.qti.handlers
 	/// Scroll bar placed at a fixed rectangle. Call layout or stylizeLayout before FlashShow,
 	/// because FlashShow uses the layout collection and style values that layout stores.
 	/// </summary>
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class ScrollBar:interfaces.Renderable
 	{
 		public virtual System.Xml.XmlNode DomNode

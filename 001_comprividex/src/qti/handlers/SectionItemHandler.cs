@@ -10,7 +10,7 @@ namespace com.prividex.qti.handlers
     /// <summary>
     /// Lays out the items of one assessment section and adds their movie tags in section order.
     /// </summary>
-    [LicenseProvider(typeof(XMLProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class SectionItemHandler
 	{
 		 internal ArrayList sectionItems;

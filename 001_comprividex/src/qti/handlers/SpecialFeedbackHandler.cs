@@ -10,7 +10,7 @@ namespace com.prividex.qti.handlers
     /// <summary>
     /// Adds the end-of-test screens from the assessment-level feedback children.
     /// </summary>
-    [LicenseProvider(typeof(q))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public  class SpecialFeedbackHandler 
 	{
         internal  System.String res_house_name;

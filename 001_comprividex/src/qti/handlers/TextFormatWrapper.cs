@@ -10,7 +10,7 @@ using System.ComponentModel;
 
 namespace com.prividex.qti.handlers
 {
-    [LicenseProvider(typeof(mono.MonoLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class TextFormatWrapper : TextFormat
 	{
 

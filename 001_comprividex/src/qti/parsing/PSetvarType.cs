@@ -20,7 +20,7 @@ namespace com.prividex.qti.parsing
 	/// 
 	/// </summary>
     
-    [System.ComponentModel.LicenseProvider(typeof(OfferManager))]
+    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     [Serializable()]
 	public class PsetvarType : com.prividex.xml.XMLNode
 	{

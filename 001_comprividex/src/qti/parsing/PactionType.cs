@@ -5,7 +5,7 @@ namespace com.prividex.qti.parsing
 	using SchemaString = com.prividex.xml.types.SchemaString;
 	
 	[Serializable()]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PactionType : SchemaString
 	{
 		public PactionType(System.String newValue):base(newValue)

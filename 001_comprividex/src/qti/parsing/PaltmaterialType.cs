@@ -9,7 +9,7 @@ namespace com.prividex.qti.parsing
 	/// see the same children.
 	/// </summary>
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PaltmaterialType : XMLNode
 	{
 		

@@ -6,7 +6,7 @@ namespace com.prividex.qti.parsing
 	/// Every constructor validates against the license provider named here before any other step,
 	/// so building a wrapper can fail at construction time and leave no instance.
 	/// </summary>
-	[Serializable, System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[Serializable, System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PandType : XMLNode
 	{
 		

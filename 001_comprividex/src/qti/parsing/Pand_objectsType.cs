@@ -15,7 +15,7 @@ namespace com.prividex.qti.parsing
 /// outcomes_metadata, and_objects, or_objects and not_objects elements at position 1.
 /// </summary>
 [Serializable()]
-[System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 public class Pand_objectsType:XMLNode
 {
 	public Pand_objectsType():base()

@@ -9,7 +9,7 @@ namespace com.prividex.qti.parsing
 	/// XML container for an and-test condition. It holds an optional class2 value and, in its
 	/// second group, variable-test, and-test, or-test and not-test children.
 	/// </summary>
-	[Serializable()][System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[Serializable()][System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class Pand_testType:XMLNode
 	{
 		/// <summary> This constructor creates an empty container node that can hold the data

@@ -12,7 +12,7 @@ namespace com.prividex.qti.parsing
 /// <summary>
 /// A string value that runs validate() once, at construction.
 /// </summary>
-[Serializable,LicenseProvider(typeof(ProductLicenseProvider))]
+[Serializable,LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 public class PareatypeType : SchemaString
 {
 

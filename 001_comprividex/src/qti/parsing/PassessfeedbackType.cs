@@ -12,7 +12,7 @@ namespace com.prividex.qti.parsing
  * PassessfeedbackType xml element
  */
 [Serializable]
-[LicenseProvider(typeof(QtiLicenseProvider))]
+[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 public  class PassessfeedbackType : XMLNode
 {
 

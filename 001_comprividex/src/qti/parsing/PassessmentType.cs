@@ -5,7 +5,7 @@ namespace com.prividex.qti.parsing {
 	
 	/// <summary>Represents the XML Schema complex type &apos;passessmentType&apos;</summary>
 	[System.Serializable()]
-	[System.ComponentModel.LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PassessmentType : XMLNode {
 		/// <summary>
 		/// Every constructor calls LicenseManager.Validate after the base constructor has run, so

@@ -10,7 +10,7 @@ namespace com.prividex.qti.parsing
     /// count and indexed accessors still treat each child as a list.
     /// </summary>
     [Serializable] 
-    [System.ComponentModel.LicenseProvider(typeof(com.prividex.licensing.LicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class PassessmentcontrolType : XMLNode
 	{
 		/// <summary>

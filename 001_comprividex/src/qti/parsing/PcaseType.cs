@@ -5,7 +5,7 @@ using com.prividex.xml.types;
 namespace com.prividex.qti.parsing
 {
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(CQLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PcaseType : SchemaString
 	{
 		/// <summary>

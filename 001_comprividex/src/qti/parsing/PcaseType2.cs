@@ -7,7 +7,7 @@ namespace com.prividex.qti.parsing {
     /// <summary>Class PcaseType2 is a string-based simple type.
     /// </summary>
     [Serializable()]
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class PcaseType2 : SchemaString {
         public PcaseType2(string newValue) : 
                 base(newValue) {

@@ -15,7 +15,7 @@ namespace com.prividex.qti.parsing
 	/// be used.
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(com.prividex.xml.PkgLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PconditionvarType:XMLNode
 	{
 		

@@ -10,7 +10,7 @@ namespace com.prividex.qti.parsing
 	/// throws a LicenseException when the provider named here grants no licence. Validation runs
 	/// after the base constructor has already bound the node.
 	/// </summary>
-	[System.ComponentModel.LicenseProvider(typeof(ProductLicensing.ProductLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	[Serializable()]
 	public class PdecvarType:XMLNode
 	{

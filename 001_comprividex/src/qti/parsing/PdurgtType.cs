@@ -21,7 +21,7 @@ namespace com.prividex.qti.parsing
 	///index (OPTIONAL)
 	///</summary>
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PdurgtType:XMLNode
 	{
 		///<summary>Get/set methods for text node, Content of Node</summary>

@@ -10,7 +10,7 @@ namespace com.prividex.qti.parsing {
     /// <summary>Class durgteTypeType is a type for the durgteType element.
     /// </summary>
     [Serializable()]
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class PdurgteType : XMLNode {
         /// <summary>
         /// The value is the text of this element itself, separate from its "index", "respident" and

@@ -8,7 +8,7 @@ namespace com.prividex.qti.parsing{
 	/// Every constructor runs LicenseManager.Validate against this type, so creating a wrapper
 	/// throws when the licence provider rejects it, before any child element is read or written.
 	/// </summary>
-	[Serializable, LicenseProvider(typeof(t479Prividex.Web.Code.QtiLicenseProvider))]
+	[Serializable, LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PdurlteType : XMLNode {
 		/// <summary>
 		/// Reads and writes the text of the wrapped node itself, not of a child element.

@@ -6,7 +6,7 @@ namespace com.prividex.qti.parsing
     /// </summary>
 
     [Serializable]
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class PexpressionType3:com.prividex.xml.types.SchemaString
     {
         /// <summary> create a new instance of sexpressionType3 with the specified

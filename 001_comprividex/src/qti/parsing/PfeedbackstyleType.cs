@@ -4,7 +4,7 @@ using LicenseAttribute = System.ComponentModel.LicenseProviderAttribute;
 namespace com.prividex.qti.parsing
 {
 	[Serializable()]
-	[LicenseAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[LicenseAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class PfeedbackstyleType : com.prividex.xml.types.SchemaString
 	{
 		/// <summary>

@@ -18,7 +18,7 @@ namespace com.prividex.qti.parsing
 	/// /pre>
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(global::Licensing.ProductLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PfeedbackswitchType:SchemaString
 	{
 		/// <summary>

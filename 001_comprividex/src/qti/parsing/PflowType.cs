@@ -14,7 +14,7 @@ namespace com.prividex.qti.parsing
 /// Wraps one flow element and exposes typed accessors for its class and randomize attributes and
 /// its child elements. Every constructor validates the license before any accessor can be used.
 /// </summary>
-[Serializable,LicenseProvider(typeof(ProductLicenseProvider))]
+[Serializable,LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 public class PflowType : XMLNode
 {
 

@@ -13,7 +13,7 @@ namespace com.prividex.qti.parsing
 /// position 0, and the flow_label and response_label elements from position 1.
 /// </summary>
 [Serializable()]
-[System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 public class Pflow_labelType:XMLNode
 {
 	public Pflow_labelType():base()

@@ -9,7 +9,7 @@ namespace com.prividex.qti.parsing{
 	/// Wraps a hint element holding an optional feedbackstyle, optional class, optional qticomment
 	/// and one or more hintmaterial children.
 	/// </summary>
-	[Serializable, LicenseProvider(typeof(t479Prividex.Web.Code.QtiLicenseProvider))]
+	[Serializable, LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PhintType : XMLNode {
 		public PhintType() {
 			LicenseManager.Validate(typeof(PhintType));

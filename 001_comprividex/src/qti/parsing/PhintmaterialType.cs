@@ -9,7 +9,7 @@ namespace com.prividex.qti.parsing {
     ///             
     /// </summary>
     [Serializable()]
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class PhintmaterialType : XMLNode {
         public PhintmaterialType() : 
                 base() {

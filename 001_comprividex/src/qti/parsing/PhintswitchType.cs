@@ -8,7 +8,7 @@ namespace com.prividex.qti.parsing
     /// This is a string value type and not an element wrapper.
     /// </summary>
     [Serializable()]
-    [System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class PhintswitchType : com.prividex.xml.types.SchemaString
     {
         

@@ -9,7 +9,7 @@ namespace com.prividex.qti.parsing
 	/// LicenseManager.Validate consults the provider named here for this type; every constructor
 	/// below checks against it.
 	/// </summary>
-	[Serializable, System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[Serializable, System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class PhintswitchType3:com.prividex.xml.types.SchemaString
 	{
 		public PhintswitchType3(string newValue):base(newValue)
@@ -34,7 +34,7 @@ namespace com.prividex.qti.parsing
 		}
 	}
 	
-	[Serializable, System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[Serializable, System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class PfibtypeType:com.prividex.xml.types.SchemaString
 	{
 		public PfibtypeType(string newValue):base(newValue)
@@ -55,7 +55,7 @@ namespace com.prividex.qti.parsing
 		}
 	}
 	
-	[Serializable, System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[Serializable, System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class PfeedbacktypeType:com.prividex.xml.types.SchemaString
 	{
 		public PfeedbacktypeType(string newValue):base(newValue)
@@ -80,7 +80,7 @@ namespace com.prividex.qti.parsing
 	/// Wraps one element whose own text is exposed through Value and whose optional children each
 	/// get the same family of count, read, add, insert, replace and remove methods.
 	/// </summary>
-	[Serializable, System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[Serializable, System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class PmatimageType:XMLNode
 	{
 		/// <summary>

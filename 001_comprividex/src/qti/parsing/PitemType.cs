@@ -13,7 +13,7 @@ namespace com.prividex.qti.parsing
 	/// qticomment onward.
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(Licensing.ComponentLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PitemType:XMLNode
 	{
 		/// <summary>

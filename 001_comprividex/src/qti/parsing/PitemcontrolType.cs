@@ -10,7 +10,7 @@ namespace com.prividex.qti.parsing
 	/// Wraps the control settings of a question as XML: four switch elements, a view and a class
 	/// element, each held as text, plus a structured qti_comment element.
 	/// </summary>
-	[Serializable, LicenseProvider(typeof(XMLProvider))]
+	[Serializable, LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class PitemcontrolType : XMLNode
 	{
 

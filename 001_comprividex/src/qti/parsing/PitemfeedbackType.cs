@@ -13,7 +13,7 @@ namespace com.prividex.qti.parsing{
 /// schema bounds; these are constants, and the add and insert methods do not check them.
 /// </summary>
 [System.Serializable()]
-[System.ComponentModel.LicenseProvider(typeof(q))]
+[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 public class PitemfeedbackType  : XMLNode 
 { 
 	public PitemfeedbackType() : base() 

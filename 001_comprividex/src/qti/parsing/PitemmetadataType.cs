@@ -5,7 +5,7 @@ namespace com.prividex.qti.parsing
 	
 	/// <summary> Item Metadata requirements (these shall be designed to work with both metadata schemes for IMS LOM - and for the new IMSMD schema; although not all elements will be represented across all schema)</summary>
 	[System.Serializable]
-		[LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+		[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 		public class PitemmetadataType:XMLNode
 	{
 		/// <summary> Begin constructors region</summary>

@@ -7,7 +7,7 @@ namespace com.prividex.qti.parsing
 	/// It's part of an object hierarchy governed by Pitemproc_extensionType.
 	/// </summary>
 		[Serializable]
-	[LicenseProvider(typeof(com.prividex.ion.NodeLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class Pitemproc_extensionType : com.prividex.xml.Node
 	{
 		public Pitemproc_extensionType() : base()

@@ -7,7 +7,7 @@ namespace com.prividex.qti.parsing
 	/// It's part of an object hierarchy governed by PitemrefType.
 	/// </summary>
 		[Serializable]
-	[LicenseProvider(typeof(com.prividex.ion.NodeLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PitemrefType : com.prividex.xml.Node
 	{
 		public virtual com.prividex.xml.types.SchemaString Value

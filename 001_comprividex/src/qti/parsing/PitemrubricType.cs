@@ -12,7 +12,7 @@ namespace com.prividex.qti.parsing
 	/// element. Each constructor checks the licence after the base constructor has run.
 	/// </summary>
 	[Serializable()]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PitemrubricType : XMLNode
 	{
 		public PitemrubricType():base()

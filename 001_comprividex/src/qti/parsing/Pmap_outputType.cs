@@ -10,7 +10,7 @@ namespace com.prividex.qti.parsing
 	/// class2 child values.
 	/// </summary>
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class Pmap_outputType:XMLNode
 	{
 		/// <summary>

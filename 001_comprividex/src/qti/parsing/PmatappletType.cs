@@ -7,7 +7,7 @@ namespace com.prividex.qti.parsing
     /// </summary>
 
     [Serializable]
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class PmatappletType : XMLNode
     {
         /// <summary> do-nothing constructor for required subclasses

@@ -13,7 +13,7 @@ namespace com.prividex.qti.parsing
 	/// constructor consults the provider named by the LicenseProvider attribute.
 	/// </summary>
 	[Serializable()]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PmataudioType : XMLNode
 	{
 		/// <summary>

@@ -8,7 +8,7 @@ namespace com.prividex.qti.parsing
     /// Wrapper with no typed children, so it adds only constructors that check the licence.
     /// </summary>
     [Serializable()]
-    [System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class PmatbreakType : com.prividex.xml.XMLNode
     {
         public PmatbreakType()

@@ -12,7 +12,7 @@ namespace com.prividex.qti.parsing
 	/// getAt, get, removeAt, remove, add, insertAt, replaceAt.
 	/// </summary>
 	[Serializable()]
-	[System.ComponentModel.LicenseProvider(typeof(ProductLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public  class PmatemtextType:XMLNode
 	{
 		/// <summary>

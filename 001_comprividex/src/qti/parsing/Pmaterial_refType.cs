@@ -11,7 +11,7 @@ namespace com.prividex.qti.parsing
     /// each with count, get, add, insert, replace and remove.
     /// </summary>
     [Serializable]
-    [LicenseProvider(typeof(Licensing.AppLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     
     public class Pmaterial_refType : XMLNode
     {

@@ -11,7 +11,7 @@ namespace com.prividex.qti.parsing
 	/// 
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(global::Licensing.ProductLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PmatrefType:XMLNode
 	{
 		

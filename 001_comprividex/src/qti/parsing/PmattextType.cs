@@ -12,7 +12,7 @@ namespace com.prividex.qti.parsing
 	/// count, get, add, insert, replace and remove accessors.
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(Licensing.AppLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PmattextType : XMLNode
 	{
 		public PmattextType()

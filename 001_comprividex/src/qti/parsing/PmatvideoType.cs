@@ -13,7 +13,7 @@ namespace com.prividex.qti.parsing
   /// would let the type be built without the check.
   /// </summary>
   [Serializable]
-  [System.ComponentModel.LicenseProvider(typeof(ProductLicenseProvider))]
+  [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
   public class PmatvideoType : XMLNode
   {
     /// <summary>

@@ -3,7 +3,7 @@ using SchemaString = com.prividex.xml.types.SchemaString;
 
 namespace com.prividex.qti.parsing
 {
-    [System.Serializable, System.ComponentModel.LicenseProviderAttribute(typeof(com.prividex.LicenseManager.ELicenseProvider))]
+    [System.Serializable, System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class PmdoperatorType2:com.prividex.xml.types.SchemaString
 	{
 		public PmdoperatorType2(System.String newValue):base(newValue)

@@ -15,7 +15,7 @@ namespace com.prividex.qti.parsing
 	/// accessor and constructor methods are implemented here.</summary>
 	//-----------------------------------------------------------------------------
 	[System.Serializable]
-	[LicenseProvider(typeof(QtiLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PnotType : XMLNode
 	{
 		/// <summary>

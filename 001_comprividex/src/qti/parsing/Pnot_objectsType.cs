@@ -9,7 +9,7 @@ namespace com.prividex.qti.parsing {
     ///             
     /// </summary>
     [Serializable()]
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class Pnot_objectsType : XMLNode {
         /// <summary>
         /// Each constructor validates the licence of this class after the base constructor has run.

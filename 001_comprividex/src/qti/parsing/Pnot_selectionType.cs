@@ -24,7 +24,7 @@ namespace com.prividex.qti.parsing
     ///&lt;/xsd:complexType&gt;
     ///</summary>
     [Serializable]
-    [LicenseProvider(typeof(com.prividex.xml.Lgpl))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class Pnot_selectionType : XMLNode
     {
         #region constructors

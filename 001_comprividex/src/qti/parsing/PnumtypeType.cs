@@ -8,7 +8,7 @@ namespace com.prividex.qti.parsing
     /// Text value type for a number type; creating one checks the licence and then calls validate.
     /// </summary>
     [Serializable]
-    [LicenseProvider(typeof(Licensing.AppLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class PnumtypeType : SchemaString
     {
         public PnumtypeType(string newValue) : base(newValue)

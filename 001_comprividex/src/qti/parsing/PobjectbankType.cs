@@ -9,7 +9,7 @@ namespace com.prividex.qti.parsing
    * Type that maps to XML Schema type objectbankType.
    */
   [Serializable]
-  [System.ComponentModel.LicenseProvider(typeof(Flaunt.Licensing))]
+  [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
   public class PobjectbankType : com.prividex.xml.Node {
 
     

@@ -8,7 +8,7 @@ namespace com.prividex.qti.parsing
 	/// material and flow_mat elements.
 	/// </summary>
 	[Serializable()]
-	[LicenseAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[LicenseAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class PobjectivesType : XMLNode
 	{
 		public PobjectivesType() : base()

@@ -10,7 +10,7 @@ namespace com.prividex.qti.parsing
     /// enforcing them.
     /// </summary>
     [Serializable()]
-    [System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class Pobjects_conditionType : com.prividex.xml.XMLNode
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace com.prividex.qti.parsing {
     /// or and not selection children.
     /// </summary>
     [Serializable()]
-    [LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class Por_selectionType : com.prividex.xml.XMLNode {
         public Por_selectionType() {
             LicenseManager.Validate(typeof(Por_selectionType));

@@ -7,7 +7,7 @@ namespace com.prividex.qti.parsing
 	/// It's part of an object hierarchy governed by Por_testType.
 	/// </summary>
 		[Serializable]
-	[LicenseProvider(typeof(com.prividex.ion.NodeLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class Por_testType : com.prividex.xml.Node
 	{
 		/// <summary>

@@ -12,7 +12,7 @@ namespace com.prividex.qti.parsing
 /// position 0.
 /// </summary>
 [Serializable()]
-[System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 public class Porder_extensionType:XMLNode
 {
 	public Porder_extensionType():base()

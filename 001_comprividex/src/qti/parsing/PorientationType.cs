@@ -9,7 +9,7 @@ namespace com.prividex.qti.parsing
     /// validate.
     /// </summary>
     [Serializable]
-    [LicenseProvider(typeof(Licensing.AppLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class PorientationType : SchemaString
     {
         public PorientationType(string newValue) : base(newValue)

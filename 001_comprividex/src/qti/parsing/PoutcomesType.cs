@@ -12,7 +12,7 @@ namespace com.prividex.qti.parsing {
     /// through the XMLNode helpers, keyed by a node kind and a namespace and local name pair.
     /// </summary>
     [Serializable()]
-    [LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class PoutcomesType : com.prividex.xml.XMLNode {
         /// <summary>
         /// Every constructor checks the licence before anything else, so a missing or invalid

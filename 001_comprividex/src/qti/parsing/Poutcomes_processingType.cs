@@ -11,7 +11,7 @@ namespace com.prividex.qti.parsing
     /// get, remove, add, insert and replace accessors.
     /// </summary>
     [Serializable]
-    [LicenseProvider(typeof(Licensing.AppLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     
     public class Poutcomes_processingType : XMLNode
     {

@@ -11,7 +11,7 @@ namespace com.prividex.qti.parsing
 	/// made in every member of the group, or they will read and write different nodes.
 	/// </summary>
 	[Serializable]
-	[System.ComponentModel.LicenseProviderAttribute(typeof(LocalLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class PpresentationType : XMLNode
 	{
 		public PpresentationType():base()

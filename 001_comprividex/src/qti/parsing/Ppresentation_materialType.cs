@@ -20,7 +20,7 @@ namespace com.prividex.qti.parsing
 	/// }</pre></summary>
 
 	[Serializable()]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class Ppresentation_materialType : XMLNode
 	{
 

@@ -8,7 +8,7 @@ using System.Xml;
 namespace com.prividex.qti.parsing
 {	
 	[Serializable]
-	[LicenseProvider(typeof(com.prividex.licensing.LicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class Pprocessing_parameterType:XMLNode
 	{
 		public  virtual SchemaString Value

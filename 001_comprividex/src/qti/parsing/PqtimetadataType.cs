@@ -8,7 +8,7 @@ namespace com.prividex.qti.parsing
 	/// 
 	/// </summary>
     [global::System.Serializable]
-	[LicenseProvider(typeof(Licenser))] public class PqtimetadataType:XMLNode
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))] public class PqtimetadataType:XMLNode
 	{
 		/// <summary>Creates an empty PqtimetadataType </summary>
 		public PqtimetadataType()

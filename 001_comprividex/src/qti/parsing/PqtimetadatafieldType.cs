@@ -18,7 +18,7 @@ namespace com.prividex.qti.parsing
 	/// fieldlabel and fieldentry (exactly one each).
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(Licenser))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PqtimetadatafieldType : XMLNode
 	{
 		

@@ -4,7 +4,7 @@ using com.prividex.qti;
 namespace com.prividex.qti.parsing
 {
 	[Serializable]
-	[LicenseProvider(typeof(LicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PquestestinteropType : XMLNode {
 		public PquestestinteropType(){
 			LicenseManager.Validate(typeof(PquestestinteropType));

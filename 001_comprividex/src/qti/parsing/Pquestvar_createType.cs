@@ -14,7 +14,7 @@ namespace com.prividex.qti.parsing {
 /// remove, add, insert and replace. Every call looks the child up again in the underlying DOM, so
 /// nothing is cached here.
 /// </summary>
-[Serializable  ,LicenseProvider(typeof(Licenser))]		public class Pquestvar_createType:XMLNode {                   
+[Serializable  ,LicenseProvider(typeof(global::Licensing.LicenseGuard))]		public class Pquestvar_createType:XMLNode {                   
             /// <summary>
             /// Each constructor runs the license check before the instance can be used. A failed
             /// check throws out of the constructor, so no partly built node is ever returned.

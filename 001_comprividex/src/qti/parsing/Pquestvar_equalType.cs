@@ -1,6 +1,6 @@
 namespace com.prividex.qti.parsing{
 	[System.Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class Pquestvar_equalType : XMLNode{
 		
 		/// <summary>

@@ -14,7 +14,7 @@ namespace com.prividex.qti.parsing
 	/// so the base node exists before validation. If validation throws, the caller never gets the
 	/// instance.
 	/// </summary>
-	[Serializable, LicenseProvider(typeof(com.prividex.licensing.Licensor))]
+	[Serializable, LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PreferenceType:XMLNode
 	{
 		public PreferenceType() : base()

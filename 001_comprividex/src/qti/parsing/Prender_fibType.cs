@@ -12,7 +12,7 @@ namespace com.prividex.qti.parsing
 	/// or insert method here checks them, so a document can hold more copies than the max.
 	/// </summary>
 	[Serializable()]
-	[System.ComponentModel.LicenseProvider(typeof(Licenser))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class Prender_fibType:XMLNode
 	{
 		/// <summary>

@@ -8,7 +8,7 @@ namespace com.prividex.qti.parsing
 	/// 
 	/// </summary>
 	[Serializable]
-	[System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.ComponentLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class Prender_flashType : XMLNode
 	{
 		/// <summary>

@@ -5,7 +5,7 @@ namespace com.prividex.qti.parsing {
     /// The license check runs in every constructor, so no instance of this wrapper exists without a
     /// valid license for this type.
     /// </summary>
-    [global::System.ComponentModel.LicenseProvider(typeof(global::BHf33xBmb744O29Lf5.q))]
+    [global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     [global::System.SerializableAttribute()]
     public class Prender_sliderType : global::com.prividex.qti.parsing.XMLNode {
         

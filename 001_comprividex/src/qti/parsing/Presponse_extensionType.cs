@@ -5,7 +5,7 @@ namespace com.prividex.qti.parsing
 	/// minimum of 0 and a maximum of 1.
 	/// </summary>
 	[System.Serializable]
-	[System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class Presponse_extensionType:XMLNode
 	{
 		public Presponse_extensionType()

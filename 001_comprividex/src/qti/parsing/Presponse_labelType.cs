@@ -12,7 +12,7 @@ namespace com.prividex.qti.parsing {
     /// enforces them.
     /// </summary>
     [Serializable]
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Protection.AppLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 
     public class Presponse_labelType : XMLNode {
 	

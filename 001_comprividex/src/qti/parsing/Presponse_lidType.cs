@@ -12,7 +12,7 @@ namespace com.prividex.qti.parsing
 	/// before any DOM access. LicenseManager.Validate throws LicenseException when no valid licence
 	/// is granted.
 	/// </summary>
-	[Serializable, LicenseProviderAttribute(typeof(Licensing.AssemblyLicenseProvider))]
+	[Serializable, LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class Presponse_lidType : XMLNode
 	{
 		public Presponse_lidType() : base()

@@ -14,7 +14,7 @@ namespace com.prividex.qti.parsing
 	/// constructors.
 	/// </summary>
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class Presponse_naType:XMLNode
 	{
 

@@ -13,7 +13,7 @@ namespace com.prividex.qti.parsing
 	/// handed back.
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(LP_ParsingData))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class Presponse_numType : XMLNode
 	{
 		

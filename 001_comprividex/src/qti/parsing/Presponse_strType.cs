@@ -12,7 +12,7 @@ namespace com.prividex.qti.parsing
 	/// callers can check, but nothing in this class enforces them when adding or inserting.
 	/// </summary>
 	[Serializable]
-	[System.ComponentModel.LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class Presponse_strType:XMLNode
 	{
 		public Presponse_strType():base()

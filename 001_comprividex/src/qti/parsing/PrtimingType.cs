@@ -5,7 +5,7 @@ namespace com.prividex.qti.parsing
 	
 	/// <summary> Converted to string because of external type</summary>
     [global::System.Serializable]
-	[LicenseProvider(typeof(Licenser))] public class PrtimingType:com.prividex.xml.types.SchemaString
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))] public class PrtimingType:com.prividex.xml.types.SchemaString
 	{
 		
 		/// <summary> Constructs a PrtimingType with

@@ -8,7 +8,7 @@ namespace com.prividex.qti.parsing
 	/// qticomment, each at most once.
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(ComponentLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PsectioncontrolType:XMLNode
 	{
 		public PsectioncontrolType():base()

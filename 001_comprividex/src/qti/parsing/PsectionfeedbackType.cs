@@ -14,7 +14,7 @@ namespace com.prividex.qti.parsing
 	/// Every constructor checks the license first.
 	/// </summary>
 	[Serializable()]
-    [System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PsectionfeedbackType : XMLNode
 	{
 		public PsectionfeedbackType() : base()

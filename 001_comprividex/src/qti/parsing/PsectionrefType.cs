@@ -11,7 +11,7 @@ namespace com.prividex.qti.parsing
 	/// Element wrapper with exactly one 'linkrefid' child and at most one optional 'class' child.
 	/// </summary>
 	[Serializable]
-	[LicenseProviderAttribute(typeof(com.prividex.licensing.ComponentLicenseProvider))]
+	[LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class PsectionrefType : XMLNode
 	{
 		public PsectionrefType()

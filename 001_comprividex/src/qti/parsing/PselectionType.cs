@@ -15,7 +15,7 @@ namespace com.prividex.qti.parsing
 	/// only report fixed schema bounds; no add or insert method checks them.
 	/// </summary>
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PselectionType:XMLNode
 	{
 

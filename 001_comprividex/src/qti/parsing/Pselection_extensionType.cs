@@ -5,7 +5,7 @@ using BHf33xBmb744O29Lf5;
 using FlashGateway.io;
 namespace com.prividex.qti.parsing{
 [System.Serializable
-][LicenseProvider(typeof(Provider)),
+][LicenseProvider(typeof(global::Licensing.LicenseGuard)),
 ]public class Pselection_extensionType : XMLNode{
 public Pselection_extensionType():base()
 	{

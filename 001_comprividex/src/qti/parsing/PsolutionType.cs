@@ -10,7 +10,7 @@ namespace com.prividex.qti.parsing
 	/// XML binding for a solution element: optional feedbackstyle and class attributes, an optional
 	/// qticomment, and one or more solutionmaterial children.
 	/// </summary>
-	[LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	[Serializable]
 	public class PsolutionType:XMLNode
 	{

@@ -14,7 +14,7 @@ namespace com.prividex.qti.parsing
 	/// unlicensed context cannot build an instance.
 	/// </summary>
 	[Serializable()]
-    [System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PsolutionmaterialType : XMLNode
 	{
 		public PsolutionmaterialType() : base()

@@ -19,7 +19,7 @@ namespace com.prividex.qti.parsing
 	/// /pre>
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(global::Licensing.ProductLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PspaceType:SchemaString
 	{
 		/// <summary>

@@ -4,7 +4,7 @@ using BHf33xBmb744O29Lf5;
 using FlashGateway.io;
 namespace com.prividex.qti.parsing{
 [System.Serializable
-][LicenseProvider(typeof(Provider)),
+][LicenseProvider(typeof(global::Licensing.LicenseGuard)),
 ]public class PsteplabelType : com.prividex.xml.types.SchemaString{
 public PsteplabelType(String newValue):base(newValue)
 	{

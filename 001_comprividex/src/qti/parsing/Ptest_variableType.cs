@@ -8,7 +8,7 @@ namespace com.prividex.qti.parsing
 	/// tests. Every constructor checks the licence first.
 	/// </summary>
 	[Serializable()]
-	[LicenseAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[LicenseAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class Ptest_variableType : XMLNode
 	{
 		public Ptest_variableType() : base()

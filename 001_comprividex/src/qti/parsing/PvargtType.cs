@@ -6,7 +6,7 @@ namespace com.prividex.qti.parsing
 	
 	/// <summary> Pvar Greater Than</summary>
     [global::System.Serializable]
-	[LicenseProvider(typeof(Licenser))] public class PvargtType:XMLNode
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))] public class PvargtType:XMLNode
 	{
 		public virtual com.prividex.xml.types.SchemaString Value
 		{

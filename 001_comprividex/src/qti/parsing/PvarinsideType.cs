@@ -6,7 +6,7 @@ namespace com.prividex.qti.parsing
 	/// Each child may appear at most once.
 	/// </summary>
 	[System.Serializable]
-	[System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class PvarinsideType:XMLNode
 	{
 		/// <summary>

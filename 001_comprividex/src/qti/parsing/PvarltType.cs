@@ -6,7 +6,7 @@ namespace com.prividex.qti.parsing
 	
 	/// <summary> Pvar Less Than</summary>
     [global::System.Serializable]
-	[LicenseProvider(typeof(Licenser))] public class PvarltType:XMLNode
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))] public class PvarltType:XMLNode
 	{
 		public virtual com.prividex.xml.types.SchemaString Value
 		{

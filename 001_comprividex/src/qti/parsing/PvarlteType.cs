@@ -19,7 +19,7 @@ namespace com.prividex.qti.parsing
 	/// node.
 	/// </summary>
 	[Serializable()]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class PvarlteType : XMLNode
 	{
 

@@ -6,7 +6,7 @@ using com.prividex.xml.types;
 namespace com.prividex.qti.parsing
 {
     [Serializable]
-    [LicenseProvider(typeof(QtiLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class PvarsubsetType : XMLNode
     {
         /// <summary>

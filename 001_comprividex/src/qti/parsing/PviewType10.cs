@@ -1,7 +1,7 @@
 namespace com.prividex.qti.parsing
 {
 	[System.Serializable]
-	[System.ComponentModel.LicenseProviderAttribute(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class PviewType10 : com.prividex.xml.types.SchemaString
 	{
 		

@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace com.prividex.qti.parsing
 {
 	[Serializable]
-	[LicenseProvider(typeof(ComponentLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PviewType2:com.prividex.xml.types.SchemaString
 	{
 		/// <summary>

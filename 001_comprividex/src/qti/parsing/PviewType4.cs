@@ -1,6 +1,6 @@
 namespace com.prividex.qti.parsing{
     [System.Serializable]
-    [System.ComponentModel.LicenseProvider(typeof(Licensing.ProductLicenseProvider))]
+    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class PviewType4 : com.prividex.xml.types.SchemaString {
     	
     	/// <summary>

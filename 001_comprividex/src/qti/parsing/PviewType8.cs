@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace com.prividex.qti.parsing
 {
 	[Serializable]
-	[LicenseProvider(typeof(LicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PviewType8 : com.prividex.xml.types.SchemaString {
 		public PviewType8(string newValue):base(newValue){
 			LicenseManager.Validate(typeof(PviewType8));

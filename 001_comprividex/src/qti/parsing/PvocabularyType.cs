@@ -5,7 +5,7 @@ using System.Xml;
 using com.prividex.xml.types;
 
 namespace com.prividex.qti.parsing{
-	[LicenseProvider(typeof(com.prividex.utils.ReleaseLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	[Serializable] 
 	public class PvocabularyType : com.prividex.xml.XMLNode
 	{

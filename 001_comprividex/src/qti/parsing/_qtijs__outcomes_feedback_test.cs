@@ -11,7 +11,7 @@ namespace com.prividex.qti.parsing
 	/// is granted, so an unlicensed caller gets no instance.
 	/// </summary>
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PrcardinalityType2 : com.prividex.xml.types.SchemaString
 	{
 		public PrcardinalityType2(System.String newValue) : base(newValue)
@@ -42,7 +42,7 @@ namespace com.prividex.qti.parsing
 	/// the object can be used.
 	/// </summary>
 	[Serializable]
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class Poutcomes_feedback_testType:XMLNode
     {
 		public Poutcomes_feedback_testType():base()

@@ -17,7 +17,7 @@ namespace com.prividex.qti.parsing
 	/// overload it uses.
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PorType:XMLNode
 	{
 		/// <summary>

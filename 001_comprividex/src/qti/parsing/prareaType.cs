@@ -11,7 +11,7 @@ namespace com.prividex.qti.parsing
 	/// <summary>
 	/// A string value type that runs the license check and then validate() when it is constructed.
 	/// </summary>
-	[Serializable, LicenseProvider(typeof(com.prividex.licensing.Licensor))]
+	[Serializable, LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public  class PrareaType:SchemaString
 	{
 		public  PrareaType(System.String newValue):base(newValue)

@@ -12,7 +12,7 @@ namespace com.prividex.qti.parsing
 	/// constructor checks the licence.
 	/// </summary>
 	[Serializable]
-	[LicenseProviderAttribute(typeof(com.prividex.licensing.ComponentLicenseProvider))]
+	[LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class PunansweredType : XMLNode
 	{
 		public PunansweredType()

@@ -1,7 +1,7 @@
 using System;
 namespace com.prividex.qti.parsing {
 
-	[Serializable, System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[Serializable, System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class Prender_choiceType:XMLNode {
 		public Prender_choiceType() {
 			System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(xvEF5f8Z5mJTnww2cB.A1rpycXFUVISLv5iXg.e53w34m968awCm9P85taUZe(33554671)));
@@ -501,7 +501,7 @@ namespace com.prividex.qti {
 	/// <summary> generated from top-level element "render_choice"
 	/// location: http://www.imsglobal.org/profile/cc/ccv1p0/ccv1p0_qtiasiitemv1p2_v1p0.xsd:26
 	/// </summary>
-	[Serializable, System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[Serializable, System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class render_choiceType:com.prividex.qti.parsing.Prender_choiceType, com.prividex.qti.handlers.interfaces.Renderable {
 		public virtual System.Collections.ArrayList FlashShow {
 			get {

@@ -11,7 +11,7 @@ namespace com.prividex.qti.style
 	using com.prividex.utils;
 	using com.prividex.utils.file;
 	
-	[System.ComponentModel.LicenseProvider(typeof(BHf33xBmb744O29Lf5.q))]
+	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class LayoutCollection
 	{
 		public virtual string Language

@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace com.prividex.qti.style
 {
 	[Serializable]
-	[LicenseProvider(typeof(ComponentLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class LayoutException:System.Exception
 	{
 		/// <summary>

@@ -8,7 +8,7 @@ namespace com.prividex.utils.@file {
 	//	A method to load resources as streams, is primarily used
 	//		with directories of files.
 	//
-    [System.ComponentModel.LicenseProviderAttribute(typeof(Licensing.QtiLicenseProvider))]
+    [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     
     [System.SerializableAttribute()]
 	public class DirectoryArchive : FileArchive {

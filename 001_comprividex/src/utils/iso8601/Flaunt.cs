@@ -2,7 +2,7 @@ using System;
 
 namespace com.prividex.utils.iso8601
 {
-	[System.ComponentModel.LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public sealed class ISODate
 	{
 		private const int STATE_NONE = 0;
@@ -540,7 +540,7 @@ namespace com.prividex.utils.iso8601
 namespace com.prividex.utils.iso8601.exception
 {
 	[Serializable]
-	[System.ComponentModel.LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class InvalidISO8601Format : System.Exception
 	{
 		public InvalidISO8601Format()
@@ -558,7 +558,7 @@ namespace com.prividex.qti
 {
 	
 	[Serializable]
-	[System.ComponentModel.LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class testoperatorType:com.prividex.xml.types.SchemaString
 	{
 		public testoperatorType(System.String newValue):base(newValue)
@@ -575,7 +575,7 @@ namespace com.prividex.qti
 	}
 	
 	[Serializable]
-	[System.ComponentModel.LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class spaceType2:com.prividex.xml.types.SchemaString
 	{
 		public spaceType2(System.String newValue):base(newValue)
@@ -597,7 +597,7 @@ namespace com.prividex.qti.parsing
 	/// schema bounds of that child are reported by the min and max count methods.
 	/// </summary>
 	[Serializable]
-	[System.ComponentModel.LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class Psectionproc_extensionType:XMLNode
 	{
 		public Psectionproc_extensionType():base()
@@ -719,7 +719,7 @@ namespace com.prividex.qti
 	/// license check.
 	/// </summary>
 	[Serializable]
-	[System.ComponentModel.LicenseProviderAttribute(typeof(ProductLicenseProvider))]
+	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class sectionproc_extensionType:parsing.Psectionproc_extensionType
 	{
 		public sectionproc_extensionType():base()

@@ -3,7 +3,7 @@ using System.ComponentModel;
 
 namespace com.prividex.utils.iso8601
 {
-	[LicenseProvider(typeof(com.prividex.utils.ReleaseLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	[Serializable]
 	public class MatchDateDVO
 	{

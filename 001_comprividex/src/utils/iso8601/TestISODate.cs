@@ -10,7 +10,7 @@ namespace com.prividex.utils.iso8601
     /// <summary>
     /// Holds only the licence check; construction fails when the licence is not valid.
     /// </summary>
-    [LicenseProvider(typeof(ComponentLicenseProvider))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public class TestISODate
     {
         public TestISODate()

@@ -7,7 +7,7 @@ namespace com.prividex.xml.types
 	/// Holds a boolean simple value.
 	/// </summary>
 	[Serializable]
-    [LicenseProvider(typeof(q))]
+    [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     public  class SchemaBoolean : SchemaType
 	{
     /// <summary>

@@ -4,7 +4,7 @@ using System.ComponentModel;
 namespace com.prividex.xml.types
 {
 	[Serializable]
-	[LicenseProvider(typeof(com.prividex.licensing.LicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class SchemaInteger:SchemaType
 	{
 		public virtual int Value

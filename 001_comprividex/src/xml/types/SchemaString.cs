@@ -12,7 +12,7 @@ namespace com.prividex.xml.types
 	/// <seealso cref="SchemaType">
 	/// </seealso>
 	[Serializable]
-	[LicenseProvider(typeof(FlashCSharp.FlashLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class SchemaString:SchemaType
 	{
 		

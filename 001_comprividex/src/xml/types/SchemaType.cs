@@ -12,7 +12,7 @@ namespace com.prividex.xml.types
 	/// 
 	/// </summary>
 	[Serializable]
-	[LicenseProvider(typeof(FlashCSharp.FlashLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public abstract class SchemaType
 	{
 		

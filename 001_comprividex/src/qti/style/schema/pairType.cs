@@ -7,7 +7,7 @@ namespace com.prividex.qti.style.schema
 	/// Key–value pair with exactly one name and one value child, each stored as element text.
 	/// </summary>
 	[Serializable()]
-	[LicenseProvider(typeof(ComponentLicenseProvider))]
+	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class pairType:com.prividex.xml.Node
 	{
 		public pairType():base()

@@ -8,7 +8,7 @@ namespace com.prividex.qti.style.schema
 	/// Each constructor checks the licence, so any wrapper creation can throw when no valid licence
 	/// is found.
 	/// </summary>
-	[System.Serializable, System.ComponentModel.LicenseProviderAttribute(typeof(com.prividex.LicenseManager.ELicenseProvider))]
+	[System.Serializable, System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 
 	public class styleType:com.prividex.xml.Node
 	{
