@@ -314,7 +314,7 @@ namespace FUtilities
 							// Each polygon record starts with a header whose cb gives its total
 							// byte length, header included, so thisCurve marks where the next
 							// polygon starts.
-							TTPOLYGONHEADER polyHeader = (TTPOLYGONHEADER)Marshal.PtrToStructure(new IntPtr(lpBuffer.ToInt32() + pol), typeof(TTPOLYGONHEADER));
+							TTPOLYGONHEADER polyHeader = (TTPOLYGONHEADER)Marshal.PtrToStructure(new IntPtr(lpBuffer.ToInt64() + pol), typeof(TTPOLYGONHEADER));
 
 							double dxx = Fixed2DoubleROUND(Fixed2Double(polyHeader.pfxStart.x ));
 							// Y is negated because glyph outlines grow upward and the output's y
@@ -335,10 +335,10 @@ namespace FUtilities
 							while(pol < thisCurve)
 							{
 								// Get the first curve data
-								TTPOLYCURVE curve = (TTPOLYCURVE)Marshal.PtrToStructure(new IntPtr(lpBuffer.ToInt32() + pol), typeof(TTPOLYCURVE));
+								TTPOLYCURVE curve = (TTPOLYCURVE)Marshal.PtrToStructure(new IntPtr(lpBuffer.ToInt64() + pol), typeof(TTPOLYCURVE));
 
 								// the point just before this curve is where the curve starts
-								pp = (POINTFX)Marshal.PtrToStructure(new IntPtr(lpBuffer.ToInt32() + pol - POINTFXSize), typeof(POINTFX));
+								pp = (POINTFX)Marshal.PtrToStructure(new IntPtr(lpBuffer.ToInt64() + pol - POINTFXSize), typeof(POINTFX));
 
 								pol += TTPOLYCURVE_HEADER_Size;
 								
@@ -347,7 +347,7 @@ namespace FUtilities
 								POINTFX[] poly = new POINTFX[curve.cpfx];
 								for(int j =0; j < curve.cpfx; j++)
 								{
-									poly[j]  = (POINTFX)Marshal.PtrToStructure(new IntPtr(lpBuffer.ToInt32() + pol), typeof(POINTFX));
+									poly[j]  = (POINTFX)Marshal.PtrToStructure(new IntPtr(lpBuffer.ToInt64() + pol), typeof(POINTFX));
 									pol += POINTFXSize;
 								}
 
