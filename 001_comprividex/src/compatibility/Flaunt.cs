@@ -82,7 +82,7 @@ namespace com.prividex.compatibility
 			bool performCompression = true;
 			try
 			{
-				com.prividex.flash.assessment.wrappers.FlashAssessmentWrapper.writeSWFOutputStream(sourceFA, readFileArchive, t.FullName + System.IO.Path.DirectorySeparatorChar + "jumbledFileArchive.file", "xml", "scp", "assessment_asiinput.asimf", System.IO.Path.DirectorySeparatorChar + "i" + System.IO.Path.DirectorySeparatorChar + "global.xml", "profiles" + System.IO.Path.DirectorySeparatorChar, actionScript3Enabled, eventPublisher, lockKey, recycleOn, drawShapes, isTrial, isBasic);
+				com.prividex.FlashAssessmentWrapper.writeSWFOutputStream(sourceFA, readFileArchive, t.FullName + System.IO.Path.DirectorySeparatorChar + "jumbledFileArchive.file", "xml", "scp", "assessment_asiinput.asimf", System.IO.Path.DirectorySeparatorChar + "i" + System.IO.Path.DirectorySeparatorChar + "global.xml", "profiles" + System.IO.Path.DirectorySeparatorChar, actionScript3Enabled, eventPublisher, lockKey, recycleOn, drawShapes, isTrial, isBasic);
 			}
 			finally
 			{
@@ -188,19 +188,19 @@ namespace com.prividex.compatibility
 		/// </summary>
 		/// <param name="outputFile">	The filename to open and pass within a stream around the system.
 		/// </param>
-		public static com.prividex.flash.assessment.wrappers.StatusMessageEventPublisher getStatusStream(System.String outputFile)
+		public static com.prividex.compatibility.StatusMessageEventPublisher getStatusStream(System.String outputFile)
 		{
-			com.prividex.flash.assessment.wrappers.StatusMessageEventPublisher stream = null;
+			com.prividex.compatibility.StatusMessageEventPublisher stream = null;
 			try
 			{
 				// If the file cannot be opened, a stream with no file is returned instead, so the
 				// caller always gets a publisher.
-				stream = new com.prividex.flash.assessment.wrappers.QWPrintStream(new System.IO.FileStream(outputFile, System.IO.FileMode.Create));
+				stream = new com.prividex.compatibility.QWPrintStream(new System.IO.FileStream(outputFile, System.IO.FileMode.Create));
 			}
 			catch (System.Exception)
 			{
-				stream = new com.prividex.flash.assessment.wrappers.QWPrintStream(null);
-				((com.prividex.flash.assessment.wrappers.QWPrintStream) stream).WriteLine("An error occurred while creating the event stream within the engine.  Bad the file name? " + outputFile);
+				stream = new com.prividex.compatibility.QWPrintStream(null);
+				((com.prividex.compatibility.QWPrintStream) stream).WriteLine("An error occurred while creating the event stream within the engine.  Bad the file name? " + outputFile);
 			}
 			return stream;
 		}

@@ -38,6 +38,8 @@ namespace com.prividex.compatibility{
 		/// </summary>
 		public virtual void RaiseEvent(String message){
 			Object[] myListeners = listeners.ToArray();
+			foreach (StatusMessageDelegate listener in myListeners)
+				listener(message);
 		}
 	}
 }

@@ -6,6 +6,13 @@ namespace com.prividex.utils
 	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class HTMLEscaper
 	{
+		//* Tokens of the text layout: the default alignment, the carriage return and the space
+		//* the layout splits on, and the line break it writes.
+		public const string STR_LEFT = "left";
+		public const string STR_CR = "\r";
+		public const string STR_SPACE = " ";
+		public const string STR_BREAK = "<br/>";
+		
 		//* Array of escaping pairs.
 		//*
 		//* The first element is the actual character we want to escape,

@@ -54,6 +54,8 @@ namespace com.prividex.compatibility.text
 
 		internal bool isBold;
 		internal bool isItalic;
+		internal bool isSubscript;
+		internal bool isSuperscript;
 		internal string fontStyle;
 
 		internal double avgWidthCached;
@@ -246,7 +248,7 @@ namespace com.prividex.compatibility.text
             idNum = theID;
             // The XML covers only the characters measured so far, so text should be measured
             // before this is called.
-            return CompFontDefinition.mySingleInstanceOfFontUtilities.GetXMLForFont(idNum, gdiFont, sensitivityMultiplier, CharsAsArrayList, isItalic, isBold, fontStyle, isSmallText);
+            return CompFontDefinition.mySingleInstanceOfFontUtilities.GetXMLForFont(idNum, gdiFont, sensitivityMultiplier, CharsAsArrayList, isSubscript, isSuperscript, fontStyle, isSmallText);
         }
         static CompFontDefinition()
         {
@@ -261,6 +263,29 @@ namespace com.prividex.compatibility.text
                 // cache must be initialised elsewhere before any measuring call.
                 System.ComponentModel.LicenseManager.Validate(typeof(CompFontDefinition));
             }
+        }
+
+        /// <param name="referName">the name the font is written under in the font XML</param>
+        /// <param name="gdiFamily">the GDI family whose metrics and outlines are used</param>
+        public CompFontDefinition(System.String referName, bool bold, bool italic, bool subscript, bool superscript, System.String gdiFamily) : this()
+        {
+            this.fontStyle = referName;
+            this.fontFamily = gdiFamily;
+            this.isBold = bold;
+            this.isItalic = italic;
+            this.isSubscript = subscript;
+            this.isSuperscript = superscript;
+            System.Drawing.FontStyle style = System.Drawing.FontStyle.Regular;
+            if (bold)
+                style |= System.Drawing.FontStyle.Bold;
+            if (italic)
+                style |= System.Drawing.FontStyle.Italic;
+            this.gdiFont = new System.Drawing.Font(gdiFamily, FontUtilities.defSize, style);
+            this.avgWidthCached = - 1000.0;
+            this.gdiAscentCached = - 1000.0;
+            this.xmlAscentCached = - 1000.0;
+            this.gdiLeadingCached = - 1000.0;
+            this.initializeMetrics();
         }
     }
 }

@@ -112,6 +112,17 @@ namespace com.prividex.compatibility.text
         }
 
         /// <summary>
+        /// A face the system's fonts supply by name, with no file or archive entry of its own.
+        /// </summary>
+        public FontInfo(string theName, bool theBold, bool theItalic)
+        {
+            LicenseManager.Validate(typeof(FontInfo));
+            this.name = theName;
+            this.bold = theBold;
+            this.italic = theItalic;
+        }
+
+        /// <summary>
         /// The copy shares the source's file or archive entry but takes the new name and styling;
         /// subscript and superscript start false.
         /// </summary>

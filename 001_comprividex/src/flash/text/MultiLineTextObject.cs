@@ -43,6 +43,19 @@ namespace com.prividex.flash.text
 		protected internal string flashName = null;
 		private bool oneLine = false;
 
+		/// <summary>
+		/// An empty block at x, y; its first line is open, with height 0 until a token is added.
+		/// </summary>
+		public MultiLineTextObject(double x, double y, double width, double lineSpacing)
+		{
+			this.x0 = x;
+			this.y0 = y;
+			this.width = width;
+			this.lineSpacing = lineSpacing;
+			theHTMLString = new StringBuilder();
+			lineHeights.Add((double) 0);
+		}
+
 		public virtual string Name
 		{
 			set
