@@ -22,7 +22,7 @@ namespace com.prividex.qti.parsing
     
     [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     [Serializable()]
-	public class PsetvarType : com.prividex.xml.XMLNode
+	public class PsetvarType : com.prividex.qti.XMLNode
 	{
 		/// <summary>
 		/// Text content of this element itself, as opposed to the varname, action and class values

@@ -3,7 +3,7 @@ namespace com.prividex.qti.parsing
 	using System;
 	using System.Xml;
 	
-	using XMLNode = com.prividex.xml.XMLNode;
+	using XMLNode = com.prividex.qti.XMLNode;
 	
 	/// <summary>
 	/// Every constructor calls LicenseManager.Validate for this type, so creating an instance

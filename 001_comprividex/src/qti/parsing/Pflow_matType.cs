@@ -4,7 +4,7 @@ namespace com.prividex.qti.parsing
 	using IntegerInterface = com.prividex.xml.types.IntegerInterface;
 	using SchemaString = com.prividex.xml.types.SchemaString;
 	using XMLException = com.prividex.checker.XMLException;
-	using XMLNode = com.prividex.xml.XMLNode;
+	using XMLNode = com.prividex.qti.XMLNode;
 	using Node = com.prividex.xml.Node;
 	/// <summary>
 	/// Typed access to a flow_mat element. class2 lives in DOM group 0; flow_mat, material and

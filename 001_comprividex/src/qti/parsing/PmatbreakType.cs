@@ -9,7 +9,7 @@ namespace com.prividex.qti.parsing
     /// </summary>
     [Serializable()]
     [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
-    public class PmatbreakType : com.prividex.xml.XMLNode
+    public class PmatbreakType : com.prividex.qti.XMLNode
     {
         public PmatbreakType()
         {

@@ -11,7 +11,7 @@ namespace com.prividex.qti.parsing
     /// </summary>
     [Serializable()]
     [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
-    public class Pobjects_conditionType : com.prividex.xml.XMLNode
+    public class Pobjects_conditionType : com.prividex.qti.XMLNode
     {
         /// <summary>
         /// Every constructor validates the licence after the base constructor has run, so a failed

@@ -13,7 +13,7 @@ namespace com.prividex.qti.parsing {
     /// </summary>
     [Serializable()]
     [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
-    public class Por_selectionType : com.prividex.xml.XMLNode {
+    public class Por_selectionType : com.prividex.qti.XMLNode {
         public Por_selectionType() {
             LicenseManager.Validate(typeof(Por_selectionType));
             SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();

@@ -13,7 +13,7 @@ namespace com.prividex.qti.parsing {
     /// </summary>
     [Serializable()]
     [LicenseProvider(typeof(global::Licensing.LicenseGuard))]
-    public class PoutcomesType : com.prividex.xml.XMLNode {
+    public class PoutcomesType : com.prividex.qti.XMLNode {
         /// <summary>
         /// Every constructor checks the licence before anything else, so a missing or invalid
         /// licence stops construction here and no wrapper is handed back.

@@ -7,7 +7,7 @@ namespace com.prividex.qti.parsing {
     /// </summary>
     [global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     [global::System.SerializableAttribute()]
-    public class Prender_sliderType : global::com.prividex.qti.parsing.XMLNode {
+    public class Prender_sliderType : global::com.prividex.qti.XMLNode {
         
         /// <summary>
         /// Wraps the slider rendering part of a question. Each child is exposed as a group of
@@ -24,7 +24,7 @@ namespace com.prividex.qti.parsing {
         /// <summary>
         /// Builds a wrapper over the same node that an existing render_sliderType wraps.
         /// </summary>
-        public Prender_sliderType(global::com.prividex.qti.parsing.render_sliderType node) : 
+        public Prender_sliderType(global::com.prividex.qti.render_sliderType node) : 
                 base(node) {
             global::System.ComponentModel.LicenseManager.Validate(typeof(global::BHf33xBmb744O29Lf5.q));
           global::SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();

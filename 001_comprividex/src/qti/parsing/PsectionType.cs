@@ -497,14 +497,14 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to get a particular instance of "qticomment" of this node.
-    public virtual com.prividex.qti.parsing.qticommentType getqticommentAt( int index) {
+    public virtual com.prividex.qti.qticommentType getqticommentAt( int index) {
         // Wraps the found DOM child in a qticommentType, so edits through the returned object
         // change this section's tree.
-        return new com.prividex.qti.parsing.qticommentType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "qticomment", index));
+        return new com.prividex.qti.qticommentType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "qticomment", index));
     }
 
     /// Access method to get the first instance of "qticomment" of this node.
-    public virtual com.prividex.qti.parsing.qticommentType getqticomment() {
+    public virtual com.prividex.qti.qticommentType getqticomment() {
         return this.getqticommentAt( 0);
     }
 
@@ -523,20 +523,20 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to add a particular instance of "qticomment".
-    public virtual void addqticomment( com.prividex.qti.parsing.qticommentType value_Renamed) {
+    public virtual void addqticomment( com.prividex.qti.qticommentType value_Renamed) {
         // Complex children are added with appendDomElement and the passed wrapper, not with a
         // string value. The new element goes after existing ones.
         this.appendDomElement( "http://www.imsproject.org/qti/", "qticomment", value_Renamed);
     }
 
     /// Access method to insert a particular instance of "qticomment" before the specified index.
-    public virtual void insertqticommentAt( com.prividex.qti.parsing.qticommentType value_Renamed, int index) {
+    public virtual void insertqticommentAt( com.prividex.qti.qticommentType value_Renamed, int index) {
         // Inserts the wrapped element before the given index among the "qticomment" children.
         this.insertDomElementAt( "http://www.imsproject.org/qti/", "qticomment", index, value_Renamed);
     }
 
     /// Access method to set a particular instance of "qticomment".
-    public virtual void replaceqticommentAt( com.prividex.qti.parsing.qticommentType value_Renamed, int index) {
+    public virtual void replaceqticommentAt( com.prividex.qti.qticommentType value_Renamed, int index) {
         // Swaps the element at the index for the given one; the count stays the same.
         this.replaceDomElementAt( "http://www.imsproject.org/qti/", "qticomment", index, value_Renamed);
     }
@@ -652,14 +652,14 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to get a particular instance of "qtimetadata" of this node.
-    public virtual com.prividex.qti.parsing.qtimetadataType getqtimetadataAt( int index) {
+    public virtual com.prividex.qti.qtimetadataType getqtimetadataAt( int index) {
         // Each call builds a new wrapper over the same DOM child. Two calls with the same index
         // edit the same element.
-        return new com.prividex.qti.parsing.qtimetadataType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "qtimetadata", index));
+        return new com.prividex.qti.qtimetadataType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "qtimetadata", index));
     }
 
     /// Access method to get the first instance of "qtimetadata" of this node.
-    public virtual com.prividex.qti.parsing.qtimetadataType getqtimetadata() {
+    public virtual com.prividex.qti.qtimetadataType getqtimetadata() {
         return this.getqtimetadataAt( 0);
     }
 
@@ -678,18 +678,18 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to add a particular instance of "qtimetadata".
-    public virtual void addqtimetadata( com.prividex.qti.parsing.qtimetadataType value_Renamed) {
+    public virtual void addqtimetadata( com.prividex.qti.qtimetadataType value_Renamed) {
         // Appends, so repeated calls accumulate entries, as the unbounded max allows.
         this.appendDomElement( "http://www.imsproject.org/qti/", "qtimetadata", value_Renamed);
     }
 
     /// Access method to insert a particular instance of "qtimetadata" before the specified index.
-    public virtual void insertqtimetadataAt( com.prividex.qti.parsing.qtimetadataType value_Renamed, int index) {
+    public virtual void insertqtimetadataAt( com.prividex.qti.qtimetadataType value_Renamed, int index) {
         this.insertDomElementAt( "http://www.imsproject.org/qti/", "qtimetadata", index, value_Renamed);
     }
 
     /// Access method to set a particular instance of "qtimetadata".
-    public virtual void replaceqtimetadataAt( com.prividex.qti.parsing.qtimetadataType value_Renamed, int index) {
+    public virtual void replaceqtimetadataAt( com.prividex.qti.qtimetadataType value_Renamed, int index) {
         this.replaceDomElementAt( "http://www.imsproject.org/qti/", "qtimetadata", index, value_Renamed);
     }
     // Access methods for minCount and maxCount of "objectives"
@@ -720,12 +720,12 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to get a particular instance of "objectives" of this node.
-    public virtual com.prividex.qti.parsing.objectivesType getobjectivesAt( int index) {
-        return new com.prividex.qti.parsing.objectivesType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "objectives", index));
+    public virtual com.prividex.qti.objectivesType getobjectivesAt( int index) {
+        return new com.prividex.qti.objectivesType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "objectives", index));
     }
 
     /// Access method to get the first instance of "objectives" of this node.
-    public virtual com.prividex.qti.parsing.objectivesType getobjectives() {
+    public virtual com.prividex.qti.objectivesType getobjectives() {
         return this.getobjectivesAt( 0);
     }
 
@@ -743,18 +743,18 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to add a particular instance of "objectives".
-    public virtual void addobjectives( com.prividex.qti.parsing.objectivesType value_Renamed) {
+    public virtual void addobjectives( com.prividex.qti.objectivesType value_Renamed) {
         // Appends a new objectives element after any existing ones.
         this.appendDomElement( "http://www.imsproject.org/qti/", "objectives", value_Renamed);
     }
 
     /// Access method to insert a particular instance of "objectives" before the specified index.
-    public virtual void insertobjectivesAt( com.prividex.qti.parsing.objectivesType value_Renamed, int index) {
+    public virtual void insertobjectivesAt( com.prividex.qti.objectivesType value_Renamed, int index) {
         this.insertDomElementAt( "http://www.imsproject.org/qti/", "objectives", index, value_Renamed);
     }
 
     /// Access method to set a particular instance of "objectives".
-    public virtual void replaceobjectivesAt( com.prividex.qti.parsing.objectivesType value_Renamed, int index) {
+    public virtual void replaceobjectivesAt( com.prividex.qti.objectivesType value_Renamed, int index) {
         this.replaceDomElementAt( "http://www.imsproject.org/qti/", "objectives", index, value_Renamed);
     }
     // Access methods for minCount and maxCount of "sectioncontrol"
@@ -785,12 +785,12 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to get a particular instance of "sectioncontrol" of this node.
-    public virtual com.prividex.qti.parsing.sectioncontrolType getsectioncontrolAt( int index) {
-        return new com.prividex.qti.parsing.sectioncontrolType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "sectioncontrol", index));
+    public virtual com.prividex.qti.sectioncontrolType getsectioncontrolAt( int index) {
+        return new com.prividex.qti.sectioncontrolType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "sectioncontrol", index));
     }
 
     /// Access method to get the first instance of "sectioncontrol" of this node.
-    public virtual com.prividex.qti.parsing.sectioncontrolType getsectioncontrol() {
+    public virtual com.prividex.qti.sectioncontrolType getsectioncontrol() {
         return this.getsectioncontrolAt( 0);
     }
 
@@ -808,18 +808,18 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to add a particular instance of "sectioncontrol".
-    public virtual void addsectioncontrol( com.prividex.qti.parsing.sectioncontrolType value_Renamed) {
+    public virtual void addsectioncontrol( com.prividex.qti.sectioncontrolType value_Renamed) {
         // Appends; repeated calls add more entries.
         this.appendDomElement( "http://www.imsproject.org/qti/", "sectioncontrol", value_Renamed);
     }
 
     /// Access method to insert a particular instance of "sectioncontrol" before the specified index.
-    public virtual void insertsectioncontrolAt( com.prividex.qti.parsing.sectioncontrolType value_Renamed, int index) {
+    public virtual void insertsectioncontrolAt( com.prividex.qti.sectioncontrolType value_Renamed, int index) {
         this.insertDomElementAt( "http://www.imsproject.org/qti/", "sectioncontrol", index, value_Renamed);
     }
 
     /// Access method to set a particular instance of "sectioncontrol".
-    public virtual void replacesectioncontrolAt( com.prividex.qti.parsing.sectioncontrolType value_Renamed, int index) {
+    public virtual void replacesectioncontrolAt( com.prividex.qti.sectioncontrolType value_Renamed, int index) {
         this.replaceDomElementAt( "http://www.imsproject.org/qti/", "sectioncontrol", index, value_Renamed);
     }
     // Access methods for minCount and maxCount of "sectionprecondition"
@@ -1016,12 +1016,12 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to get a particular instance of "rubric" of this node.
-    public virtual com.prividex.qti.parsing.rubricType getrubricAt( int index) {
-        return new com.prividex.qti.parsing.rubricType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "rubric", index));
+    public virtual com.prividex.qti.rubricType getrubricAt( int index) {
+        return new com.prividex.qti.rubricType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "rubric", index));
     }
 
     /// Access method to get the first instance of "rubric" of this node.
-    public virtual com.prividex.qti.parsing.rubricType getrubric() {
+    public virtual com.prividex.qti.rubricType getrubric() {
         return this.getrubricAt( 0);
     }
 
@@ -1039,18 +1039,18 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to add a particular instance of "rubric".
-    public virtual void addrubric( com.prividex.qti.parsing.rubricType value_Renamed) {
+    public virtual void addrubric( com.prividex.qti.rubricType value_Renamed) {
         // Appends a rubric element after existing ones.
         this.appendDomElement( "http://www.imsproject.org/qti/", "rubric", value_Renamed);
     }
 
     /// Access method to insert a particular instance of "rubric" before the specified index.
-    public virtual void insertrubricAt( com.prividex.qti.parsing.rubricType value_Renamed, int index) {
+    public virtual void insertrubricAt( com.prividex.qti.rubricType value_Renamed, int index) {
         this.insertDomElementAt( "http://www.imsproject.org/qti/", "rubric", index, value_Renamed);
     }
 
     /// Access method to set a particular instance of "rubric".
-    public virtual void replacerubricAt( com.prividex.qti.parsing.rubricType value_Renamed, int index) {
+    public virtual void replacerubricAt( com.prividex.qti.rubricType value_Renamed, int index) {
         this.replaceDomElementAt( "http://www.imsproject.org/qti/", "rubric", index, value_Renamed);
     }
     // Access methods for minCount and maxCount of "presentation_material"
@@ -1082,14 +1082,14 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to get a particular instance of "presentation_material" of this node.
-    public virtual com.prividex.qti.parsing.presentation_materialType getpresentation_materialAt( int index) {
+    public virtual com.prividex.qti.presentation_materialType getpresentation_materialAt( int index) {
         // Wraps the first matching element when index is 0. Guard with
         // getpresentation_materialCount() when the element may be absent.
-        return new com.prividex.qti.parsing.presentation_materialType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "presentation_material", index));
+        return new com.prividex.qti.presentation_materialType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "presentation_material", index));
     }
 
     /// Access method to get the first instance of "presentation_material" of this node.
-    public virtual com.prividex.qti.parsing.presentation_materialType getpresentation_material() {
+    public virtual com.prividex.qti.presentation_materialType getpresentation_material() {
         return this.getpresentation_materialAt( 0);
     }
 
@@ -1107,17 +1107,17 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to add a particular instance of "presentation_material".
-    public virtual void addpresentation_material( com.prividex.qti.parsing.presentation_materialType value_Renamed) {
+    public virtual void addpresentation_material( com.prividex.qti.presentation_materialType value_Renamed) {
         this.appendDomElement( "http://www.imsproject.org/qti/", "presentation_material", value_Renamed);
     }
 
     /// Access method to insert a particular instance of "presentation_material" before the specified index.
-    public virtual void insertpresentation_materialAt( com.prividex.qti.parsing.presentation_materialType value_Renamed, int index) {
+    public virtual void insertpresentation_materialAt( com.prividex.qti.presentation_materialType value_Renamed, int index) {
         this.insertDomElementAt( "http://www.imsproject.org/qti/", "presentation_material", index, value_Renamed);
     }
 
     /// Access method to set a particular instance of "presentation_material".
-    public virtual void replacepresentation_materialAt( com.prividex.qti.parsing.presentation_materialType value_Renamed, int index) {
+    public virtual void replacepresentation_materialAt( com.prividex.qti.presentation_materialType value_Renamed, int index) {
         this.replaceDomElementAt( "http://www.imsproject.org/qti/", "presentation_material", index, value_Renamed);
     }
     // Access methods for minCount and maxCount of "outcomes_processing"
@@ -1148,12 +1148,12 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to get a particular instance of "outcomes_processing" of this node.
-    public virtual com.prividex.qti.parsing.outcomes_processingType getoutcomes_processingAt( int index) {
-        return new com.prividex.qti.parsing.outcomes_processingType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "outcomes_processing", index));
+    public virtual com.prividex.qti.outcomes_processingType getoutcomes_processingAt( int index) {
+        return new com.prividex.qti.outcomes_processingType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "outcomes_processing", index));
     }
 
     /// Access method to get the first instance of "outcomes_processing" of this node.
-    public virtual com.prividex.qti.parsing.outcomes_processingType getoutcomes_processing() {
+    public virtual com.prividex.qti.outcomes_processingType getoutcomes_processing() {
         return this.getoutcomes_processingAt( 0);
     }
 
@@ -1171,17 +1171,17 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to add a particular instance of "outcomes_processing".
-    public virtual void addoutcomes_processing( com.prividex.qti.parsing.outcomes_processingType value_Renamed) {
+    public virtual void addoutcomes_processing( com.prividex.qti.outcomes_processingType value_Renamed) {
         this.appendDomElement( "http://www.imsproject.org/qti/", "outcomes_processing", value_Renamed);
     }
 
     /// Access method to insert a particular instance of "outcomes_processing" before the specified index.
-    public virtual void insertoutcomes_processingAt( com.prividex.qti.parsing.outcomes_processingType value_Renamed, int index) {
+    public virtual void insertoutcomes_processingAt( com.prividex.qti.outcomes_processingType value_Renamed, int index) {
         this.insertDomElementAt( "http://www.imsproject.org/qti/", "outcomes_processing", index, value_Renamed);
     }
 
     /// Access method to set a particular instance of "outcomes_processing".
-    public virtual void replaceoutcomes_processingAt( com.prividex.qti.parsing.outcomes_processingType value_Renamed, int index) {
+    public virtual void replaceoutcomes_processingAt( com.prividex.qti.outcomes_processingType value_Renamed, int index) {
         this.replaceDomElementAt( "http://www.imsproject.org/qti/", "outcomes_processing", index, value_Renamed);
     }
     // Access methods for minCount and maxCount of "sectionproc_extension"
@@ -1212,12 +1212,12 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to get a particular instance of "sectionproc_extension" of this node.
-    public virtual com.prividex.qti.parsing.sectionproc_extensionType getsectionproc_extensionAt( int index) {
-        return new com.prividex.qti.parsing.sectionproc_extensionType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "sectionproc_extension", index));
+    public virtual com.prividex.qti.sectionproc_extensionType getsectionproc_extensionAt( int index) {
+        return new com.prividex.qti.sectionproc_extensionType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "sectionproc_extension", index));
     }
 
     /// Access method to get the first instance of "sectionproc_extension" of this node.
-    public virtual com.prividex.qti.parsing.sectionproc_extensionType getsectionproc_extension() {
+    public virtual com.prividex.qti.sectionproc_extensionType getsectionproc_extension() {
         return this.getsectionproc_extensionAt( 0);
     }
 
@@ -1235,18 +1235,18 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to add a particular instance of "sectionproc_extension".
-    public virtual void addsectionproc_extension( com.prividex.qti.parsing.sectionproc_extensionType value_Renamed) {
+    public virtual void addsectionproc_extension( com.prividex.qti.sectionproc_extensionType value_Renamed) {
         // Appends without checking the max count of 1.
         this.appendDomElement( "http://www.imsproject.org/qti/", "sectionproc_extension", value_Renamed);
     }
 
     /// Access method to insert a particular instance of "sectionproc_extension" before the specified index.
-    public virtual void insertsectionproc_extensionAt( com.prividex.qti.parsing.sectionproc_extensionType value_Renamed, int index) {
+    public virtual void insertsectionproc_extensionAt( com.prividex.qti.sectionproc_extensionType value_Renamed, int index) {
         this.insertDomElementAt( "http://www.imsproject.org/qti/", "sectionproc_extension", index, value_Renamed);
     }
 
     /// Access method to set a particular instance of "sectionproc_extension".
-    public virtual void replacesectionproc_extensionAt( com.prividex.qti.parsing.sectionproc_extensionType value_Renamed, int index) {
+    public virtual void replacesectionproc_extensionAt( com.prividex.qti.sectionproc_extensionType value_Renamed, int index) {
         this.replaceDomElementAt( "http://www.imsproject.org/qti/", "sectionproc_extension", index, value_Renamed);
     }
     // Access methods for minCount and maxCount of "sectionfeedback"
@@ -1277,12 +1277,12 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to get a particular instance of "sectionfeedback" of this node.
-    public virtual com.prividex.qti.parsing.sectionfeedbackType getsectionfeedbackAt( int index) {
-        return new com.prividex.qti.parsing.sectionfeedbackType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "sectionfeedback", index));
+    public virtual com.prividex.qti.sectionfeedbackType getsectionfeedbackAt( int index) {
+        return new com.prividex.qti.sectionfeedbackType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "sectionfeedback", index));
     }
 
     /// Access method to get the first instance of "sectionfeedback" of this node.
-    public virtual com.prividex.qti.parsing.sectionfeedbackType getsectionfeedback() {
+    public virtual com.prividex.qti.sectionfeedbackType getsectionfeedback() {
         return this.getsectionfeedbackAt( 0);
     }
 
@@ -1300,17 +1300,17 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to add a particular instance of "sectionfeedback".
-    public virtual void addsectionfeedback( com.prividex.qti.parsing.sectionfeedbackType value_Renamed) {
+    public virtual void addsectionfeedback( com.prividex.qti.sectionfeedbackType value_Renamed) {
         this.appendDomElement( "http://www.imsproject.org/qti/", "sectionfeedback", value_Renamed);
     }
 
     /// Access method to insert a particular instance of "sectionfeedback" before the specified index.
-    public virtual void insertsectionfeedbackAt( com.prividex.qti.parsing.sectionfeedbackType value_Renamed, int index) {
+    public virtual void insertsectionfeedbackAt( com.prividex.qti.sectionfeedbackType value_Renamed, int index) {
         this.insertDomElementAt( "http://www.imsproject.org/qti/", "sectionfeedback", index, value_Renamed);
     }
 
     /// Access method to set a particular instance of "sectionfeedback".
-    public virtual void replacesectionfeedbackAt( com.prividex.qti.parsing.sectionfeedbackType value_Renamed, int index) {
+    public virtual void replacesectionfeedbackAt( com.prividex.qti.sectionfeedbackType value_Renamed, int index) {
         this.replaceDomElementAt( "http://www.imsproject.org/qti/", "sectionfeedback", index, value_Renamed);
     }
     // Access methods for minCount and maxCount of "selection_ordering"
@@ -1341,12 +1341,12 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to get a particular instance of "selection_ordering" of this node.
-    public virtual com.prividex.qti.parsing.selection_orderingType getselection_orderingAt( int index) {
-        return new com.prividex.qti.parsing.selection_orderingType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "selection_ordering", index));
+    public virtual com.prividex.qti.selection_orderingType getselection_orderingAt( int index) {
+        return new com.prividex.qti.selection_orderingType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "selection_ordering", index));
     }
 
     /// Access method to get the first instance of "selection_ordering" of this node.
-    public virtual com.prividex.qti.parsing.selection_orderingType getselection_ordering() {
+    public virtual com.prividex.qti.selection_orderingType getselection_ordering() {
         return this.getselection_orderingAt( 0);
     }
 
@@ -1364,18 +1364,18 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to add a particular instance of "selection_ordering".
-    public virtual void addselection_ordering( com.prividex.qti.parsing.selection_orderingType value_Renamed) {
+    public virtual void addselection_ordering( com.prividex.qti.selection_orderingType value_Renamed) {
         // Appends without checking the max count of 1.
         this.appendDomElement( "http://www.imsproject.org/qti/", "selection_ordering", value_Renamed);
     }
 
     /// Access method to insert a particular instance of "selection_ordering" before the specified index.
-    public virtual void insertselection_orderingAt( com.prividex.qti.parsing.selection_orderingType value_Renamed, int index) {
+    public virtual void insertselection_orderingAt( com.prividex.qti.selection_orderingType value_Renamed, int index) {
         this.insertDomElementAt( "http://www.imsproject.org/qti/", "selection_ordering", index, value_Renamed);
     }
 
     /// Access method to set a particular instance of "selection_ordering".
-    public virtual void replaceselection_orderingAt( com.prividex.qti.parsing.selection_orderingType value_Renamed, int index) {
+    public virtual void replaceselection_orderingAt( com.prividex.qti.selection_orderingType value_Renamed, int index) {
         this.replaceDomElementAt( "http://www.imsproject.org/qti/", "selection_ordering", index, value_Renamed);
     }
     // Access methods for minCount and maxCount of "reference"
@@ -1406,12 +1406,12 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to get a particular instance of "reference" of this node.
-    public virtual com.prividex.qti.parsing.referenceType getreferenceAt( int index) {
-        return new com.prividex.qti.parsing.referenceType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "reference", index));
+    public virtual com.prividex.qti.referenceType getreferenceAt( int index) {
+        return new com.prividex.qti.referenceType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "reference", index));
     }
 
     /// Access method to get the first instance of "reference" of this node.
-    public virtual com.prividex.qti.parsing.referenceType getreference() {
+    public virtual com.prividex.qti.referenceType getreference() {
         return this.getreferenceAt( 0);
     }
 
@@ -1429,18 +1429,18 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to add a particular instance of "reference".
-    public virtual void addreference( com.prividex.qti.parsing.referenceType value_Renamed) {
+    public virtual void addreference( com.prividex.qti.referenceType value_Renamed) {
         // Appends without checking the max count of 1.
         this.appendDomElement( "http://www.imsproject.org/qti/", "reference", value_Renamed);
     }
 
     /// Access method to insert a particular instance of "reference" before the specified index.
-    public virtual void insertreferenceAt( com.prividex.qti.parsing.referenceType value_Renamed, int index) {
+    public virtual void insertreferenceAt( com.prividex.qti.referenceType value_Renamed, int index) {
         this.insertDomElementAt( "http://www.imsproject.org/qti/", "reference", index, value_Renamed);
     }
 
     /// Access method to set a particular instance of "reference".
-    public virtual void replacereferenceAt( com.prividex.qti.parsing.referenceType value_Renamed, int index) {
+    public virtual void replacereferenceAt( com.prividex.qti.referenceType value_Renamed, int index) {
         this.replaceDomElementAt( "http://www.imsproject.org/qti/", "reference", index, value_Renamed);
     }
     // Access methods for minCount and maxCount of "questvar_create"
@@ -1471,12 +1471,12 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to get a particular instance of "questvar_create" of this node.
-    public virtual com.prividex.qti.parsing.questvar_createType getquestvar_createAt( int index) {
-        return new com.prividex.qti.parsing.questvar_createType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "questvar_create", index));
+    public virtual com.prividex.qti.questvar_createType getquestvar_createAt( int index) {
+        return new com.prividex.qti.questvar_createType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "questvar_create", index));
     }
 
     /// Access method to get the first instance of "questvar_create" of this node.
-    public virtual com.prividex.qti.parsing.questvar_createType getquestvar_create() {
+    public virtual com.prividex.qti.questvar_createType getquestvar_create() {
         return this.getquestvar_createAt( 0);
     }
 
@@ -1494,17 +1494,17 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to add a particular instance of "questvar_create".
-    public virtual void addquestvar_create( com.prividex.qti.parsing.questvar_createType value_Renamed) {
+    public virtual void addquestvar_create( com.prividex.qti.questvar_createType value_Renamed) {
         this.appendDomElement( "http://www.imsproject.org/qti/", "questvar_create", value_Renamed);
     }
 
     /// Access method to insert a particular instance of "questvar_create" before the specified index.
-    public virtual void insertquestvar_createAt( com.prividex.qti.parsing.questvar_createType value_Renamed, int index) {
+    public virtual void insertquestvar_createAt( com.prividex.qti.questvar_createType value_Renamed, int index) {
         this.insertDomElementAt( "http://www.imsproject.org/qti/", "questvar_create", index, value_Renamed);
     }
 
     /// Access method to set a particular instance of "questvar_create".
-    public virtual void replacequestvar_createAt( com.prividex.qti.parsing.questvar_createType value_Renamed, int index) {
+    public virtual void replacequestvar_createAt( com.prividex.qti.questvar_createType value_Renamed, int index) {
         this.replaceDomElementAt( "http://www.imsproject.org/qti/", "questvar_create", index, value_Renamed);
     }
     // Access methods for minCount and maxCount of "itemref"
@@ -1537,12 +1537,12 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to get a particular instance of "itemref" of this node.
-    public virtual com.prividex.qti.parsing.itemrefType getitemrefAt( int index) {
-        return new com.prividex.qti.parsing.itemrefType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "itemref", index));
+    public virtual com.prividex.qti.itemrefType getitemrefAt( int index) {
+        return new com.prividex.qti.itemrefType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "itemref", index));
     }
 
     /// Access method to get the first instance of "itemref" of this node.
-    public virtual com.prividex.qti.parsing.itemrefType getitemref() {
+    public virtual com.prividex.qti.itemrefType getitemref() {
         return this.getitemrefAt( 0);
     }
 
@@ -1561,18 +1561,18 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to add a particular instance of "itemref".
-    public virtual void additemref( com.prividex.qti.parsing.itemrefType value_Renamed) {
+    public virtual void additemref( com.prividex.qti.itemrefType value_Renamed) {
         // Appends without checking for an existing itemref.
         this.appendDomElement( "http://www.imsproject.org/qti/", "itemref", value_Renamed);
     }
 
     /// Access method to insert a particular instance of "itemref" before the specified index.
-    public virtual void insertitemrefAt( com.prividex.qti.parsing.itemrefType value_Renamed, int index) {
+    public virtual void insertitemrefAt( com.prividex.qti.itemrefType value_Renamed, int index) {
         this.insertDomElementAt( "http://www.imsproject.org/qti/", "itemref", index, value_Renamed);
     }
 
     /// Access method to set a particular instance of "itemref".
-    public virtual void replaceitemrefAt( com.prividex.qti.parsing.itemrefType value_Renamed, int index) {
+    public virtual void replaceitemrefAt( com.prividex.qti.itemrefType value_Renamed, int index) {
         this.replaceDomElementAt( "http://www.imsproject.org/qti/", "itemref", index, value_Renamed);
     }
     // Access methods for minCount and maxCount of "item"
@@ -1603,13 +1603,13 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to get a particular instance of "item" of this node.
-    public virtual com.prividex.qti.parsing.itemType getitemAt( int index) {
+    public virtual com.prividex.qti.itemType getitemAt( int index) {
         // Wraps the matching item element; edits through it change this section's tree.
-        return new com.prividex.qti.parsing.itemType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "item", index));
+        return new com.prividex.qti.itemType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "item", index));
     }
 
     /// Access method to get the first instance of "item" of this node.
-    public virtual com.prividex.qti.parsing.itemType getitem() {
+    public virtual com.prividex.qti.itemType getitem() {
         return this.getitemAt( 0);
     }
 
@@ -1627,17 +1627,17 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to add a particular instance of "item".
-    public virtual void additem( com.prividex.qti.parsing.itemType value_Renamed) {
+    public virtual void additem( com.prividex.qti.itemType value_Renamed) {
         this.appendDomElement( "http://www.imsproject.org/qti/", "item", value_Renamed);
     }
 
     /// Access method to insert a particular instance of "item" before the specified index.
-    public virtual void insertitemAt( com.prividex.qti.parsing.itemType value_Renamed, int index) {
+    public virtual void insertitemAt( com.prividex.qti.itemType value_Renamed, int index) {
         this.insertDomElementAt( "http://www.imsproject.org/qti/", "item", index, value_Renamed);
     }
 
     /// Access method to set a particular instance of "item".
-    public virtual void replaceitemAt( com.prividex.qti.parsing.itemType value_Renamed, int index) {
+    public virtual void replaceitemAt( com.prividex.qti.itemType value_Renamed, int index) {
         this.replaceDomElementAt( "http://www.imsproject.org/qti/", "item", index, value_Renamed);
     }
     // Access methods for minCount and maxCount of "sectionref"
@@ -1668,12 +1668,12 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to get a particular instance of "sectionref" of this node.
-    public virtual com.prividex.qti.parsing.sectionrefType getsectionrefAt( int index) {
-        return new com.prividex.qti.parsing.sectionrefType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "sectionref", index));
+    public virtual com.prividex.qti.sectionrefType getsectionrefAt( int index) {
+        return new com.prividex.qti.sectionrefType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "sectionref", index));
     }
 
     /// Access method to get the first instance of "sectionref" of this node.
-    public virtual com.prividex.qti.parsing.sectionrefType getsectionref() {
+    public virtual com.prividex.qti.sectionrefType getsectionref() {
         return this.getsectionrefAt( 0);
     }
 
@@ -1691,17 +1691,17 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to add a particular instance of "sectionref".
-    public virtual void addsectionref( com.prividex.qti.parsing.sectionrefType value_Renamed) {
+    public virtual void addsectionref( com.prividex.qti.sectionrefType value_Renamed) {
         this.appendDomElement( "http://www.imsproject.org/qti/", "sectionref", value_Renamed);
     }
 
     /// Access method to insert a particular instance of "sectionref" before the specified index.
-    public virtual void insertsectionrefAt( com.prividex.qti.parsing.sectionrefType value_Renamed, int index) {
+    public virtual void insertsectionrefAt( com.prividex.qti.sectionrefType value_Renamed, int index) {
         this.insertDomElementAt( "http://www.imsproject.org/qti/", "sectionref", index, value_Renamed);
     }
 
     /// Access method to set a particular instance of "sectionref".
-    public virtual void replacesectionrefAt( com.prividex.qti.parsing.sectionrefType value_Renamed, int index) {
+    public virtual void replacesectionrefAt( com.prividex.qti.sectionrefType value_Renamed, int index) {
         this.replaceDomElementAt( "http://www.imsproject.org/qti/", "sectionref", index, value_Renamed);
     }
     // Access methods for minCount and maxCount of "section"
@@ -1732,13 +1732,13 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to get a particular instance of "section" of this node.
-    public virtual com.prividex.qti.parsing.sectionType getsectionAt( int index) {
+    public virtual com.prividex.qti.sectionType getsectionAt( int index) {
         // Wraps a child section in a sectionType rather than a PsectionType.
-        return new com.prividex.qti.parsing.sectionType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "section", index));
+        return new com.prividex.qti.sectionType( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "section", index));
     }
 
     /// Access method to get the first instance of "section" of this node.
-    public virtual com.prividex.qti.parsing.sectionType getsection() {
+    public virtual com.prividex.qti.sectionType getsection() {
         return this.getsectionAt( 0);
     }
 
@@ -1756,18 +1756,18 @@ public class PsectionType : XMLNode
     }
 
     /// Access method to add a particular instance of "section".
-    public virtual void addsection( com.prividex.qti.parsing.sectionType value_Renamed) {
+    public virtual void addsection( com.prividex.qti.sectionType value_Renamed) {
         // Appends a nested section after existing ones.
         this.appendDomElement( "http://www.imsproject.org/qti/", "section", value_Renamed);
     }
 
     /// Access method to insert a particular instance of "section" before the specified index.
-    public virtual void insertsectionAt( com.prividex.qti.parsing.sectionType value_Renamed, int index) {
+    public virtual void insertsectionAt( com.prividex.qti.sectionType value_Renamed, int index) {
         this.insertDomElementAt( "http://www.imsproject.org/qti/", "section", index, value_Renamed);
     }
 
     /// Access method to set a particular instance of "section".
-    public virtual void replacesectionAt( com.prividex.qti.parsing.sectionType value_Renamed, int index) {
+    public virtual void replacesectionAt( com.prividex.qti.sectionType value_Renamed, int index) {
         this.replaceDomElementAt( "http://www.imsproject.org/qti/", "section", index, value_Renamed);
     }
     // Access methods for "choose" string

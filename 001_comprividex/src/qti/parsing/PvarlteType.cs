@@ -5,7 +5,7 @@ namespace com.prividex.qti.parsing
 
 	using Document = com.prividex.xml.Document;
 	using Node = com.prividex.xml.Node;
-	using XMLNode = com.prividex.xml.XMLNode;
+	using XMLNode = com.prividex.qti.XMLNode;
 
 	using SchemaString = com.prividex.xml.types.SchemaString;
 

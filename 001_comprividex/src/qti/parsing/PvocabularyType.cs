@@ -7,7 +7,7 @@ using com.prividex.xml.types;
 namespace com.prividex.qti.parsing{
 	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	[Serializable] 
-	public class PvocabularyType : com.prividex.xml.XMLNode
+	public class PvocabularyType : com.prividex.qti.XMLNode
 	{
 		public virtual SchemaString Value{
 			// The value is read from the node each time, so the getter returns a new wrapper on

@@ -19,7 +19,7 @@ namespace com.prividex.qti.parsing
         /// This wraps the node held by an existing response_grpType, so both objects read and
         /// change the same XML.
         /// </summary>
-        public Presponse_grpType(com.prividex.qti.parsing.response_grpType node)
+        public Presponse_grpType(com.prividex.qti.response_grpType node)
                 : base(node)
         {
         }
@@ -64,14 +64,14 @@ namespace com.prividex.qti.parsing
             return hasDomChild(0, null, "rcardinality");
         }
 
-        public virtual com.prividex.qti.parsing.rcardinalityType5 getrcardinalityAt(int index)
+        public virtual com.prividex.qti.rcardinalityType5 getrcardinalityAt(int index)
         {
             // The child's text is read and then wrapped in a new rcardinalityType5, so each call
             // returns a fresh value built from that text rather than the node itself.
-            return new com.prividex.qti.parsing.rcardinalityType5(com.prividex.xml.Node.getDomNodeValue(getDomChildAt(0, null, "rcardinality", index)));
+            return new com.prividex.qti.rcardinalityType5(com.prividex.xml.Node.getDomNodeValue(getDomChildAt(0, null, "rcardinality", index)));
         }
 
-        public virtual com.prividex.qti.parsing.rcardinalityType5 getrcardinality()
+        public virtual com.prividex.qti.rcardinalityType5 getrcardinality()
         {
             // This returns the value at index 0, so it relies on at least one rcardinality child
             // being present.
@@ -94,7 +94,7 @@ namespace com.prividex.qti.parsing
             }
         }
 
-        public virtual void addrcardinality(com.prividex.qti.parsing.rcardinalityType5 value_Renamed)
+        public virtual void addrcardinality(com.prividex.qti.rcardinalityType5 value_Renamed)
         {
             // Simple values are written through setDomChild with the text from asString, whereas
             // nested parts are added with appendDomElement; keep that split when adding members.
@@ -106,10 +106,10 @@ namespace com.prividex.qti.parsing
             // The string overload first builds an rcardinalityType5 so that the text goes through
             // the same asString conversion as the typed overload. For example, addrcardinality(s)
             // and addrcardinality(new rcardinalityType5(s)) write the same text.
-            addrcardinality(new com.prividex.qti.parsing.rcardinalityType5(value_Renamed));
+            addrcardinality(new com.prividex.qti.rcardinalityType5(value_Renamed));
         }
 
-        public virtual void insertrcardinalityAt(com.prividex.qti.parsing.rcardinalityType5 value_Renamed, int index)
+        public virtual void insertrcardinalityAt(com.prividex.qti.rcardinalityType5 value_Renamed, int index)
         {
             // The value is written as a child at the given position among the rcardinality
             // children, using the same kind 0 and no-namespace key as the other rcardinality
@@ -119,10 +119,10 @@ namespace com.prividex.qti.parsing
 
         public virtual void insertrcardinalityAt(System.String value_Renamed, int index)
         {
-            insertrcardinalityAt(new com.prividex.qti.parsing.rcardinalityType5(value_Renamed), (index));
+            insertrcardinalityAt(new com.prividex.qti.rcardinalityType5(value_Renamed), (index));
         }
 
-        public virtual void replacercardinalityAt(com.prividex.qti.parsing.rcardinalityType5 value_Renamed, int index)
+        public virtual void replacercardinalityAt(com.prividex.qti.rcardinalityType5 value_Renamed, int index)
         {
             // This overwrites the text of the rcardinality child at the given index with asString
             // of the new value.
@@ -131,7 +131,7 @@ namespace com.prividex.qti.parsing
 
         public virtual void replacercardinalityAt(System.String value_Renamed, int index)
         {
-            replacercardinalityAt(new com.prividex.qti.parsing.rcardinalityType5(value_Renamed), index);
+            replacercardinalityAt(new com.prividex.qti.rcardinalityType5(value_Renamed), index);
         }
 
         public virtual int getidentMinCount()
@@ -237,12 +237,12 @@ namespace com.prividex.qti.parsing
             return hasDomChild(0, null, "rtiming");
         }
 
-        public virtual com.prividex.qti.parsing.rtimingType5 getrtimingAt(int index)
+        public virtual com.prividex.qti.rtimingType5 getrtimingAt(int index)
         {
-            return new com.prividex.qti.parsing.rtimingType5(com.prividex.xml.Node.getDomNodeValue(getDomChildAt(0, null, "rtiming", index)));
+            return new com.prividex.qti.rtimingType5(com.prividex.xml.Node.getDomNodeValue(getDomChildAt(0, null, "rtiming", index)));
         }
 
-        public virtual com.prividex.qti.parsing.rtimingType5 getrtiming()
+        public virtual com.prividex.qti.rtimingType5 getrtiming()
         {
             // This reads index 0, so it relies on at least one rtiming child being present, which
             // is not required since the minimum count is 0.
@@ -264,34 +264,34 @@ namespace com.prividex.qti.parsing
             }
         }
 
-        public virtual void addrtiming(com.prividex.qti.parsing.rtimingType5 value_Renamed)
+        public virtual void addrtiming(com.prividex.qti.rtimingType5 value_Renamed)
         {
             setDomChild(0, null, "rtiming", value_Renamed.asString());
         }
 
         public virtual void addrtiming(System.String value_Renamed)
         {
-            addrtiming(new com.prividex.qti.parsing.rtimingType5(value_Renamed));
+            addrtiming(new com.prividex.qti.rtimingType5(value_Renamed));
         }
 
-        public virtual void insertrtimingAt(com.prividex.qti.parsing.rtimingType5 value_Renamed, int index)
+        public virtual void insertrtimingAt(com.prividex.qti.rtimingType5 value_Renamed, int index)
         {
             insertDomChildAt(0, null, "rtiming", (index), (value_Renamed.asString()));
         }
 
         public virtual void insertrtimingAt(System.String value_Renamed, int index)
         {
-            insertrtimingAt(new com.prividex.qti.parsing.rtimingType5(value_Renamed), (index));
+            insertrtimingAt(new com.prividex.qti.rtimingType5(value_Renamed), (index));
         }
 
-        public virtual void replacertimingAt(com.prividex.qti.parsing.rtimingType5 value_Renamed, int index)
+        public virtual void replacertimingAt(com.prividex.qti.rtimingType5 value_Renamed, int index)
         {
             replaceDomChildAt(0, null, "rtiming", index, value_Renamed.asString());
         }
 
         public virtual void replacertimingAt(System.String value_Renamed, int index)
         {
-            replacertimingAt(new com.prividex.qti.parsing.rtimingType5(value_Renamed), index);
+            replacertimingAt(new com.prividex.qti.rtimingType5(value_Renamed), index);
         }
 
         public virtual int getclass2MinCount()
@@ -398,14 +398,14 @@ namespace com.prividex.qti.parsing
             return hasDomChild(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material");
         }
 
-        public virtual com.prividex.qti.parsing.materialType getmaterialAt(int index)
+        public virtual com.prividex.qti.materialType getmaterialAt(int index)
         {
             // Unlike the simple values, this wraps the child DOM node itself, not its text, in a
             // materialType.
-            return new com.prividex.qti.parsing.materialType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material", index));
+            return new com.prividex.qti.materialType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material", index));
         }
 
-        public virtual com.prividex.qti.parsing.materialType getmaterial()
+        public virtual com.prividex.qti.materialType getmaterial()
         {
             // This reads the first material child at index 0.
             return getmaterialAt(0);
@@ -426,20 +426,20 @@ namespace com.prividex.qti.parsing
             }
         }
 
-        public virtual void addmaterial(com.prividex.qti.parsing.materialType value_Renamed)
+        public virtual void addmaterial(com.prividex.qti.materialType value_Renamed)
         {
             // The part is appended after any existing "material" children, under the QTI
             // namespace.
             appendDomElement("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material", value_Renamed);
         }
 
-        public virtual void insertmaterialAt(com.prividex.qti.parsing.materialType value_Renamed, int index)
+        public virtual void insertmaterialAt(com.prividex.qti.materialType value_Renamed, int index)
         {
             // This inserts the part at the given position among the "material" children.
             insertDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material", (index), value_Renamed);
         }
 
-        public virtual void replacematerialAt(com.prividex.qti.parsing.materialType value_Renamed, int index)
+        public virtual void replacematerialAt(com.prividex.qti.materialType value_Renamed, int index)
         {
             // This puts the given part in place of the "material" child at this index.
             replaceDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material", index, value_Renamed);
@@ -465,12 +465,12 @@ namespace com.prividex.qti.parsing
             return hasDomChild(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material_ref");
         }
 
-        public virtual com.prividex.qti.parsing.material_refType getmaterial_refAt(int index)
+        public virtual com.prividex.qti.material_refType getmaterial_refAt(int index)
         {
-            return new com.prividex.qti.parsing.material_refType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material_ref", index));
+            return new com.prividex.qti.material_refType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material_ref", index));
         }
 
-        public virtual com.prividex.qti.parsing.material_refType getmaterial_ref()
+        public virtual com.prividex.qti.material_refType getmaterial_ref()
         {
             return getmaterial_refAt(0);
         }
@@ -490,19 +490,19 @@ namespace com.prividex.qti.parsing
             }
         }
 
-        public virtual void addmaterial_ref(com.prividex.qti.parsing.material_refType value_Renamed)
+        public virtual void addmaterial_ref(com.prividex.qti.material_refType value_Renamed)
         {
             // The part is appended after any existing "material_ref" children, under the QTI
             // namespace.
             appendDomElement("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material_ref", value_Renamed);
         }
 
-        public virtual void insertmaterial_refAt(com.prividex.qti.parsing.material_refType value_Renamed, int index)
+        public virtual void insertmaterial_refAt(com.prividex.qti.material_refType value_Renamed, int index)
         {
             insertDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material_ref", (index), value_Renamed);
         }
 
-        public virtual void replacematerial_refAt(com.prividex.qti.parsing.material_refType value_Renamed, int index)
+        public virtual void replacematerial_refAt(com.prividex.qti.material_refType value_Renamed, int index)
         {
             replaceDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material_ref", index, value_Renamed);
         }
@@ -527,12 +527,12 @@ namespace com.prividex.qti.parsing
             return hasDomChild(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_choice");
         }
 
-        public virtual com.prividex.qti.parsing.render_choiceType getrender_choiceAt(int index)
+        public virtual com.prividex.qti.render_choiceType getrender_choiceAt(int index)
         {
-            return new com.prividex.qti.parsing.render_choiceType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_choice", index));
+            return new com.prividex.qti.render_choiceType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_choice", index));
         }
 
-        public virtual com.prividex.qti.parsing.render_choiceType getrender_choice()
+        public virtual com.prividex.qti.render_choiceType getrender_choice()
         {
             return getrender_choiceAt(0);
         }
@@ -552,19 +552,19 @@ namespace com.prividex.qti.parsing
             }
         }
 
-        public virtual void addrender_choice(com.prividex.qti.parsing.render_choiceType value_Renamed)
+        public virtual void addrender_choice(com.prividex.qti.render_choiceType value_Renamed)
         {
             // The part is appended after any existing "render_choice" children, under the QTI
             // namespace.
             appendDomElement("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_choice", value_Renamed);
         }
 
-        public virtual void insertrender_choiceAt(com.prividex.qti.parsing.render_choiceType value_Renamed, int index)
+        public virtual void insertrender_choiceAt(com.prividex.qti.render_choiceType value_Renamed, int index)
         {
             insertDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_choice", (index), value_Renamed);
         }
 
-        public virtual void replacerender_choiceAt(com.prividex.qti.parsing.render_choiceType value_Renamed, int index)
+        public virtual void replacerender_choiceAt(com.prividex.qti.render_choiceType value_Renamed, int index)
         {
             replaceDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_choice", index, value_Renamed);
         }
@@ -589,12 +589,12 @@ namespace com.prividex.qti.parsing
             return hasDomChild(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_hotspot");
         }
 
-        public virtual com.prividex.qti.parsing.render_hotspotType getrender_hotspotAt(int index)
+        public virtual com.prividex.qti.render_hotspotType getrender_hotspotAt(int index)
         {
-            return new com.prividex.qti.parsing.render_hotspotType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_hotspot", index));
+            return new com.prividex.qti.render_hotspotType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_hotspot", index));
         }
 
-        public virtual com.prividex.qti.parsing.render_hotspotType getrender_hotspot()
+        public virtual com.prividex.qti.render_hotspotType getrender_hotspot()
         {
             return getrender_hotspotAt(0);
         }
@@ -614,19 +614,19 @@ namespace com.prividex.qti.parsing
             }
         }
 
-        public virtual void addrender_hotspot(com.prividex.qti.parsing.render_hotspotType value_Renamed)
+        public virtual void addrender_hotspot(com.prividex.qti.render_hotspotType value_Renamed)
         {
             // The part is appended after any existing "render_hotspot" children, under the QTI
             // namespace.
             appendDomElement("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_hotspot", value_Renamed);
         }
 
-        public virtual void insertrender_hotspotAt(com.prividex.qti.parsing.render_hotspotType value_Renamed, int index)
+        public virtual void insertrender_hotspotAt(com.prividex.qti.render_hotspotType value_Renamed, int index)
         {
             insertDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_hotspot", (index), value_Renamed);
         }
 
-        public virtual void replacerender_hotspotAt(com.prividex.qti.parsing.render_hotspotType value_Renamed, int index)
+        public virtual void replacerender_hotspotAt(com.prividex.qti.render_hotspotType value_Renamed, int index)
         {
             replaceDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_hotspot", index, value_Renamed);
         }
@@ -651,12 +651,12 @@ namespace com.prividex.qti.parsing
             return hasDomChild(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_slider");
         }
 
-        public virtual com.prividex.qti.parsing.render_sliderType getrender_sliderAt(int index)
+        public virtual com.prividex.qti.render_sliderType getrender_sliderAt(int index)
         {
-            return new com.prividex.qti.parsing.render_sliderType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_slider", index));
+            return new com.prividex.qti.render_sliderType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_slider", index));
         }
 
-        public virtual com.prividex.qti.parsing.render_sliderType getrender_slider()
+        public virtual com.prividex.qti.render_sliderType getrender_slider()
         {
             return getrender_sliderAt(0);
         }
@@ -676,19 +676,19 @@ namespace com.prividex.qti.parsing
             }
         }
 
-        public virtual void addrender_slider(com.prividex.qti.parsing.render_sliderType value_Renamed)
+        public virtual void addrender_slider(com.prividex.qti.render_sliderType value_Renamed)
         {
             // The part is appended after any existing "render_slider" children, under the QTI
             // namespace.
             appendDomElement("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_slider", value_Renamed);
         }
 
-        public virtual void insertrender_sliderAt(com.prividex.qti.parsing.render_sliderType value_Renamed, int index)
+        public virtual void insertrender_sliderAt(com.prividex.qti.render_sliderType value_Renamed, int index)
         {
             insertDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_slider", (index), value_Renamed);
         }
 
-        public virtual void replacerender_sliderAt(com.prividex.qti.parsing.render_sliderType value_Renamed, int index)
+        public virtual void replacerender_sliderAt(com.prividex.qti.render_sliderType value_Renamed, int index)
         {
             replaceDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_slider", index, value_Renamed);
         }
@@ -713,12 +713,12 @@ namespace com.prividex.qti.parsing
             return hasDomChild(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_fib");
         }
 
-        public virtual com.prividex.qti.parsing.render_fibType getrender_fibAt(int index)
+        public virtual com.prividex.qti.render_fibType getrender_fibAt(int index)
         {
-            return new com.prividex.qti.parsing.render_fibType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_fib", index));
+            return new com.prividex.qti.render_fibType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_fib", index));
         }
 
-        public virtual com.prividex.qti.parsing.render_fibType getrender_fib()
+        public virtual com.prividex.qti.render_fibType getrender_fib()
         {
             return getrender_fibAt(0);
         }
@@ -738,19 +738,19 @@ namespace com.prividex.qti.parsing
             }
         }
 
-        public virtual void addrender_fib(com.prividex.qti.parsing.render_fibType value_Renamed)
+        public virtual void addrender_fib(com.prividex.qti.render_fibType value_Renamed)
         {
             // The part is appended after any existing "render_fib" children, under the QTI
             // namespace.
             appendDomElement("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_fib", value_Renamed);
         }
 
-        public virtual void insertrender_fibAt(com.prividex.qti.parsing.render_fibType value_Renamed, int index)
+        public virtual void insertrender_fibAt(com.prividex.qti.render_fibType value_Renamed, int index)
         {
             insertDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_fib", (index), value_Renamed);
         }
 
-        public virtual void replacerender_fibAt(com.prividex.qti.parsing.render_fibType value_Renamed, int index)
+        public virtual void replacerender_fibAt(com.prividex.qti.render_fibType value_Renamed, int index)
         {
             replaceDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_fib", index, value_Renamed);
         }
@@ -775,12 +775,12 @@ namespace com.prividex.qti.parsing
             return hasDomChild(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_flash");
         }
 
-        public virtual com.prividex.qti.parsing.render_flashType getrender_flashAt(int index)
+        public virtual com.prividex.qti.render_flashType getrender_flashAt(int index)
         {
-            return new com.prividex.qti.parsing.render_flashType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_flash", index));
+            return new com.prividex.qti.render_flashType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_flash", index));
         }
 
-        public virtual com.prividex.qti.parsing.render_flashType getrender_flash()
+        public virtual com.prividex.qti.render_flashType getrender_flash()
         {
             return getrender_flashAt(0);
         }
@@ -800,19 +800,19 @@ namespace com.prividex.qti.parsing
             }
         }
 
-        public virtual void addrender_flash(com.prividex.qti.parsing.render_flashType value_Renamed)
+        public virtual void addrender_flash(com.prividex.qti.render_flashType value_Renamed)
         {
             // The part is appended after any existing "render_flash" children, under the QTI
             // namespace.
             appendDomElement("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_flash", value_Renamed);
         }
 
-        public virtual void insertrender_flashAt(com.prividex.qti.parsing.render_flashType value_Renamed, int index)
+        public virtual void insertrender_flashAt(com.prividex.qti.render_flashType value_Renamed, int index)
         {
             insertDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_flash", (index), value_Renamed);
         }
 
-        public virtual void replacerender_flashAt(com.prividex.qti.parsing.render_flashType value_Renamed, int index)
+        public virtual void replacerender_flashAt(com.prividex.qti.render_flashType value_Renamed, int index)
         {
             replaceDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_flash", index, value_Renamed);
         }
@@ -837,12 +837,12 @@ namespace com.prividex.qti.parsing
             return hasDomChild(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_extension");
         }
 
-        public virtual com.prividex.qti.parsing.render_extensionType getrender_extensionAt(int index)
+        public virtual com.prividex.qti.render_extensionType getrender_extensionAt(int index)
         {
-            return new com.prividex.qti.parsing.render_extensionType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_extension", index));
+            return new com.prividex.qti.render_extensionType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_extension", index));
         }
 
-        public virtual com.prividex.qti.parsing.render_extensionType getrender_extension()
+        public virtual com.prividex.qti.render_extensionType getrender_extension()
         {
             return getrender_extensionAt(0);
         }
@@ -862,19 +862,19 @@ namespace com.prividex.qti.parsing
             }
         }
 
-        public virtual void addrender_extension(com.prividex.qti.parsing.render_extensionType value_Renamed)
+        public virtual void addrender_extension(com.prividex.qti.render_extensionType value_Renamed)
         {
             // The part is appended after any existing "render_extension" children, under the QTI
             // namespace.
             appendDomElement("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_extension", value_Renamed);
         }
 
-        public virtual void insertrender_extensionAt(com.prividex.qti.parsing.render_extensionType value_Renamed, int index)
+        public virtual void insertrender_extensionAt(com.prividex.qti.render_extensionType value_Renamed, int index)
         {
             insertDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_extension", (index), value_Renamed);
         }
 
-        public virtual void replacerender_extensionAt(com.prividex.qti.parsing.render_extensionType value_Renamed, int index)
+        public virtual void replacerender_extensionAt(com.prividex.qti.render_extensionType value_Renamed, int index)
         {
             replaceDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "render_extension", index, value_Renamed);
         }
@@ -901,12 +901,12 @@ namespace com.prividex.qti.parsing
             return hasDomChild(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material");
         }
 
-        public virtual com.prividex.qti.parsing.materialType getmaterial2At(int index)
+        public virtual com.prividex.qti.materialType getmaterial2At(int index)
         {
-            return new com.prividex.qti.parsing.materialType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material", index));
+            return new com.prividex.qti.materialType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material", index));
         }
 
-        public virtual com.prividex.qti.parsing.materialType getmaterial2()
+        public virtual com.prividex.qti.materialType getmaterial2()
         {
             return getmaterial2At(0);
         }
@@ -926,19 +926,19 @@ namespace com.prividex.qti.parsing
             }
         }
 
-        public virtual void addmaterial2(com.prividex.qti.parsing.materialType value_Renamed)
+        public virtual void addmaterial2(com.prividex.qti.materialType value_Renamed)
         {
             // Appending here adds another "material" child beside any added through addmaterial,
             // so getmaterialCount rises as well.
             appendDomElement("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material", value_Renamed);
         }
 
-        public virtual void insertmaterial2At(com.prividex.qti.parsing.materialType value_Renamed, int index)
+        public virtual void insertmaterial2At(com.prividex.qti.materialType value_Renamed, int index)
         {
             insertDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material", (index), value_Renamed);
         }
 
-        public virtual void replacematerial2At(com.prividex.qti.parsing.materialType value_Renamed, int index)
+        public virtual void replacematerial2At(com.prividex.qti.materialType value_Renamed, int index)
         {
             replaceDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material", index, value_Renamed);
         }
@@ -965,12 +965,12 @@ namespace com.prividex.qti.parsing
             return hasDomChild(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material_ref");
         }
 
-        public virtual com.prividex.qti.parsing.material_refType getmaterial_ref2At(int index)
+        public virtual com.prividex.qti.material_refType getmaterial_ref2At(int index)
         {
-            return new com.prividex.qti.parsing.material_refType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material_ref", index));
+            return new com.prividex.qti.material_refType(getDomChildAt(1, "http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material_ref", index));
         }
 
-        public virtual com.prividex.qti.parsing.material_refType getmaterial_ref2()
+        public virtual com.prividex.qti.material_refType getmaterial_ref2()
         {
             return getmaterial_ref2At(0);
         }
@@ -990,19 +990,19 @@ namespace com.prividex.qti.parsing
             }
         }
 
-        public virtual void addmaterial_ref2(com.prividex.qti.parsing.material_refType value_Renamed)
+        public virtual void addmaterial_ref2(com.prividex.qti.material_refType value_Renamed)
         {
             // Appending here adds another "material_ref" child beside any added through
             // addmaterial_ref, so getmaterial_refCount rises as well.
             appendDomElement("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material_ref", value_Renamed);
         }
 
-        public virtual void insertmaterial_ref2At(com.prividex.qti.parsing.material_refType value_Renamed, int index)
+        public virtual void insertmaterial_ref2At(com.prividex.qti.material_refType value_Renamed, int index)
         {
             insertDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material_ref", (index), value_Renamed);
         }
 
-        public virtual void replacematerial_ref2At(com.prividex.qti.parsing.material_refType value_Renamed, int index)
+        public virtual void replacematerial_ref2At(com.prividex.qti.material_refType value_Renamed, int index)
         {
             replaceDomElementAt("http://www.imsglobal.org/xsd/ims_qtiasiv1p2", "material_ref", index, value_Renamed);
         }
