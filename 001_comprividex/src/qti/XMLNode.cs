@@ -89,6 +89,30 @@ namespace com.prividex.qti
             LicenseManager.Validate(typeof(XMLNode));
         }
 
+        /// <summary>
+        /// Builds a new element of the given name and namespace in the document; it becomes the
+        /// document element when the document has none yet.
+        /// </summary>
+        public XMLNode(XmlDocument domDocument, string name, string namespaceURI) : base(domDocument.CreateElement(name, namespaceURI))
+        {
+            LicenseManager.Validate(typeof(XMLNode));
+            if (domDocument.DocumentElement == null) domDocument.AppendChild(domNode);
+        }
+
+        /// <summary>
+        /// The names of the element classes that the generated classes register as content
+        /// children, each once.
+        /// </summary>
+        protected internal static ArrayList classElements = new ArrayList();
+
+        protected internal static void addClassElement(string className)
+        {
+            lock (classElements)
+            {
+                if (!classElements.Contains(className)) classElements.Add(className);
+            }
+        }
+
         public void stylizeLayout(LayoutCollection layout)
         {
             localLayout = layout;

@@ -28,8 +28,7 @@ namespace com.prividex.xml
 
         protected internal XmlNode domNode;
 
-        // Read only property.
-        // This property returns the associated XmlNode instance.
+        // This property returns the associated XmlNode instance; setting it rebinds the wrapper.
         virtual public System.Xml.XmlNode DomNode
         {
 
@@ -38,6 +37,10 @@ namespace com.prividex.xml
                 return domNode;
             }
 
+            set
+            {
+                domNode = value;
+            }
         }
 
         //******************** Node "interface" **********************
@@ -122,11 +125,12 @@ namespace com.prividex.xml
             }
 
             System.Xml.XmlNode child = node.FirstChild;
-            // An existing text first child is left unchanged, so the new value is written only
-            // into an empty element or one whose first child is not text. Elements then gain a
-            // text node rather than replacing content.
+            // An existing text first child takes the new value; an empty element, or one whose
+            // first child is not text, gains a text node.
             if (child == null || child.NodeType != System.Xml.XmlNodeType.Text)
                 node.AppendChild(node.OwnerDocument.CreateTextNode(value_Renamed));
+            else
+                child.Value = value_Renamed;
         }
 
 
@@ -222,11 +226,12 @@ namespace com.prividex.xml
 
         protected internal virtual bool domNodeNameEquals(System.Xml.XmlNode node, System.String namespaceURI, System.String name)
         {
-            // Nodes whose NamespaceURI is null, or that differ in namespace, never match. Name is
-            // the qualified name, so a prefixed element such as p:item does not match "item".
+            // A null namespaceURI stands for no namespace (""). Nodes that differ in namespace never
+            // match. Name is the qualified name, so a prefixed element such as p:item does not
+            // match "item".
             if (node == null || node.NamespaceURI == null)
                 return false;
-            if (node.NamespaceURI.Equals(namespaceURI))
+            if (node.NamespaceURI.Equals(namespaceURI == null ? "" : namespaceURI))
                 return (node.Name.Equals(name));
             return false;
         }
@@ -359,9 +364,10 @@ namespace com.prividex.xml
         {
 
             // Replaces the index-th matching element with a copy of srcNode renamed to
-            // namespaceURI/name. ReplaceChild returns the removed node, so srcNode ends up bound
-            // to the old element that was just taken out of the tree, not to the new copy.
-            srcNode.domNode = domNode.ReplaceChild(cloneDomElementAs(namespaceURI, name, srcNode), getDomChildAt(Element, namespaceURI, name, index));
+            // namespaceURI/name, and rebinds srcNode to that copy, as appendDomElement does.
+            XmlElement newNode = cloneDomElementAs(namespaceURI, name, srcNode);
+            domNode.ReplaceChild(newNode, getDomChildAt(Element, namespaceURI, name, index));
+            srcNode.domNode = newNode;
             return srcNode.domNode;
         }
 
@@ -432,7 +438,8 @@ namespace com.prividex.xml
             switch (type)
             {
                 case Attribute:
-                    return domNode.Attributes.RemoveNamedItem(name, namespaceURI);
+                    // By name alone, like the attribute count, has and get above.
+                    return domNode.Attributes.RemoveNamedItem(name);
                 case Element:
                     children = domNode.ChildNodes;
                     countTotal = children.Count;
@@ -482,6 +489,34 @@ namespace com.prividex.xml
                 newAttributesMap.SetNamedItem((System.Xml.XmlAttribute)sourceOwnerDocument.ImportNode(attributesMap.Item(i), false));
 
             return newNode;
+        }
+
+        // Copies the attributes of source onto this wrapper's node, in this node's document.
+        protected internal virtual void copyDomAttributes(System.Xml.XmlNode source)
+        {
+            System.Xml.XmlNamedNodeMap attributes = source.Attributes;
+            for (int i = 0; i < attributes.Count; i++)
+                domNode.Attributes.SetNamedItem(domNode.OwnerDocument.ImportNode(attributes.Item(i), true));
+        }
+
+        protected internal virtual void copyDomAttributes(Node source)
+        {
+            copyDomAttributes(source.domNode);
+        }
+
+        // Moves the children of source onto the end of this wrapper's node, leaving source empty.
+        protected internal virtual void moveDomChildren(System.Xml.XmlNode source)
+        {
+            while (source.FirstChild != null)
+            {
+                domNode.AppendChild(domNode.OwnerDocument.ImportNode(source.FirstChild, true));
+                source.RemoveChild(source.FirstChild);
+            }
+        }
+
+        protected internal virtual void moveDomChildren(Node source)
+        {
+            moveDomChildren(source.domNode);
         }
 
         protected internal virtual void cloneInto(System.Xml.XmlElement newDomNode)

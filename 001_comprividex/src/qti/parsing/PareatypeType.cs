@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Runtime.CompilerServices;
 using com.prividex.qti;
 using com.prividex.qti.parsing;
-using com.prividex.qti.types;
 using com.prividex.xml;
 using com.prividex.xml.types;
 

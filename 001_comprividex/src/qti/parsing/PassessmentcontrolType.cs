@@ -1,5 +1,4 @@
 using System;
-using com.prividex.qti.utils;
 using com.prividex.xml;
 using com.prividex.xml.types;
 

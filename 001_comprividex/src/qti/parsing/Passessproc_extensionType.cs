@@ -1,5 +1,4 @@
 using System;
-using NetModules;
 using com.prividex.qti;
 using com.prividex.xml;
 using com.prividex.xml.types;

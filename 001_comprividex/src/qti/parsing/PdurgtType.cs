@@ -1,11 +1,7 @@
 using System;
 using System.Xml;
-using QTIComment = com.prividex.qti.parsing.QTIComment;
 using XMLNode = com.prividex.qti.XMLNode;
-using ParserGotoBookmarkState = com.prividex.qti.parsing.ParserGotoBookmarkState;
 using SchemaString = com.prividex.xml.types.SchemaString;
-using SchemaNode = com.prividex.xml.SchemaNode;
-using XMLException = com.prividex.xml.XMLException;
 using Node = com.prividex.xml.Node;
 namespace com.prividex.qti.parsing
 {

@@ -4,7 +4,6 @@ using System.Runtime.CompilerServices;
 using System.Xml;
 using com.prividex.qti;
 using com.prividex.qti.parsing;
-using com.prividex.qti.types;
 using com.prividex.xml;
 using com.prividex.xml.types;
 

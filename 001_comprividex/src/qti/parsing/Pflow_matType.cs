@@ -1,9 +1,7 @@
 namespace com.prividex.qti.parsing
 {
 	using System;
-	using IntegerInterface = com.prividex.xml.types.IntegerInterface;
 	using SchemaString = com.prividex.xml.types.SchemaString;
-	using XMLException = com.prividex.checker.XMLException;
 	using XMLNode = com.prividex.qti.XMLNode;
 	using Node = com.prividex.xml.Node;
 	/// <summary>

@@ -1,7 +1,6 @@
 namespace com.prividex.qti.parsing {
     using com.prividex.xml;
     using com.prividex.xml.types;
-    using com.prividex.xml.validation;
     using System;
     using System.Xml;
     

@@ -16,6 +16,11 @@ namespace com.prividex.qti.parsing
 	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PitemType:XMLNode
 	{
+		// The class has no instance fields to set up.
+		private void __initparser()
+		{
+		}
+
 		/// <summary>
 		/// Every constructor calls LicenseManager.Validate before __initparser. Validate throws
 		/// LicenseException when no valid licence is granted, so construction then fails before the
@@ -25,7 +30,7 @@ namespace com.prividex.qti.parsing
 		{
 			// This check must stay first in each constructor so that an unlicensed caller never
 			// gets an initialised wrapper.
-			License license = LicenseManager.Validate(typeof(PitemType));
+			LicenseManager.Validate(typeof(PitemType));
 			__initparser();
 		}
 		/// <summary>
@@ -34,7 +39,7 @@ namespace com.prividex.qti.parsing
 		/// </summary>
 		public PitemType(itemType node):base(node)
 		{
-			License license = LicenseManager.Validate(typeof(PitemType));
+			LicenseManager.Validate(typeof(PitemType));
 			__initparser();
 		}
 		/// <summary>
@@ -43,7 +48,7 @@ namespace com.prividex.qti.parsing
 		/// </summary>
 		public PitemType(System.Xml.XmlNode node):base(node)
 		{
-			License license = LicenseManager.Validate(typeof(PitemType));
+			LicenseManager.Validate(typeof(PitemType));
 			__initparser();
 		}
 		/// <summary>
@@ -52,7 +57,7 @@ namespace com.prividex.qti.parsing
 		/// </summary>
 		public PitemType(System.Xml.XmlDocument doc):base(doc)
 		{
-			License license = LicenseManager.Validate(typeof(PitemType));
+			LicenseManager.Validate(typeof(PitemType));
 			__initparser();
 		}
 		/// <summary>

@@ -1,4 +1,3 @@
-using BHf33xBmb744O29Lf5;
 using com.prividex.qti.handlers.interfaces;
 using com.prividex.qti.style;
 using com.prividex.utils;

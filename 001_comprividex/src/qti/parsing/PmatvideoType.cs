@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using com.prividex.xml;
 using com.prividex.xml.types;
-using com.prividex.qti.types;
 
 namespace com.prividex.qti.parsing
 {

@@ -1,4 +1,3 @@
-using QtiLicenseProvider = BHf33xBmb744O29Lf5.q;
 
 namespace com.prividex.qti.parsing
 {

@@ -41,7 +41,7 @@ namespace com.prividex.qti.parsing
             // before the template document is loaded.
             LicenseManager.Validate(typeof(Pnot_selectionType));
             // If this type is an extension/restriction, make sure we get the right instance.
-            if (Type.GetType("com.prividex.qti.parsing.Pnot_selectionType") != this.GetType())
+            if (System.Type.GetType("com.prividex.qti.parsing.Pnot_selectionType") != this.GetType())
             {
                 // The template is looked up in the assembly that defines this class, not the
                 // subclass's assembly, so the resource name must stay "not_selectionType" for
@@ -55,7 +55,7 @@ namespace com.prividex.qti.parsing
         {
             LicenseManager.Validate(typeof(Pnot_selectionType));
             // If this type is an extension/restriction, make sure we get the right instance.
-            if (Type.GetType("com.prividex.qti.parsing.Pnot_selectionType") != this.GetType())
+            if (System.Type.GetType("com.prividex.qti.parsing.Pnot_selectionType") != this.GetType())
             {
                 XmlDocument doc = XMLDocumentBlaise.getXmlDoc(typeof(com.prividex.qti.parsing.Pnot_selectionType).Module.Assembly, "not_selectionType");
                 // Attributes are copied first and then the children are moved, so the wrapped node
@@ -69,7 +69,7 @@ namespace com.prividex.qti.parsing
         {
             LicenseManager.Validate(typeof(Pnot_selectionType));
             // If this type is an extension/restriction, make sure we get the right instance.
-            if (Type.GetType("com.prividex.qti.parsing.Pnot_selectionType") != this.GetType())
+            if (System.Type.GetType("com.prividex.qti.parsing.Pnot_selectionType") != this.GetType())
             {
                 XmlDocument doc = XMLDocumentBlaise.getXmlDoc(typeof(com.prividex.qti.parsing.Pnot_selectionType).Module.Assembly, "not_selectionType");
                 // Same steps as the wrapper overload: the template replaces DomNode, then the
@@ -83,7 +83,7 @@ namespace com.prividex.qti.parsing
         {
             LicenseManager.Validate(typeof(Pnot_selectionType));
             // If this type is an extension/restriction, make sure we get the right instance.
-            if (Type.GetType("com.prividex.qti.parsing.Pnot_selectionType") != this.GetType())
+            if (System.Type.GetType("com.prividex.qti.parsing.Pnot_selectionType") != this.GetType())
             {
                 // doc2 keeps the caller's document separate from the template. Only the template
                 // element becomes DomNode; nothing from the caller's document is copied over.

@@ -13,6 +13,13 @@ namespace com.prividex.qti.parsing
     [System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class Pobjects_conditionType : com.prividex.qti.XMLNode
     {
+        // The names and namespaces below are hidden strings held as string tokens; they are read
+        // through the hidden string table.
+        private static string S(uint token)
+        {
+            return j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(unchecked((int)token));
+        }
+
         /// <summary>
         /// Every constructor validates the licence after the base constructor has run, so a failed
         /// check throws only once the base node is already built.
@@ -50,7 +57,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual int getclass2Count()
         {
-            return getDomChildCount(0, null, 0x8000009E);
+            return getDomChildCount(0, null, S(0x8000009E));
         }
         
         /// <summary>
@@ -58,7 +65,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         /// </summary>
         internal virtual bool hasclass2()
         {
-            return hasDomChild(0, null, 0x800000AB);
+            return hasDomChild(0, null, S(0x800000AB));
         }
 
         /// <summary>
@@ -67,7 +74,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         /// </summary>
         public virtual com.prividex.xml.types.SchemaString getclass2At(int index)
         {
-            return new com.prividex.xml.types.SchemaString(getDomNodeValue(getDomChildAt(0, null, 0x800000C4, index)));
+            return new com.prividex.xml.types.SchemaString(getDomNodeValue(getDomChildAt(0, null, S(0x800000C4), index)));
         }
         
         /// <summary>
@@ -81,7 +88,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void removeclass2At(int index)
         {
-            removeDomChildAt(0, null, 0x800000E0, index);
+            removeDomChildAt(0, null, S(0x800000E0), index);
         }
         
         /// <summary>
@@ -102,7 +109,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         /// </summary>
         public virtual void addclass2(com.prividex.xml.types.SchemaString value_Renamed)
         {
-            setDomChild(0, null, 0x800000FB, value_Renamed.asString());
+            setDomChild(0, null, S(0x800000FB), value_Renamed.asString());
         }
         
         /// <summary>
@@ -116,7 +123,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void insertclass2At(com.prividex.xml.types.SchemaString value_Renamed, int index)
         {
-            insertDomChildAt(0, null, 0x80000116, index, value_Renamed.asString());
+            insertDomChildAt(0, null, S(0x80000116), index, value_Renamed.asString());
         }
         
         public virtual void insertclass2At(System.String value_Renamed, int index)
@@ -126,7 +133,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void replaceclass2At(com.prividex.xml.types.SchemaString value_Renamed, int index)
         {
-            replaceDomChildAt(0, null, 0x80000131, index, value_Renamed.asString());
+            replaceDomChildAt(0, null, S(0x80000131), index, value_Renamed.asString());
         }
         
         public virtual void replaceclass2At(System.String value_Renamed, int index)
@@ -149,17 +156,17 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         /// </summary>
         public virtual int getqticommentCount()
         {
-            return getDomChildCount(1, 0x8000014C, 0x80000169);
+            return getDomChildCount(1, S(0x8000014C), S(0x80000169));
         }
         
         internal virtual bool hasqticomment()
         {
-            return hasDomChild(1, 0x80000186, 0x800001A2);
+            return hasDomChild(1, S(0x80000186), S(0x800001A2));
         }
 
         public virtual qticommentType getqticommentAt(int index)
         {
-            return new qticommentType(getDomChildAt(1, 0x800001C1, 0x800001DD, index));
+            return new qticommentType(getDomChildAt(1, S(0x800001C1), S(0x800001DD), index));
         }
         
         public virtual qticommentType getqticomment()
@@ -169,7 +176,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void removeqticommentAt(int index)
         {
-            removeDomChildAt(1, 0x800001FB, 0x80000217, index);
+            removeDomChildAt(1, S(0x800001FB), S(0x80000217), index);
         }
         
         /// <summary>
@@ -189,17 +196,17 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         /// </summary>
         public virtual void addqticomment(qticommentType value_Renamed)
         {
-            appendDomElement(0x80000234, 0x80000250, value_Renamed);
+            appendDomElement(S(0x80000234), S(0x80000250), value_Renamed);
         }
         
         public virtual void insertqticommentAt(qticommentType value_Renamed, int index)
         {
-            insertDomElementAt(0x8000026A, 0x80000286, index, value_Renamed);
+            insertDomElementAt(S(0x8000026A), S(0x80000286), index, value_Renamed);
         }
         
         public virtual void replaceqticommentAt(qticommentType value_Renamed, int index)
         {
-            replaceDomElementAt(0x800002A1, 0x800002BD, index, value_Renamed);
+            replaceDomElementAt(S(0x800002A1), S(0x800002BD), index, value_Renamed);
         }
         
         /// <summary>
@@ -218,17 +225,17 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual int getoutcomes_metadataCount()
         {
-            return getDomChildCount(1, 0x800002D8, 0x800002F3);
+            return getDomChildCount(1, S(0x800002D8), S(0x800002F3));
         }
         
         internal virtual bool hasoutcomes_metadata()
         {
-            return hasDomChild(1, 0x8000030C, 0x80000327);
+            return hasDomChild(1, S(0x8000030C), S(0x80000327));
         }
 
         public virtual outcomes_metadataType getoutcomes_metadataAt(int index)
         {
-            return new outcomes_metadataType(getDomChildAt(1, 0x80000341, 0x8000035C, index));
+            return new outcomes_metadataType(getDomChildAt(1, S(0x80000341), S(0x8000035C), index));
         }
         
         public virtual outcomes_metadataType getoutcomes_metadata()
@@ -238,7 +245,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void removeoutcomes_metadataAt(int index)
         {
-            removeDomChildAt(1, 0x80000375, 0x80000390, index);
+            removeDomChildAt(1, S(0x80000375), S(0x80000390), index);
         }
         
         public virtual void removeoutcomes_metadata()
@@ -251,17 +258,17 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void addoutcomes_metadata(outcomes_metadataType value_Renamed)
         {
-            appendDomElement(0x800003AA, 0x800003C5, value_Renamed);
+            appendDomElement(S(0x800003AA), S(0x800003C5), value_Renamed);
         }
         
         public virtual void insertoutcomes_metadataAt(outcomes_metadataType value_Renamed, int index)
         {
-            insertDomElementAt(0x800003DF, 0x800003FA, index, value_Renamed);
+            insertDomElementAt(S(0x800003DF), S(0x800003FA), index, value_Renamed);
         }
         
         public virtual void replaceoutcomes_metadataAt(outcomes_metadataType value_Renamed, int index)
         {
-            replaceDomElementAt(0x80000414, 0x8000042F, index, value_Renamed);
+            replaceDomElementAt(S(0x80000414), S(0x8000042F), index, value_Renamed);
         }
         
         /// <summary>
@@ -280,17 +287,17 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual int getand_objectsCount()
         {
-            return getDomChildCount(1, 0x80000447, 0x80000462);
+            return getDomChildCount(1, S(0x80000447), S(0x80000462));
         }
         
         internal virtual bool hasand_objects()
         {
-            return hasDomChild(1, 0x8000047A, 0x80000495);
+            return hasDomChild(1, S(0x8000047A), S(0x80000495));
         }
 
         public virtual and_objectsType getand_objectsAt(int index)
         {
-            return new and_objectsType(getDomChildAt(1, 0x800004B2, 0x800004CD, index));
+            return new and_objectsType(getDomChildAt(1, S(0x800004B2), S(0x800004CD), index));
         }
         
         public virtual and_objectsType getand_objects()
@@ -300,7 +307,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void removeand_objectsAt(int index)
         {
-            removeDomChildAt(1, 0x800004E6, 0x80000501, index);
+            removeDomChildAt(1, S(0x800004E6), S(0x80000501), index);
         }
         
         public virtual void removeand_objects()
@@ -313,17 +320,17 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void addand_objects(and_objectsType value_Renamed)
         {
-            appendDomElement(0x8000051B, 0x80000536, value_Renamed);
+            appendDomElement(S(0x8000051B), S(0x80000536), value_Renamed);
         }
         
         public virtual void insertand_objectsAt(and_objectsType value_Renamed, int index)
         {
-            insertDomElementAt(0x8000054A, 0x80000565, index, value_Renamed);
+            insertDomElementAt(S(0x8000054A), S(0x80000565), index, value_Renamed);
         }
         
         public virtual void replaceand_objectsAt(and_objectsType value_Renamed, int index)
         {
-            replaceDomElementAt(0x8000057E, 0x80000599, index, value_Renamed);
+            replaceDomElementAt(S(0x8000057E), S(0x80000599), index, value_Renamed);
         }
         
         public virtual int getor_objectsMinCount()
@@ -338,17 +345,17 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual int getor_objectsCount()
         {
-            return getDomChildCount(1, 0x800005B2, 0x800005CD);
+            return getDomChildCount(1, S(0x800005B2), S(0x800005CD));
         }
         
         internal virtual bool hasor_objects()
         {
-            return hasDomChild(1, 0x800005E5, 0x80000600);
+            return hasDomChild(1, S(0x800005E5), S(0x80000600));
         }
 
         public virtual or_objectsType getor_objectsAt(int index)
         {
-            return new or_objectsType(getDomChildAt(1, 0x8000061D, 0x80000638, index));
+            return new or_objectsType(getDomChildAt(1, S(0x8000061D), S(0x80000638), index));
         }
         
         public virtual or_objectsType getor_objects()
@@ -358,7 +365,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void removeor_objectsAt(int index)
         {
-            removeDomChildAt(1, 0x80000651, 0x8000066C, index);
+            removeDomChildAt(1, S(0x80000651), S(0x8000066C), index);
         }
         
         public virtual void removeor_objects()
@@ -371,17 +378,17 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void addor_objects(or_objectsType value_Renamed)
         {
-            appendDomElement(0x80000687, 0x800006A2, value_Renamed);
+            appendDomElement(S(0x80000687), S(0x800006A2), value_Renamed);
         }
         
         public virtual void insertor_objectsAt(or_objectsType value_Renamed, int index)
         {
-            insertDomElementAt(0x800006B5, 0x800006D0, index, value_Renamed);
+            insertDomElementAt(S(0x800006B5), S(0x800006D0), index, value_Renamed);
         }
         
         public virtual void replaceor_objectsAt(or_objectsType value_Renamed, int index)
         {
-            replaceDomElementAt(0x800006E9, 0x80000704, index, value_Renamed);
+            replaceDomElementAt(S(0x800006E9), S(0x80000704), index, value_Renamed);
         }
         
         public virtual int getnot_objectsMinCount()
@@ -396,17 +403,17 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual int getnot_objectsCount()
         {
-            return getDomChildCount(1, 0x8000071D, 0x80000738);
+            return getDomChildCount(1, S(0x8000071D), S(0x80000738));
         }
         
         internal virtual bool hasnot_objects()
         {
-            return hasDomChild(1, 0x80000750, 0x8000076B);
+            return hasDomChild(1, S(0x80000750), S(0x8000076B));
         }
 
         public virtual not_objectsType getnot_objectsAt(int index)
         {
-            return new not_objectsType(getDomChildAt(1, 0x80000788, 0x800007A3, index));
+            return new not_objectsType(getDomChildAt(1, S(0x80000788), S(0x800007A3), index));
         }
         
         public virtual not_objectsType getnot_objects()
@@ -416,7 +423,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void removenot_objectsAt(int index)
         {
-            removeDomChildAt(1, 0x800007BC, 0x800007D7, index);
+            removeDomChildAt(1, S(0x800007BC), S(0x800007D7), index);
         }
         
         public virtual void removenot_objects()
@@ -429,17 +436,17 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void addnot_objects(not_objectsType value_Renamed)
         {
-            appendDomElement(0x800007EE, 0x80000809, value_Renamed);
+            appendDomElement(S(0x800007EE), S(0x80000809), value_Renamed);
         }
         
         public virtual void insertnot_objectsAt(not_objectsType value_Renamed, int index)
         {
-            insertDomElementAt(0x8000081D, 0x80000838, index, value_Renamed);
+            insertDomElementAt(S(0x8000081D), S(0x80000838), index, value_Renamed);
         }
         
         public virtual void replacenot_objectsAt(not_objectsType value_Renamed, int index)
         {
-            replaceDomElementAt(0x8000084E, 0x80000869, index, value_Renamed);
+            replaceDomElementAt(S(0x8000084E), S(0x80000869), index, value_Renamed);
         }
         
         public virtual int getobjects_parameterMinCount()
@@ -457,17 +464,17 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual int getobjects_parameterCount()
         {
-            return getDomChildCount(1, 0x80000888, 0x800008A3);
+            return getDomChildCount(1, S(0x80000888), S(0x800008A3));
         }
         
         internal virtual bool hasobjects_parameter()
         {
-            return hasDomChild(1, 0x800008BE, 0x800008D9);
+            return hasDomChild(1, S(0x800008BE), S(0x800008D9));
         }
 
         public virtual objects_parameterType getobjects_parameterAt(int index)
         {
-            return new objects_parameterType(getDomChildAt(1, 0x800008F4, 0x8000090F, index));
+            return new objects_parameterType(getDomChildAt(1, S(0x800008F4), S(0x8000090F), index));
         }
         
         /// <summary>
@@ -481,7 +488,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void removeobjects_parameterAt(int index)
         {
-            removeDomChildAt(1, 0x80000927, 0x80000942, index);
+            removeDomChildAt(1, S(0x80000927), S(0x80000942), index);
         }
         
         public virtual void removeobjects_parameter()
@@ -494,17 +501,17 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void addobjects_parameter(objects_parameterType value_Renamed)
         {
-            appendDomElement(0x8000095A, 0x80000975, value_Renamed);
+            appendDomElement(S(0x8000095A), S(0x80000975), value_Renamed);
         }
         
         public virtual void insertobjects_parameterAt(objects_parameterType value_Renamed, int index)
         {
-            insertDomElementAt(0x8000098A, 0x800009A5, index, value_Renamed);
+            insertDomElementAt(S(0x8000098A), S(0x800009A5), index, value_Renamed);
         }
         
         public virtual void replaceobjects_parameterAt(objects_parameterType value_Renamed, int index)
         {
-            replaceDomElementAt(0x800009BA, 0x800009D5, index, value_Renamed);
+            replaceDomElementAt(S(0x800009BA), S(0x800009D5), index, value_Renamed);
         }
         
         public virtual int getmap_inputMinCount()
@@ -519,17 +526,17 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual int getmap_inputCount()
         {
-            return getDomChildCount(1, 0x800009EE, 0x80000A09);
+            return getDomChildCount(1, S(0x800009EE), S(0x80000A09));
         }
         
         internal virtual bool hasmap_input()
         {
-            return hasDomChild(1, 0x80000A1F, 0x80000A3A);
+            return hasDomChild(1, S(0x80000A1F), S(0x80000A3A));
         }
 
         public virtual map_inputType getmap_inputAt(int index)
         {
-            return new map_inputType(getDomChildAt(1, 0x80000A52, 0x80000A6D, index));
+            return new map_inputType(getDomChildAt(1, S(0x80000A52), S(0x80000A6D), index));
         }
         
         /// <summary>
@@ -542,7 +549,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void removemap_inputAt(int index)
         {
-            removeDomChildAt(1, 0x80000A85, 0x80000AA0, index);
+            removeDomChildAt(1, S(0x80000A85), S(0x80000AA0), index);
         }
         
         public virtual void removemap_input()
@@ -555,17 +562,17 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void addmap_input(map_inputType value_Renamed)
         {
-            appendDomElement(0x80000AB5, 0x80000AD0, value_Renamed);
+            appendDomElement(S(0x80000AB5), S(0x80000AD0), value_Renamed);
         }
         
         public virtual void insertmap_inputAt(map_inputType value_Renamed, int index)
         {
-            insertDomElementAt(0x80000AE5, 0x80000B00, index, value_Renamed);
+            insertDomElementAt(S(0x80000AE5), S(0x80000B00), index, value_Renamed);
         }
         
         public virtual void replacemap_inputAt(map_inputType value_Renamed, int index)
         {
-            replaceDomElementAt(0x80000B18, 0x80000B33, index, value_Renamed);
+            replaceDomElementAt(S(0x80000B18), S(0x80000B33), index, value_Renamed);
         }
         
         public virtual int getobjectscond_extensionMinCount()
@@ -580,12 +587,12 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual int getobjectscond_extensionCount()
         {
-            return getDomChildCount(1, 0x80000B51, 0x80000B6C);
+            return getDomChildCount(1, S(0x80000B51), S(0x80000B6C));
         }
         
         internal virtual bool hasobjectscond_extension()
         {
-            return hasDomChild(1, 0x80000B87, 0x80000BA2);
+            return hasDomChild(1, S(0x80000B87), S(0x80000BA2));
         }
 
         /// <summary>
@@ -593,7 +600,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         /// </summary>
         public virtual com.prividex.xml.types.SchemaString getobjectscond_extensionAt(int index)
         {
-            return new com.prividex.xml.types.SchemaString(getDomNodeValue(getDomChildAt(1, 0x80000BBB, 0x80000BD6, index)));
+            return new com.prividex.xml.types.SchemaString(getDomNodeValue(getDomChildAt(1, S(0x80000BBB), S(0x80000BD6), index)));
         }
         
         public virtual com.prividex.xml.types.SchemaString getobjectscond_extension()
@@ -603,7 +610,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void removeobjectscond_extensionAt(int index)
         {
-            removeDomChildAt(1, 0x80000BEF, 0x80000C0A, index);
+            removeDomChildAt(1, S(0x80000BEF), S(0x80000C0A), index);
         }
         
         public virtual void removeobjectscond_extension()
@@ -619,7 +626,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         /// </summary>
         public virtual void addobjectscond_extension(com.prividex.xml.types.SchemaString value_Renamed)
         {
-            setDomChild(1, 0x80000C25, 0x80000C40, value_Renamed.asString());
+            setDomChild(1, S(0x80000C25), S(0x80000C40), value_Renamed.asString());
         }
         
         public virtual void addobjectscond_extension(System.String value_Renamed)
@@ -629,7 +636,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void insertobjectscond_extensionAt(com.prividex.xml.types.SchemaString value_Renamed, int index)
         {
-            insertDomChildAt(1, 0x80000C53, 0x80000C6E, index, value_Renamed.asString());
+            insertDomChildAt(1, S(0x80000C53), S(0x80000C6E), index, value_Renamed.asString());
         }
         
         public virtual void insertobjectscond_extensionAt(System.String value_Renamed, int index)
@@ -639,7 +646,7 @@ LicenseManager.Validate(typeof(Pobjects_conditionType));
         
         public virtual void replaceobjectscond_extensionAt(com.prividex.xml.types.SchemaString value_Renamed, int index)
         {
-            replaceDomChildAt(1, 0x80000C7F, 0x80000C9A, index, value_Renamed.asString());
+            replaceDomChildAt(1, S(0x80000C7F), S(0x80000C9A), index, value_Renamed.asString());
         }
         
         public virtual void replaceobjectscond_extensionAt(System.String value_Renamed, int index)

@@ -14,6 +14,11 @@ namespace com.prividex.qti.parsing
 	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
 	public class PpresentationType : XMLNode
 	{
+		// The class has no instance fields to set up.
+		private void InitInstanceFields()
+		{
+		}
+
 		public PpresentationType():base()
 		{
 			// LicenseManager.Validate throws when no valid license is granted for this type. In

@@ -5,13 +5,10 @@ namespace com.prividex.qti.parsing
 	using System.Xml;
 	using com.prividex.qti;
 	using com.prividex.qti.style;
-	using com.prividex.qti.utils;
 	using com.prividex.qti.handlers;
-	using com.prividex.qti.handlers.util;
 	using com.prividex.xml;
 	using com.prividex.xml.types;
 	using qtimetadatafieldType = com.prividex.qti.qtimetadatafieldType;
-	using QtiWorksLibrary;
 
 	/// <summary>
 	/// Typed access to a metadata field: optional lang and class (at most one each) and required

@@ -6,6 +6,11 @@ namespace com.prividex.qti.parsing
 	[Serializable]
 	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PquestestinteropType : XMLNode {
+		// The class has no instance fields to set up.
+		private void initInstance()
+		{
+		}
+
 		public PquestestinteropType(){
 			LicenseManager.Validate(typeof(PquestestinteropType));
 			initInstance();

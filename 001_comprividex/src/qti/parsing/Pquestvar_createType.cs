@@ -3,10 +3,8 @@ using System.ComponentModel;
 using System.Xml;
 using com.prividex.xml;
 using com.prividex.xml.types;
-using com.prividex.xml.validation;
 using com.prividex.utils;
 using com.prividex.qti.style;
-using IdentifierManagerClient;
 namespace com.prividex.qti.parsing {
 /// <summary>
 /// Typed accessors for the children of one question-variable element. Each child has the same

@@ -7,7 +7,6 @@ namespace com.prividex.qti.parsing
 	using System.ComponentModel;
 	using com.prividex.xml;
 	using com.prividex.xml.types;
-	using com.prividex.xml.exceptions;
 	
 	/// <summary>
 	/// Each constructor calls LicenseManager.Validate after the base constructor has already run,

@@ -21,7 +21,7 @@ namespace com.prividex.qti.parsing
 		/// </summary>
 		public Prender_fibType():base()
 		{
-			System.ComponentModel.LicenseManager.Validate(typeof(Licenser));
+			System.ComponentModel.LicenseManager.Validate(typeof(Prender_fibType));
 			// Every constructor repeats these five registrations. Whichever constructor builds the
 			// object, the class names used by the content child accessors below are registered
 			// before any of them runs. Adding a new content child means adding its name to all
@@ -38,7 +38,7 @@ namespace com.prividex.qti.parsing
 		/// </summary>
 		public Prender_fibType(render_fibType node):base(node)
 		{
-			System.ComponentModel.LicenseManager.Validate(typeof(Licenser));
+			System.ComponentModel.LicenseManager.Validate(typeof(Prender_fibType));
 			XMLNode.addClassElement("com.prividex.qti.parsing.material");
 			XMLNode.addClassElement("com.prividex.qti.parsing.material_ref");
 			XMLNode.addClassElement("com.prividex.qti.parsing.response_label");
@@ -52,7 +52,7 @@ namespace com.prividex.qti.parsing
 		/// </summary>
 		public Prender_fibType(XmlNode node):base(node)
 		{
-			System.ComponentModel.LicenseManager.Validate(typeof(Licenser));
+			System.ComponentModel.LicenseManager.Validate(typeof(Prender_fibType));
 			XMLNode.addClassElement("com.prividex.qti.parsing.material");
 			XMLNode.addClassElement("com.prividex.qti.parsing.material_ref");
 			XMLNode.addClassElement("com.prividex.qti.parsing.response_label");
@@ -65,7 +65,7 @@ namespace com.prividex.qti.parsing
 		/// </summary>
 		public Prender_fibType(XmlDocument doc):base(doc)
 		{
-			System.ComponentModel.LicenseManager.Validate(typeof(Licenser));
+			System.ComponentModel.LicenseManager.Validate(typeof(Prender_fibType));
 			XMLNode.addClassElement("com.prividex.qti.parsing.material");
 			XMLNode.addClassElement("com.prividex.qti.parsing.material_ref");
 			XMLNode.addClassElement("com.prividex.qti.parsing.response_label");

@@ -17,7 +17,7 @@ namespace com.prividex.qti.parsing {
                 base() {
             // LicenseManager.Validate throws a LicenseException when no valid license is found.
             // Construction then fails before the object can be used.
-            global::System.ComponentModel.LicenseManager.Validate(typeof(global::BHf33xBmb744O29Lf5.q));
+            global::System.ComponentModel.LicenseManager.Validate(typeof(Prender_sliderType));
           global::SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
         }
 
@@ -26,7 +26,7 @@ namespace com.prividex.qti.parsing {
         /// </summary>
         public Prender_sliderType(global::com.prividex.qti.render_sliderType node) : 
                 base(node) {
-            global::System.ComponentModel.LicenseManager.Validate(typeof(global::BHf33xBmb744O29Lf5.q));
+            global::System.ComponentModel.LicenseManager.Validate(typeof(Prender_sliderType));
           global::SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
         }
         
@@ -35,7 +35,7 @@ namespace com.prividex.qti.parsing {
         /// </summary>
         public Prender_sliderType(global::System.Xml.XmlNode node) : 
                 base(node) {
-            global::System.ComponentModel.LicenseManager.Validate(typeof(global::BHf33xBmb744O29Lf5.q));
+            global::System.ComponentModel.LicenseManager.Validate(typeof(Prender_sliderType));
           global::SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
         }
         
@@ -44,7 +44,7 @@ namespace com.prividex.qti.parsing {
         /// </summary>
         public Prender_sliderType(global::System.Xml.XmlDocument doc) : 
                 base(doc) {
-            global::System.ComponentModel.LicenseManager.Validate(typeof(global::BHf33xBmb744O29Lf5.q));
+            global::System.ComponentModel.LicenseManager.Validate(typeof(Prender_sliderType));
           global::SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
         }
         

@@ -23,7 +23,7 @@ namespace com.prividex.qti.parsing {
         /// LicenseException when no valid licence is granted.
         /// </summary>
         public Presponse_labelType() {
-            System.ComponentModel.LicenseManager.Validate(Type.GetTypeFromHandle(Protection.TypeTokens.Resolve(33554828)));
+            System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(Protection.TypeTokens.Resolve(33554828)));
             Protection.IntegrityCheck.Run();
         }
 
@@ -33,7 +33,7 @@ namespace com.prividex.qti.parsing {
         /// </summary>
         public Presponse_labelType(com.prividex.qti.response_labelType node) :
             base(node) {
-            System.ComponentModel.LicenseManager.Validate(Type.GetTypeFromHandle(Protection.TypeTokens.Resolve(33554828)));
+            System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(Protection.TypeTokens.Resolve(33554828)));
             Protection.IntegrityCheck.Run();
         }
 
@@ -42,7 +42,7 @@ namespace com.prividex.qti.parsing {
         /// </summary>
         public Presponse_labelType(System.Xml.XmlNode node) :
             base(node) {
-            System.ComponentModel.LicenseManager.Validate(Type.GetTypeFromHandle(Protection.TypeTokens.Resolve(33554828)));
+            System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(Protection.TypeTokens.Resolve(33554828)));
             Protection.IntegrityCheck.Run();
         }
 		
@@ -52,7 +52,7 @@ namespace com.prividex.qti.parsing {
         /// </summary>
         public Presponse_labelType(System.Xml.XmlDocument doc) :
             base(doc) {
-            System.ComponentModel.LicenseManager.Validate(Type.GetTypeFromHandle(Protection.TypeTokens.Resolve(33554828)));
+            System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(Protection.TypeTokens.Resolve(33554828)));
             Protection.IntegrityCheck.Run();
         }
 		

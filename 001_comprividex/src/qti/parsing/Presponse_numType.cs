@@ -3,7 +3,6 @@ using System.Runtime.CompilerServices;
 using System.ComponentModel;
 using com.prividex.xml;
 using com.prividex.xml.types;
-using com.prividex.xml.LicenseProviders;
 
 namespace com.prividex.qti.parsing
 {

@@ -2,7 +2,6 @@ using System;
 using System.Xml;
 using com.prividex.xml;
 using com.prividex.xml.types;
-using com.prividex.xml.utils;
 
 
 namespace com.prividex.qti.parsing {

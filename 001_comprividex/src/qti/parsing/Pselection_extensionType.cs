@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Xml;
-using BHf33xBmb744O29Lf5;
-using FlashGateway.io;
 namespace com.prividex.qti.parsing{
 [System.Serializable
 ][LicenseProvider(typeof(global::Licensing.LicenseGuard)),

@@ -5,8 +5,6 @@ namespace com.prividex.qti.parsing
 	using System.Xml;
 
     using SchemaString = com.prividex.xml.types.SchemaString;
-	using HTMLParser = com.prividex.qti.handlers.HTMLParser;
-	using HTMLConstants = com.prividex.qti.handlers.interfaces.HTMLConstants;
     using Node = com.prividex.xml.Node;
 	using varequalType = com.prividex.qti.varequalType;
 	

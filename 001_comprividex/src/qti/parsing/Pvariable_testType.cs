@@ -6,6 +6,11 @@ namespace com.prividex.qti.parsing
 	[Serializable]
 	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class Pvariable_testType : XMLNode {
+		// The class has no instance fields to set up.
+		private void initInstance()
+		{
+		}
+
 		#region Accessors
 		/// <summary>
 		/// Value reads or writes this node's own text, not the text of a child. Setting it replaces

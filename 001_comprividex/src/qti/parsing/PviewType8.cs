@@ -5,6 +5,11 @@ namespace com.prividex.qti.parsing
 	[Serializable]
 	[LicenseProvider(typeof(global::Licensing.LicenseGuard))]
 	public class PviewType8 : com.prividex.xml.types.SchemaString {
+		// The class has no instance fields to set up.
+		private void initInstance()
+		{
+		}
+
 		public PviewType8(string newValue):base(newValue){
 			LicenseManager.Validate(typeof(PviewType8));
 			initInstance();

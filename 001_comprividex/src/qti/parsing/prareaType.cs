@@ -6,7 +6,6 @@ namespace com.prividex.qti.parsing
 	using System.ComponentModel;
 	using com.prividex.xml;
 	using com.prividex.xml.types;
-	using com.prividex.xml.exceptions;
 	
 	/// <summary>
 	/// A string value type that runs the license check and then validate() when it is constructed.

@@ -576,7 +576,7 @@ namespace com.prividex.qti {
 		}
 
 		
-		public render_choiceType(render_choiceType node):base((com.prividex.qti.parsing.Prender_choiceType) node) {
+		public render_choiceType(render_choiceType node):base(node) {
 			System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(xvEF5f8Z5mJTnww2cB.A1rpycXFUVISLv5iXg.e53w34m968awCm9P85taUZe(33554672)));
 			SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 			minNumber = 1;

@@ -1,4 +1,3 @@
-using BHf33xBmb744O29Lf5;
 using System;
 using System.ComponentModel;
 namespace com.prividex.xml.types
