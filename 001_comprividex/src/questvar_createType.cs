@@ -5,9 +5,8 @@ using System.ComponentModel;
 using com.prividex.qti.style;
 using com.prividex.utils;
 using com.prividex.xml.types;
-using com.prividex.xml.names;
 using com.prividex.qti.parsing;
-using System.IO;using System.Windows.Forms;using System.Drawing.Design;using System.Drawing;using System.Drawing.Imaging;using IdentifierManagerClient;namespace com.prividex.qti {
+using System.IO;using System.Windows.Forms;using System.Drawing.Design;using System.Drawing;using System.Drawing.Imaging;namespace com.prividex.qti {
   /// <summary>
   /// Adds layout and display behaviour to the generated accessors. show() depends on the identifier
   /// that layout() stores.

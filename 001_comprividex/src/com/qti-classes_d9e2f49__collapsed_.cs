@@ -5,24 +5,18 @@ using com.prividex.xml.types;
 using com.prividex.xml;
 using com.prividex.qti.parsing;
 using com.prividex.qti.style;
-using Strings = j.iVPGVDFSg7g5yip2QF;
 using com.prividex.utils;
 using com.prividex.qti.handlers.interfaces;
 using com.prividex.qti.handlers;
-using com.prividex.qti.render;
 using System.ComponentModel;
-using com.prividex.qti.Assessment.sha;
-using com.prividex.supplementaryTypes;
 using System.Resources;
-using FlashMX.FlashWriter;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Windows.Forms;
-using BHf33xBmb744O29Lf5;
 using SYQK229WCoYPb7fE05;
-using com.prividex.qti.handlers.interfaces.question;
 
 namespace com
 {
+	using Strings = j.iVPGVDFSg7g5yip2QF;
 	namespace prividex
 	{
 		namespace qti
@@ -248,6 +242,7 @@ namespace com
 }
 namespace com
 {
+	using Strings = j.iVPGVDFSg7g5yip2QF;
 	namespace prividex
 	{
 		namespace qti
@@ -281,6 +276,7 @@ namespace com
 }
 namespace com
 {
+	using Strings = j.iVPGVDFSg7g5yip2QF;
 	namespace prividex
 	{
 		namespace qti
@@ -566,6 +562,7 @@ namespace com
 }
 namespace com
 {
+	using Strings = j.iVPGVDFSg7g5yip2QF;
 	namespace prividex
 	{
 		namespace qti
@@ -713,6 +710,7 @@ namespace com
 }
 namespace com
 {
+	using Strings = j.iVPGVDFSg7g5yip2QF;
 	namespace prividex
 	{
 		namespace qti
@@ -767,6 +765,7 @@ namespace com
 }
 namespace com
 {
+	using Strings = j.iVPGVDFSg7g5yip2QF;
 	namespace prividex
 	{
 		namespace qti
@@ -795,6 +794,7 @@ namespace com
 }
 namespace com
 {
+	using Strings = j.iVPGVDFSg7g5yip2QF;
 	namespace prividex
 	{
 		namespace qti

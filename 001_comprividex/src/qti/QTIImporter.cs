@@ -116,14 +116,21 @@ namespace com.prividex.qti
 			{
 				theNode = theNode.NextSibling;
 			}
+			//move into questestinterop to its first section, item or assessment
+			if (theNode.Name.ToUpper().Equals("QUESTESTINTEROP".ToUpper()))
+			{
+				theNode=theNode.FirstChild;
+				while(Convert.ToInt16(theNode.NodeType) != 1)
+					theNode=theNode.NextSibling;
+			}
 
 			// A loose section or item is wrapped in generated containers before the repairs below
-			// run on the returned node.
+			// run on the returned assessment.
 			if (theNode.Name.ToUpper().Equals("SECTION".ToUpper()))
-				theNode = addAssessmentAndSection(theNode, out_Renamed);
-			else if (theNode.Name.ToUpper().Equals("ITEM".ToUpper()))
 				theNode = addAssessment(theNode, out_Renamed);
-			if (!theNode.Name.ToUpper().Equals("ITEM".ToUpper()))
+			else if (theNode.Name.ToUpper().Equals("ITEM".ToUpper()))
+				theNode = addAssessmentAndSection(theNode, out_Renamed);
+			if (!theNode.Name.ToUpper().Equals("ASSESSMENT".ToUpper()))
 				throw new QTIImporterException("Illegal Input, must be (Item, Section, Assessment, did not see Item)");
 			
 			// Runs before the attribute fixes, so every response, material and hottext node gets
@@ -186,7 +193,7 @@ namespace com.prividex.qti
 			System.IO.StreamWriter out_;
 			try
 			{
-				System.IO.StreamWriter myOut = new System.IO.StreamWriter(myOutputStream, System.Text.Encoding.GetEncoding("8859_1"));
+				System.IO.StreamWriter myOut = new System.IO.StreamWriter(myOutputStream, System.Text.Encoding.GetEncoding("ISO-8859-1"));
 				System.IO.StreamWriter myOut_noMath = new System.IO.StreamWriter(myOutputStream, System.Text.Encoding.GetEncoding("ASCII"));
 				// All writing goes through out_, which uses the ASCII encoding taken from
 				// myOut_noMath.

@@ -1,5 +1,4 @@
 using System;
-using com.prividex.xml.parsing;
 using System.Xml;
 using com.prividex.qti.parsing;
 

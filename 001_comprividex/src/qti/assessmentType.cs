@@ -4,7 +4,6 @@ namespace com.prividex.qti
 	using System.Xml;
 	using System.Xml.Serialization;
 	using com.prividex.compatibility.xml;
-	using com.prividex.mimic;
 	using com.prividex.qti.handlers;
 	using com.prividex.qti.handlers.interfaces;
 	using com.prividex.qti.style;
@@ -12,7 +11,6 @@ namespace com.prividex.qti
 	using com.prividex.xml;
 	using com.prividex.xml.types;
 	using qtiparsingtypes = com.prividex.qti.parsing;
-	using FlashCSharp;
 	
    
 	/// <summary> Top level container for an assessment or survey.</summary>

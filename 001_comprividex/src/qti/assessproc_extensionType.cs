@@ -1,5 +1,4 @@
 using System;
-using NetModules;
 using com.prividex.qti.parsing;
 namespace com.prividex.qti {
     [Serializable()]

@@ -1,6 +1,5 @@
 using System;
 using SchemaString = com.prividex.xml.types.SchemaString;
-using XMLException = com.prividex.xml.XMLException;
 namespace com.prividex.qti
 {
 	[Serializable]

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using com.prividex.qti.handlers.generics;
 using com.prividex.qti.parsing;
 using com.prividex.qti.style;
 using com.prividex.utils;

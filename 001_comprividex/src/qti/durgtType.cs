@@ -1,7 +1,5 @@
 using System;
 using System.Xml;
-using XMLNode = com.prividex.qti.parsing.XMLNode;
-using facadeless = com.prividex.qti.handlers.interfaces.facadeless;
 using SchemaString = com.prividex.xml.types.SchemaString;
 using Node = com.prividex.xml.Node;
 namespace com.prividex.qti

@@ -1,5 +1,4 @@
 using System;
-using com.prividex.app;
 using com.prividex.xml.types;
 
 namespace com.prividex.qti

@@ -1,7 +1,5 @@
 using System;
 using com.prividex.qti.style;
-using com.prividex.qti.utils;
-using com.prividex.flash.shapes;
 using com.prividex.flash;
 using com.prividex.xml.types;
 using System.ComponentModel;

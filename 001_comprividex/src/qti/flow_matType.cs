@@ -1,15 +1,11 @@
 namespace com.prividex.qti
 {
 	using System;
-	using RectangleComparer = com.prividex.collections.RectangleComparer;
 	using Rectangle = com.prividex.utils.Rectangle;
 	using LayoutCollection = com.prividex.qti.style.LayoutCollection;
-	using RenderableComparator = com.prividex.qti.style.layout.RenderableComparator;
 	using Pflow_matType = com.prividex.qti.parsing.Pflow_matType;
 	using LayoutEngine = com.prividex.qti.handlers.LayoutEngine;
 	using Renderable = com.prividex.qti.handlers.interfaces.Renderable;
-	using Strings = com.prividex.java.lang.Strings;
-	using Arrays = com.prividex.java.util.Arrays;
 	/// <summary>
 	/// A flow_mat laid out as a nested area. Every member after layout forwards to the engine, so
 	/// layout must run first.

@@ -9,11 +9,9 @@ using com.prividex.qti.style;
 using com.prividex.qti.parsing;
 using com.prividex.qti.handlers;
 using com.prividex.qti.handlers.interfaces;
-using com.prividex.qti.xsd;
 using com.prividex.utils;
 using com.prividex.xml;
 using com.prividex.xml.types;
-using com.prividex.compatibility.drawing;
 
 namespace com.prividex.qti
 {

@@ -1,10 +1,7 @@
 namespace com.prividex.qti
 {
 	using System;
-	using MassChecker = com.prividex.checker.MassChecker;
-	using XMLException = com.prividex.checker.XMLException;
 	using SchemaString = com.prividex.xml.types.SchemaString;
-	using Strings = com.prividex.java.lang.Strings;
 
 	/// <summary>
 	/// A string value type whose validate is called from the constructor and accepts any value.

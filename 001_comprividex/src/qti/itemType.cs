@@ -7,8 +7,6 @@ namespace com.prividex.qti
 	using FosterHandler = com.prividex.qti.handlers.FosterHandler;
 	using ControlInterface = com.prividex.qti.handlers.interfaces.ControlInterface;
 	using PresentationLoose = com.prividex.qti.handlers.interfaces.PresentationLoose;
-	using IntegerInterface = com.prividex.xml.types.IntegerInterface;
-	using Strings = com.prividex.java.lang.Strings;
 	/// <summary>
 	/// Wraps an item element. Its Flash output comes only from the foster handler, which exists
 	/// only after layout has run while the maximum item count was not yet reached.
@@ -46,7 +44,7 @@ namespace com.prividex.qti
 			if (fosterHandler != null)
 			{
                 // Trace output only, switched by a compile-time flag.
-                if (com.prividex.qti.CompileVersion_Fields.OUTPUTKEY)
+                if (com.prividex.CompileVersion_Fields.OUTPUTKEY)
                 System.Console.Out.WriteLine("Foster: Adding Flash Tags from: "+uniqueID);
 				fosterHandler.addFlashTags(parentID, theIndex);
 			}

@@ -7,8 +7,6 @@ namespace com.prividex.qti
 	using LayoutEngine = com.prividex.qti.handlers.LayoutEngine;
 	using RubricDeprecation = com.prividex.qti.handlers.interfaces.RubricDeprecation;
 	using SchemaString = com.prividex.xml.types.SchemaString;
-	using Strings = com.prividex.java.lang.Strings;
-	using Arrays = com.prividex.java.util.Arrays;
 	/// <summary>
 	/// Wraps an itemrubric element. Only rubrics that match the current view are laid out; all
 	/// other members read the layout engine, which exists only after layout.

@@ -7,7 +7,6 @@ using com.prividex.xml.types;
 using com.prividex.qti;
 using com.prividex.qti.parsing;
 using com.prividex.qti.style;
-using com.prividex.qti.content;
 using com.prividex.qti.handlers;
 using com.prividex.qti.handlers.interfaces;
 using com.prividex.utils;

@@ -1,6 +1,5 @@
 using System;
 using com.prividex.qti.handlers.interfaces;
-using com.prividex.qti.xml.schema;
 using com.prividex.qti.handlers;
 using com.prividex.xml;
 using com.prividex.qti.parsing;

@@ -3,7 +3,6 @@ using com.prividex.qti.handlers;
 using com.prividex.qti.handlers.interfaces;
 using com.prividex.qti.style;
 using com.prividex.xml;
-using com.prividex.xml.parsing;
 using com.prividex.xml.types;
 using com.prividex.utils;
 using System.Xml;

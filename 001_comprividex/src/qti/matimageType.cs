@@ -12,7 +12,6 @@ namespace com.prividex.qti
 	using Renderable = com.prividex.qti.handlers.interfaces.Renderable;
 	using ResourceException = com.prividex.flash.ResourceException;
 	using SchemaString = com.prividex.xml.types.SchemaString;
-	using Strings = com.prividex.java.lang.Strings;
 	using CompXmlNode = com.prividex.compatibility.xml.CompXmlNode;
 	using Node = com.prividex.xml.Node;
 	/// <summary>

@@ -1,6 +1,5 @@
 using System;
 using com.prividex.xml;
-using com.prividex.xml.provisional;
 using com.prividex.xml.types;
 
 namespace com.prividex.qti

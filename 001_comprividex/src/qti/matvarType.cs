@@ -10,10 +10,7 @@ namespace com.prividex.qti
 	using PmatvarType = com.prividex.qti.parsing.PmatvarType;
 	using TextFormatWrapper = com.prividex.qti.handlers.TextFormatWrapper;
 	using LayoutCollection = com.prividex.qti.style.LayoutCollection;
-	using ItemPassage = com.prividex.qti.handlers.ItemPassage;
-	using MatchesGroup = com.prividex.qti.handlers.MatchesGroup;
 	using Rectangle = com.prividex.utils.Rectangle;
-	using NumberHelper = com.prividex.xml.types.NumberHelper;
 	using Renderable = com.prividex.qti.handlers.interfaces.Renderable;
 	using RenderableMat = com.prividex.qti.handlers.interfaces.RenderableMat;
 	using Referenceable = com.prividex.qti.handlers.interfaces.Referenceable;
@@ -156,15 +153,14 @@ namespace com.prividex.qti
 					if (getcolumnsCount() > 0)
 						columns = int.Parse(getcolumns().asString());
 					
-					// Width and height are read with ToString rather than asString, unlike the
-					// other attributes; zero is the default when they are absent.
+					// Zero is the default for width and height when they are absent.
 					int width = 0;
 					if (getwidthCount() > 0)
-						width = int.Parse(getwidth().ToString());
+						width = int.Parse(getwidth().asString());
 					
 					int height = 0;
 					if (getheightCount() > 0)
-						height = int.Parse(getheight().ToString());
+						height = int.Parse(getheight().asString());
 					
 					bool modifyColor = false;
                     string in_Color = "FFFFFF";

@@ -3,8 +3,6 @@ using System.Xml;
 using System.ComponentModel;
 using com.prividex.xml.types;
 using com.prividex.xml;
-using com.prividex.xml.binding;
-using com.prividex.xml.mapping;
 	
 namespace com.prividex.qti
 {

@@ -102,7 +102,7 @@ namespace com.prividex.qti
         // Parse the objectBank files
         objectbankType[] objBanks = new objectbankType[1];
 
-        // Any load or normalize failure is rethrown as AssessmentAssemblyException, and the
+        // Any load or normalize failure is rethrown as LayoutException, and the
         // original exception is dropped.
         cq_qtiasiv1p2Doc doc = new cq_qtiasiv1p2Doc();
         XmlNode objNode;
@@ -110,7 +110,7 @@ namespace com.prividex.qti
           objNode = doc.load(objectBankIS);
           objNode.Normalize();
         } catch (Exception) {
-          throw new com.prividex.qti.style.AssessmentAssemblyException("Parsing failure of QTI object bank");
+          throw new com.prividex.qti.style.LayoutException("Parsing failure of QTI object bank");
         }
         questestinteropType q = new questestinteropType(objNode);
         // Only one bank is read per stream, so the array always has length one here.
@@ -152,7 +152,7 @@ namespace com.prividex.qti
                   } else {
                      // The error is raised only after the last bank misses. With an empty bank
                      // array nothing is thrown and the reference stays in place.
-                     if (j == objectBanks.Length - 1) throw new com.prividex.qti.style.AssessmentAssemblyException("Section reference '" + linkRefId + "' not satisfied");
+                     if (j == objectBanks.Length - 1) throw new com.prividex.qti.style.LayoutException("Section reference '" + linkRefId + "' not satisfied");
                   }
                 }
             } else {
@@ -170,7 +170,7 @@ namespace com.prividex.qti
                       theNode.ReplaceChild(newNode2, node);
                       break;
                     } else {
-                      if (j2 == objectBanks.Length - 1) throw new com.prividex.qti.style.AssessmentAssemblyException("Item reference '" + linkRefId2 + "' not satisfied");
+                      if (j2 == objectBanks.Length - 1) throw new com.prividex.qti.style.LayoutException("Item reference '" + linkRefId2 + "' not satisfied");
                     }
                   } 
               } else {

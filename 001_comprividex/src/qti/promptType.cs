@@ -2,8 +2,6 @@ namespace com.prividex.qti
 {
 	using System;
 
-	using Attribute = com.prividex.xml.Attribute;
-	using ChildElement = com.prividex.xml.ChildElement;
 	using XMLNode = com.prividex.xml.Node;
 	using SchemaString = com.prividex.xml.types.SchemaString;
 

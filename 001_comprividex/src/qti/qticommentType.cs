@@ -4,8 +4,6 @@ namespace com.prividex.qti
 
 	using PqticommentType = com.prividex.qti.parsing.PqticommentType;
 
-	using NoNamespaceSchemaLocation = com.prividex.xml.Attribute;
-	using ChildElement = com.prividex.xml.ChildElement;
 	using XMLNode = com.prividex.xml.Node;
 	using SchemaString = com.prividex.xml.types.SchemaString;
 

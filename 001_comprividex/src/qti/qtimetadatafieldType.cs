@@ -5,9 +5,7 @@ namespace com.prividex.qti
 	using System.Xml;
 	using com.prividex.qti.parsing;
 	using com.prividex.qti.style;
-	using com.prividex.qti.utils;
 	using com.prividex.qti.handlers;
-	using com.prividex.qti.handlers.util;
 	
 	/// <summary>
 	/// Public face of the metadata field; all field access comes from the base class, and each

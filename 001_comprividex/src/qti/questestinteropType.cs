@@ -26,6 +26,13 @@ namespace com.prividex.qti
 			initInstance();
 		}
 		/// <summary>
+		/// Start-up hook of the protection runtime, like the guard calls in stubs/Obfuscation: does
+		/// nothing.
+		/// </summary>
+		internal virtual void initInstance()
+		{
+		}
+		/// <summary>
 		/// returns an objectbankType object, either the first existing objectbankType,
 		/// or else an objectbank containing all the items and sections that are in the object.
 		/// </summary>

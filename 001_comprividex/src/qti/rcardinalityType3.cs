@@ -1,7 +1,5 @@
 using System;
 using System.ComponentModel;
-using BHf33xBmb744O29Lf5;
-using FlashGateway.io;
 namespace com.prividex.qti{
 [System.Serializable
 ][LicenseProvider(typeof(global::Licensing.LicenseGuard)),

@@ -7,9 +7,6 @@ namespace com.prividex.qti
 	using com.prividex.qti.style;
 	using com.prividex.qti.handlers;
 	using com.prividex.qti.handlers.interfaces;
-	using com.prividex.qti.handlers.util;
-	using com.prividex.qti.utils;
-	using QtiWorksLibrary;
 	using com.prividex.xml.types;
 
 	/// <summary>

@@ -8,11 +8,9 @@ using com.prividex.qti;
 using com.prividex.qti.handlers;
 using com.prividex.qti.handlers.interfaces;
 using com.prividex.qti.style;
-using com.prividex.qti.practiceitem;
 using com.prividex.utils;
 using com.prividex.qti.parsing;
 using com.prividex.xml;
-using com.prividex.xml.interfaces;
 using com.prividex.xml.types;
 using com.prividex.flash;
 namespace com.prividex.qti

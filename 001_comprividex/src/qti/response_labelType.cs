@@ -21,7 +21,7 @@ namespace com.prividex.qti {
         /// integrity checks.
         /// </summary>
         public response_labelType() {
-            System.ComponentModel.LicenseManager.Validate(Type.GetTypeFromHandle(Protection.TypeTokens.Resolve(33554829)));
+            System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(Protection.TypeTokens.Resolve(33554829)));
             Protection.IntegrityCheck.Run();
         }
 		
@@ -31,7 +31,7 @@ namespace com.prividex.qti {
         /// </summary>
         public response_labelType(response_labelType node) :
             base(node) {
-            System.ComponentModel.LicenseManager.Validate(Type.GetTypeFromHandle(Protection.TypeTokens.Resolve(33554829)));
+            System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(Protection.TypeTokens.Resolve(33554829)));
             Protection.IntegrityCheck.Run();
         }
 		
@@ -41,7 +41,7 @@ namespace com.prividex.qti {
         /// </summary>
         public response_labelType(System.Xml.XmlNode node) :
             base((System.Xml.XmlNode) node) {
-            System.ComponentModel.LicenseManager.Validate(Type.GetTypeFromHandle(Protection.TypeTokens.Resolve(33554829)));
+            System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(Protection.TypeTokens.Resolve(33554829)));
             Protection.IntegrityCheck.Run();
         }
 		
@@ -50,7 +50,7 @@ namespace com.prividex.qti {
         /// </summary>
         public response_labelType(System.Xml.XmlDocument doc) :
             base(doc) {
-            System.ComponentModel.LicenseManager.Validate(Type.GetTypeFromHandle(Protection.TypeTokens.Resolve(33554829)));
+            System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(Protection.TypeTokens.Resolve(33554829)));
             Protection.IntegrityCheck.Run();
         }
     }

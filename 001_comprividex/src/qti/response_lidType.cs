@@ -6,7 +6,6 @@ using com.prividex.qti.handlers.interfaces;
 using com.prividex.qti.parsing;
 using com.prividex.qti.style;
 using com.prividex.utils;
-using com.prividex.utils.reflect;
 namespace com.prividex.qti
 {
 	[System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]

@@ -1,7 +1,5 @@
-using BHf33xBmb744O29Lf5;
 using com.prividex.qti.handlers.interfaces;
 using com.prividex.qti.parsing;
-using FlashGateway.io;
 using System;
 using System.Collections;
 using System.ComponentModel;

@@ -4,7 +4,6 @@ using com.prividex.qti.parsing;
 using com.prividex.qti.style;
 using com.prividex.utils.iso8601;
 using com.prividex.xml.types;
-using com.prividex.xml.utils;
 using System;
 using System.ComponentModel;
 using System.Xml;

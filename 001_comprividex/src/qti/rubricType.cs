@@ -6,7 +6,6 @@ using com.prividex.qti.parsing;
 using com.prividex.qti.style;
 using com.prividex.qti.handlers;
 using com.prividex.qti.handlers.interfaces;
-using com.prividex.qti.@event;
 
 namespace com.prividex.qti
 {

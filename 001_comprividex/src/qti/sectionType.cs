@@ -7,7 +7,6 @@ using com.prividex.qti.handlers;
 using com.prividex.qti.handlers.interfaces;
 using com.prividex.compatibility.xml;
 using com.prividex;
-using com.prividex.app;
 using com.prividex.utils;
 using com.prividex.xml;
 using com.prividex.xml.types;

@@ -1,4 +1,3 @@
-using BHf33xBmb744O29Lf5;
 using com.prividex.xml.types;
 using System;
 using System.ComponentModel;

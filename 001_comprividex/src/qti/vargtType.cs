@@ -3,7 +3,6 @@ using System.Xml;
 using com.prividex.qti;
 using com.prividex.xml;
 using com.prividex.xml.types;
-using com.prividex.qti.handlers.messages;
 using com.prividex.qti.handlers.interfaces;
 
 namespace com.prividex.qti

@@ -2,7 +2,6 @@ using System;
 using com.prividex.qti;
 using com.prividex.xml;
 using com.prividex.xml.types;
-using com.prividex.qti.handlers.messages;
 
 namespace com.prividex.qti
 {

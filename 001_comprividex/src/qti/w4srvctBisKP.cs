@@ -3,7 +3,6 @@ using System.ComponentModel;
 using j;
 using System.Xml;
 using com.prividex.xml;
-using com.prividex.xml.validation;
 using com.prividex.xml.types;
 namespace com.prividex.qti{
 [System.Serializable][System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]public class presentation_materialType : com.prividex.qti.parsing.Ppresentation_materialType, com.prividex.qti.handlers.interfaces.PresentationLoose

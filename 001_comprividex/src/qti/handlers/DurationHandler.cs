@@ -4,7 +4,6 @@ namespace com.prividex.qti.handlers
 	using System.ComponentModel;
 	using System.Collections;
 	using com.prividex.utils;
-	using TextFormatWrapper = TextFormatWrapper;
 	using LayoutCollection = com.prividex.qti.style.LayoutCollection;
 
     /// <summary>

@@ -2,16 +2,9 @@ using System;
 using System.Collections;
 
 using com.prividex.qti.parsing;
-using com.prividex.qti.xsd;
 using com.prividex.qti.handlers;
 using com.prividex.qti.style;
 using com.prividex.utils;
-using com.imsglobal.akkoserver;
-using com.prividex.statistics;
-using com.prividex.ims.subset;
-using com.prividex.menuconstructor;
-using com.prividex.sectionpicker;
-using com.prividex.profilebrowser;
 
 namespace com.prividex.qti.handlers
 {

@@ -3,10 +3,7 @@ using System.ComponentModel;
 using com.prividex.xml;
 using com.prividex.utils;
 using com.prividex.qti.style;
-using com.prividex.qti.xml.schema;
-using com.prividex.qti.assessment;
 using com.prividex.qti.parsing;
-using com.prividex.qti.flash;
 
 namespace com.prividex.qti.handlers
 {

@@ -3,12 +3,9 @@ using System.Collections.Generic;
 using System.Xml;
 using com.prividex.flash;
 using com.prividex.qti.style;
-using com.prividex.math;
-using com.prividex.qti.utils;
 using System.Collections;
 using com.prividex.flash.text;
 using com.prividex.utils;
-using com.prividex.flash.shapes;
 using System.ComponentModel;
 
 namespace com.prividex.qti.handlers{

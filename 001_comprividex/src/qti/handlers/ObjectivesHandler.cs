@@ -1,10 +1,8 @@
 using System;
 using System.Collections;
-using com.prividex.app;
 using com.prividex.qti.style;
 using com.prividex.utils;
 using com.prividex.qti.handlers.interfaces;
-using com.prividex.qti.flash.fla;
 
 namespace com.prividex.qti.handlers
 {

@@ -4,11 +4,9 @@ using com.prividex.xml.types;
 using com.prividex.qti.parsing;
 using com.prividex;
 using com.prividex.compatibility.xml;
-using com.prividex.app;
 using com.prividex.utils;
 using com.prividex.qti.style;
 using com.prividex.qti.handlers.interfaces;
-using com.prividex.qti.flash.fla;
 
 namespace com.prividex.qti.handlers
 {

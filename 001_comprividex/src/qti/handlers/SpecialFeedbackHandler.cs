@@ -1,4 +1,3 @@
-using BHf33xBmb744O29Lf5;
 using com.prividex.qti.handlers;
 using com.prividex.qti.style;
 using net.guttygames.swfwriter;

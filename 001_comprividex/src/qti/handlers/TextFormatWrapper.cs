@@ -1,10 +1,7 @@
 using System;
-using com.prividex.math;
 using com.prividex.qti.style;
 using com.prividex.flash;
-using com.prividex.flash.shapes;
 using com.prividex.flash.text;
-using com.prividex.qti.utils;
 using com.prividex.utils;
 using System.ComponentModel;
 

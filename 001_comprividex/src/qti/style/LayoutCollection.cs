@@ -464,8 +464,8 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 		
 		public virtual void  enterStyle(System.String theString)
 		{
-			// Entry splits on spaces, but exit splits on commas; exitStyle pops one style per
-			// comma-separated token without checking its name.
+			// Entry and exit both split on spaces; exitStyle pops one style per token without
+			// checking its name.
 			SupportClass.Tokenizer st = new SupportClass.Tokenizer(theString, " ", false);
 			
 			while (st.HasMoreTokens())
@@ -477,7 +477,7 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 		
 		public virtual void  exitStyle(System.String theString)
 		{
-			SupportClass.Tokenizer st = new SupportClass.Tokenizer(theString, ",", false);
+			SupportClass.Tokenizer st = new SupportClass.Tokenizer(theString, " ", false);
 			
 			while (st.HasMoreTokens())
 			{

@@ -9,6 +9,9 @@ namespace com.prividex.qti.style.schema {
     [System.SerializableAttribute()]
     public class cascadingstylesType : com.prividex.xml.Node {
 
+        // The style-sheet namespace, which the code keeps hidden (as cqstyle1p0Doc does).
+        public static readonly string NAMESPACE = StringTable.Get(212720);
+
         public cascadingstylesType() {
             System.ComponentModel.LicenseManager.Validate( typeof(cascadingstylesType));
         }

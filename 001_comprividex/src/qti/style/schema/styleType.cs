@@ -118,17 +118,17 @@ namespace com.prividex.qti.style.schema
 		
 		public virtual int getpairCount()
 		{
-			return getDomChildCount(1, "pair", "com.prividex.qti.style.schema.pairType");
+			return getDomChildCount(1, cascadingstylesType.NAMESPACE, "pair");
 		}
 		
 		internal virtual bool haspair()
 		{
-			return hasDomChild(1, "pair", "com.prividex.qti.style.schema.pairType");
+			return hasDomChild(1, cascadingstylesType.NAMESPACE, "pair");
 		}
 		
 		public virtual pairType getpairAt(int index)
 		{
-			return new pairType(getDomChildAt(1, "pair", "com.prividex.qti.style.schema.pairType", index));
+			return new pairType(getDomChildAt(1, cascadingstylesType.NAMESPACE, "pair", index));
 		}
 
 		public virtual pairType getpair()
@@ -138,7 +138,7 @@ namespace com.prividex.qti.style.schema
 		
 		public virtual void  removepairAt(int index)
 		{
-			removeDomChildAt(1, "pair", "com.prividex.qti.style.schema.pairType", index);
+			removeDomChildAt(1, cascadingstylesType.NAMESPACE, "pair", index);
 		}
 		
 		public virtual void  removepair()
@@ -150,17 +150,17 @@ namespace com.prividex.qti.style.schema
 		public virtual void  addpair(pairType value_Renamed)
 		{
 			// Appends a new pair element, unlike addid, which sets the single id child.
-			appendDomElement("pair", "com.prividex.qti.style.schema.pairType", value_Renamed);
+			appendDomElement(cascadingstylesType.NAMESPACE, "pair", value_Renamed);
 		}
 		
 		public virtual void  insertpairAt(pairType value_Renamed, int index)
 		{
-			insertDomElementAt("pair", "com.prividex.qti.style.schema.pairType", index, value_Renamed);
+			insertDomElementAt(cascadingstylesType.NAMESPACE, "pair", index, value_Renamed);
 		}
 		
 		public virtual void  replacepairAt(pairType value_Renamed, int index)
 		{
-			replaceDomElementAt("pair", "com.prividex.qti.style.schema.pairType", index, value_Renamed);
+			replaceDomElementAt(cascadingstylesType.NAMESPACE, "pair", index, value_Renamed);
 		}
 	}
 }
