@@ -570,12 +570,24 @@ namespace com
 			
 			
 			/// <summary>
-			/// A line-break item in question material. It inherits the XML binding of
-			/// PmatemtextType and hands every geometry and visibility query to the
+			/// A line-break item in question material. It binds the empty matbreak element of
+			/// PmatbreakType and hands every geometry and visibility query to the
 			/// HTMLTextFormatWrapper built in layout.
 			/// </summary>
-			[Serializable][LicenseProvider(typeof(global::Licensing.LicenseGuard))]public class matbreakType:PmatemtextType, RenderableTextMat
+			[Serializable][LicenseProvider(typeof(global::Licensing.LicenseGuard))]public class matbreakType:PmatbreakType, RenderableTextMat
 			{
+				// matbreak has no attributes and no text: every count is 0 and every value empty.
+				public virtual int getspaceCount() { return 0; }
+				public virtual SchemaString getspace() { return new SchemaString(""); }
+				public virtual SchemaString getValue() { return new SchemaString(""); }
+				public virtual int getx0Count() { return 0; }
+				public virtual SchemaString getx0() { return new SchemaString(""); }
+				public virtual int gety0Count() { return 0; }
+				public virtual SchemaString gety0() { return new SchemaString(""); }
+				public virtual int getwidthCount() { return 0; }
+				public virtual SchemaString getwidth() { return new SchemaString(""); }
+				public virtual int getheightCount() { return 0; }
+				public virtual SchemaString getheight() { return new SchemaString(""); }
 				virtual public System.Collections.ArrayList FlashShow
 				{
 					get
@@ -617,8 +629,7 @@ namespace com
 					
 				}
 				/// <summary>
-				/// Read from the space child of the inherited PmatemtextType. The result depends on
-				/// that getter when no such child exists.
+				/// Read from getspace, which is empty for a break.
 				/// </summary>
 				virtual public System.String SpaceString
 				{
@@ -665,7 +676,7 @@ namespace com
 					LicenseManager.Validate(typeof(matbreakType));
 					WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 				}
-				public matbreakType(matemtextType node):base(node)
+				public matbreakType(matbreakType node):base(node)
 				{
 					LicenseManager.Validate(typeof(matbreakType));
 					WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
@@ -758,6 +769,21 @@ namespace com
 					}
 					internal LayoutCollection layoutCollection;
 					internal System.Collections.ArrayList rubrics;
+					/// <summary>
+					/// Lays out every rubric child of the node.
+					/// </summary>
+					public RubricHandler(Rubric node, LayoutCollection layout)
+					{
+						LicenseManager.Validate(typeof(RubricHandler));
+						this.layoutCollection = layout;
+						this.rubrics = new System.Collections.ArrayList();
+						for (int i = 0; i < node.getrubricCount(); i++)
+						{
+							rubricType r = node.getrubricAt(i);
+							r.stylizeLayout(layout);
+							this.rubrics.Add(r);
+						}
+					}
 				}
 			}
 		}

@@ -25,6 +25,19 @@ namespace com.prividex.qti.handlers
 		 internal int imageWrapperMe;
 		 internal int imageWrapperOther;
 
+        /// <summary>
+        /// Takes the node's duration, if it has one. No timer display is placed, so FlashShow and
+        /// FlashHide stay empty.
+        /// </summary>
+        public DurationHandler(com.prividex.qti.handlers.interfaces.EntryExit node, LayoutCollection layout)
+		 {
+			 LicenseManager.Validate(typeof(DurationHandler));
+			 this.layout = layout;
+			 fpsCalculate = new int[]{1, 1};
+			 if (node.getdurationCount() > 0)
+				 milliseconds = com.prividex.utils.iso8601.ISODate.parse(node.getduration().asString()).TotalSeconds * 1000;
+		 }
+
         public virtual TextFormatWrapper TextFormat
 		 {
 			 get

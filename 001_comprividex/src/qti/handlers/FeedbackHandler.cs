@@ -21,6 +21,26 @@ namespace com.prividex.qti.handlers
         private LayoutEngine localFeedback;
 
         /// <summary>
+        /// Lays out the node's feedback children in one engine, then sets the buttons for the
+        /// layout's view.
+        /// </summary>
+        public FeedbackHandler(com.prividex.qti.handlers.interfaces.Feedback node, string ident, LayoutCollection layout)
+        {
+            System.ComponentModel.LicenseManager.Validate(typeof(FeedbackHandler));
+            this.layout = layout;
+            ArrayList feedbacks = new ArrayList();
+            assessmentFeedbackIdents = new ArrayList();
+            for (int i = 0; i < node.getfeedbackCount(); i++)
+            {
+                feedbacks.Add(node.getfeedbackAt(i));
+                assessmentFeedbackIdents.Add(node.getfeedbackAt(i).getident().asString());
+            }
+            localFeedback = new LayoutEngine();
+            localFeedback.addFlowRenderables(feedbacks, layout, false);
+            populate(ident, layout.View);
+        }
+
+        /// <summary>
         /// Sets the feedback type from the view name, compared without case: Candidate, Tutor and
         /// Proctor each map to their own type, and any other view leaves the type unchanged.
         /// </summary>

@@ -4,6 +4,7 @@ using com.prividex.xml;
 using com.prividex.utils;
 using com.prividex.qti.style;
 using com.prividex.qti.parsing;
+using com.prividex.qti.handlers.interfaces;
 
 namespace com.prividex.qti.handlers
 {
@@ -27,6 +28,37 @@ namespace com.prividex.qti.handlers
 		private SpecialFeedbackHandler specialFeedbackHandler;
 		private DurationHandler durationHandler;
 		private PresentationHandler presentationHandler;
+
+		/// <summary>
+		/// Lays out the node: its controls, language and material references apply to
+		/// everything below it while the handlers lay out, in the order their tags are added:
+		/// rubrics, objectives, presentation, section items, then feedback.
+		/// </summary>
+		public FosterHandler(EntryExit node, System.String type, LayoutCollection layout, System.String ident)
+		{
+			LicenseManager.Validate(typeof(FosterHandler));
+			layoutCollection = layout;
+			layout.addControls(node.Controls, "controls_" + node.GetHashCode());
+			if (node.getlangCount() > 0)
+				layout.addLanguage(node.getlang().asString(), "lang_" + node.GetHashCode());
+			if (node.getreferenceCount() > 0)
+				layout.pushReferenceBank(node.getreference());
+
+			entryExitHandler = new EntryExitHandler(ident, type, node, layout);
+			durationHandler = new DurationHandler(node, layout);
+			rubricHandler = new RubricHandler(node, layout);
+			objectiveHandler = new ObjectivesHandler(node, type, ident, layout);
+			presentationHandler = new PresentationHandler(node, type, ident, layout);
+			sectionItemHandler = new SectionItemHandler(node, layout);
+			feedbackHandler = new FeedbackHandler(node, ident, layout);
+			specialFeedbackHandler = new SpecialFeedbackHandler(node, layout);
+
+			if (node.getreferenceCount() > 0)
+				layout.popReferenceBank();
+			if (node.getlangCount() > 0)
+				layout.removeLanguage();
+			layout.removeControls();
+		}
 
 		/// <summary>
 		/// For version 1 only stop, feedback and exit frames are counted. Evaluation builds count

@@ -17,6 +17,30 @@ namespace com.prividex.qti.handlers{
 		internal String					accessText		= "";
 		internal double					iFontSize;
         internal bool                   isGrouping;
+
+        /// <summary>
+        /// Styles the node's text from the keys joined from the two stub names (as
+        /// TextFormatWrapper does) and adds it to the layout's open text object at the current
+        /// area's lowest point; x0, y0 and width, where the node gives them, are measured from the
+        /// canvas. Whitespace collapses unless the node's space is "preserve".
+        /// </summary>
+        public HTMLTextFormatWrapper(String stubName1, String stubName2, LayoutCollection layout, com.prividex.qti.handlers.interfaces.RenderableTextMat node){
+            LicenseManager.Validate(typeof(HTMLTextFormatWrapper));
+            this.layout = layout;
+            bool collapse = !(node.getspaceCount() > 0 && node.SpaceString.ToUpper().Equals("PRESERVE"));
+            TextFormatWrapper format = new TextFormatWrapper(stubName1, stubName2, layout, node.getValue(collapse));
+            textContents = new ArrayList();
+            textContents.Add(format);
+            iFontSize = format.Size;
+            isGrouping = format.Selectable;
+            accessText = getAllText();
+            Rectangle area = layout.CurrentArea;
+            double x = area.X, y = area.LowestPoint, width = area.Width;
+            if(node.getx0Count() > 0) x = layout.Canvas.X + Int32.Parse(node.getx0().asString());
+            if(node.gety0Count() > 0) y = layout.Canvas.Y + Int32.Parse(node.gety0().asString());
+            if(node.getwidthCount() > 0) width = Int32.Parse(node.getwidth().asString());
+            htmlObj = layout.addTextFormats(textContents, format.Linespacing, x, y, width);
+        }
         /// <summary>
         /// Each read builds a new list, so callers may change it freely; with no rich text object
         /// it is empty.

@@ -19,6 +19,25 @@ namespace com.prividex.qti.handlers
 		internal ArrayList objectives;
 
 		/// <summary>
+		/// Lays out every objectives child. The feedback position names the node by its type and
+		/// ident.
+		/// </summary>
+		public ObjectivesHandler(Objectives node, string type, string ident, LayoutCollection layout)
+		{
+			System.ComponentModel.LicenseManager.Validate(typeof(ObjectivesHandler));
+			localLayout = layout;
+			cmt = type;
+			optId = ident;
+			objectives = new ArrayList();
+			for (int i = 0; i < node.getobjectivesCount(); i++)
+			{
+				objectivesType o = node.getobjectivesAt(i);
+				o.stylizeLayout(layout);
+				objectives.Add(o);
+			}
+		}
+
+		/// <summary>
 		/// Writes nothing when there are no objectives, which matches countFrames returning zero.
 		/// </summary>
 		public virtual void addFlashTags(Boolean timed)

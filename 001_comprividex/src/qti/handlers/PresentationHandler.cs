@@ -24,6 +24,21 @@ namespace com.prividex.qti.handlers
 		internal string solution;
 
 		/// <summary>
+		/// Lays out the node's presentation, if it has one. The feedback position names the node
+		/// by its type and ident.
+		/// </summary>
+		public PresentationHandler(Presentation node, string type, string ident, LayoutCollection layout)
+		{
+			System.ComponentModel.LicenseManager.Validate(typeof(PresentationHandler));
+			localLayout = layout;
+			cmt = type;
+			optId = ident;
+			presentation = node.PresentationLoose;
+			if (presentation != null)
+				presentation.stylizeLayout(layout);
+		}
+
+		/// <summary>
 		/// The order is fixed: show tags, then hide tags, then jump tags.
 		/// </summary>
 		public virtual void addFlashTags()

@@ -17,6 +17,23 @@ namespace com.prividex.qti.handlers
         internal  System.String responselid_ident;
         internal  System.Collections.ArrayList itemfeedback_vector;
         internal  System.Collections.ArrayList childrenVector;
+
+        /// <summary>
+        /// Keeps the node's feedback children, and apart the item feedback among them.
+        /// </summary>
+        public SpecialFeedbackHandler(com.prividex.qti.handlers.interfaces.Feedback node, LayoutCollection layout)
+        {
+            LicenseManager.Validate(typeof(SpecialFeedbackHandler));
+            layoutCollection = layout;
+            childrenVector = new System.Collections.ArrayList();
+            itemfeedback_vector = new System.Collections.ArrayList();
+            for (int i = 0; i < node.getfeedbackCount(); i++)
+            {
+                childrenVector.Add(node.getfeedbackAt(i));
+                if (node.getfeedbackAt(i) is itemfeedbackType)
+                    itemfeedback_vector.Add(node.getfeedbackAt(i));
+            }
+        }
 		/// <summary>
 		/// Adds nothing. The end-of-test output comes from addSpecialFlashTags.
 		/// </summary>
