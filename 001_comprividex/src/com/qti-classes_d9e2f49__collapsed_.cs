@@ -5,24 +5,18 @@ using com.prividex.xml.types;
 using com.prividex.xml;
 using com.prividex.qti.parsing;
 using com.prividex.qti.style;
-using Strings = j.iVPGVDFSg7g5yip2QF;
 using com.prividex.utils;
 using com.prividex.qti.handlers.interfaces;
 using com.prividex.qti.handlers;
-using com.prividex.qti.render;
 using System.ComponentModel;
-using com.prividex.qti.Assessment.sha;
-using com.prividex.supplementaryTypes;
 using System.Resources;
-using FlashMX.FlashWriter;
 using ICSharpCode.SharpZipLib.Zip;
 using System.Windows.Forms;
-using BHf33xBmb744O29Lf5;
 using SYQK229WCoYPb7fE05;
-using com.prividex.qti.handlers.interfaces.question;
 
 namespace com
 {
+	using Strings = j.iVPGVDFSg7g5yip2QF;
 	namespace prividex
 	{
 		namespace qti
@@ -248,6 +242,7 @@ namespace com
 }
 namespace com
 {
+	using Strings = j.iVPGVDFSg7g5yip2QF;
 	namespace prividex
 	{
 		namespace qti
@@ -281,6 +276,7 @@ namespace com
 }
 namespace com
 {
+	using Strings = j.iVPGVDFSg7g5yip2QF;
 	namespace prividex
 	{
 		namespace qti
@@ -566,6 +562,7 @@ namespace com
 }
 namespace com
 {
+	using Strings = j.iVPGVDFSg7g5yip2QF;
 	namespace prividex
 	{
 		namespace qti
@@ -573,12 +570,24 @@ namespace com
 			
 			
 			/// <summary>
-			/// A line-break item in question material. It inherits the XML binding of
-			/// PmatemtextType and hands every geometry and visibility query to the
+			/// A line-break item in question material. It binds the empty matbreak element of
+			/// PmatbreakType and hands every geometry and visibility query to the
 			/// HTMLTextFormatWrapper built in layout.
 			/// </summary>
-			[Serializable][LicenseProvider(typeof(global::Licensing.LicenseGuard))]public class matbreakType:PmatemtextType, RenderableTextMat
+			[Serializable][LicenseProvider(typeof(global::Licensing.LicenseGuard))]public class matbreakType:PmatbreakType, RenderableTextMat
 			{
+				// matbreak has no attributes and no text: every count is 0 and every value empty.
+				public virtual int getspaceCount() { return 0; }
+				public virtual SchemaString getspace() { return new SchemaString(""); }
+				public virtual SchemaString getValue() { return new SchemaString(""); }
+				public virtual int getx0Count() { return 0; }
+				public virtual SchemaString getx0() { return new SchemaString(""); }
+				public virtual int gety0Count() { return 0; }
+				public virtual SchemaString gety0() { return new SchemaString(""); }
+				public virtual int getwidthCount() { return 0; }
+				public virtual SchemaString getwidth() { return new SchemaString(""); }
+				public virtual int getheightCount() { return 0; }
+				public virtual SchemaString getheight() { return new SchemaString(""); }
 				virtual public System.Collections.ArrayList FlashShow
 				{
 					get
@@ -620,8 +629,7 @@ namespace com
 					
 				}
 				/// <summary>
-				/// Read from the space child of the inherited PmatemtextType. The result depends on
-				/// that getter when no such child exists.
+				/// Read from getspace, which is empty for a break.
 				/// </summary>
 				virtual public System.String SpaceString
 				{
@@ -668,7 +676,7 @@ namespace com
 					LicenseManager.Validate(typeof(matbreakType));
 					WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 				}
-				public matbreakType(matemtextType node):base(node)
+				public matbreakType(matbreakType node):base(node)
 				{
 					LicenseManager.Validate(typeof(matbreakType));
 					WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
@@ -713,6 +721,7 @@ namespace com
 }
 namespace com
 {
+	using Strings = j.iVPGVDFSg7g5yip2QF;
 	namespace prividex
 	{
 		namespace qti
@@ -760,6 +769,21 @@ namespace com
 					}
 					internal LayoutCollection layoutCollection;
 					internal System.Collections.ArrayList rubrics;
+					/// <summary>
+					/// Lays out every rubric child of the node.
+					/// </summary>
+					public RubricHandler(Rubric node, LayoutCollection layout)
+					{
+						LicenseManager.Validate(typeof(RubricHandler));
+						this.layoutCollection = layout;
+						this.rubrics = new System.Collections.ArrayList();
+						for (int i = 0; i < node.getrubricCount(); i++)
+						{
+							rubricType r = node.getrubricAt(i);
+							r.stylizeLayout(layout);
+							this.rubrics.Add(r);
+						}
+					}
 				}
 			}
 		}
@@ -767,6 +791,7 @@ namespace com
 }
 namespace com
 {
+	using Strings = j.iVPGVDFSg7g5yip2QF;
 	namespace prividex
 	{
 		namespace qti
@@ -795,6 +820,7 @@ namespace com
 }
 namespace com
 {
+	using Strings = j.iVPGVDFSg7g5yip2QF;
 	namespace prividex
 	{
 		namespace qti

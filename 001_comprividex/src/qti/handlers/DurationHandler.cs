@@ -4,7 +4,6 @@ namespace com.prividex.qti.handlers
 	using System.ComponentModel;
 	using System.Collections;
 	using com.prividex.utils;
-	using TextFormatWrapper = TextFormatWrapper;
 	using LayoutCollection = com.prividex.qti.style.LayoutCollection;
 
     /// <summary>
@@ -25,6 +24,19 @@ namespace com.prividex.qti.handlers
 		 internal double milliseconds;
 		 internal int imageWrapperMe;
 		 internal int imageWrapperOther;
+
+        /// <summary>
+        /// Takes the node's duration, if it has one. No timer display is placed, so FlashShow and
+        /// FlashHide stay empty.
+        /// </summary>
+        public DurationHandler(com.prividex.qti.handlers.interfaces.EntryExit node, LayoutCollection layout)
+		 {
+			 LicenseManager.Validate(typeof(DurationHandler));
+			 this.layout = layout;
+			 fpsCalculate = new int[]{1, 1};
+			 if (node.getdurationCount() > 0)
+				 milliseconds = com.prividex.utils.iso8601.ISODate.parse(node.getduration().asString()).TotalSeconds * 1000;
+		 }
 
         public virtual TextFormatWrapper TextFormat
 		 {

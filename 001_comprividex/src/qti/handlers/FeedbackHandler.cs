@@ -2,16 +2,9 @@ using System;
 using System.Collections;
 
 using com.prividex.qti.parsing;
-using com.prividex.qti.xsd;
 using com.prividex.qti.handlers;
 using com.prividex.qti.style;
 using com.prividex.utils;
-using com.imsglobal.akkoserver;
-using com.prividex.statistics;
-using com.prividex.ims.subset;
-using com.prividex.menuconstructor;
-using com.prividex.sectionpicker;
-using com.prividex.profilebrowser;
 
 namespace com.prividex.qti.handlers
 {
@@ -26,6 +19,26 @@ namespace com.prividex.qti.handlers
         private string localAssessmentFeedbackType;
         private ArrayList assessmentFeedbackIdents;
         private LayoutEngine localFeedback;
+
+        /// <summary>
+        /// Lays out the node's feedback children in one engine, then sets the buttons for the
+        /// layout's view.
+        /// </summary>
+        public FeedbackHandler(com.prividex.qti.handlers.interfaces.Feedback node, string ident, LayoutCollection layout)
+        {
+            System.ComponentModel.LicenseManager.Validate(typeof(FeedbackHandler));
+            this.layout = layout;
+            ArrayList feedbacks = new ArrayList();
+            assessmentFeedbackIdents = new ArrayList();
+            for (int i = 0; i < node.getfeedbackCount(); i++)
+            {
+                feedbacks.Add(node.getfeedbackAt(i));
+                assessmentFeedbackIdents.Add(node.getfeedbackAt(i).getident().asString());
+            }
+            localFeedback = new LayoutEngine();
+            localFeedback.addFlowRenderables(feedbacks, layout, false);
+            populate(ident, layout.View);
+        }
 
         /// <summary>
         /// Sets the feedback type from the view name, compared without case: Candidate, Tutor and

@@ -1,10 +1,8 @@
 using System;
 using System.Collections;
-using com.prividex.app;
 using com.prividex.qti.style;
 using com.prividex.utils;
 using com.prividex.qti.handlers.interfaces;
-using com.prividex.qti.flash.fla;
 
 namespace com.prividex.qti.handlers
 {
@@ -19,6 +17,25 @@ namespace com.prividex.qti.handlers
 		internal string optId;
 		internal LayoutCollection localLayout;
 		internal ArrayList objectives;
+
+		/// <summary>
+		/// Lays out every objectives child. The feedback position names the node by its type and
+		/// ident.
+		/// </summary>
+		public ObjectivesHandler(Objectives node, string type, string ident, LayoutCollection layout)
+		{
+			System.ComponentModel.LicenseManager.Validate(typeof(ObjectivesHandler));
+			localLayout = layout;
+			cmt = type;
+			optId = ident;
+			objectives = new ArrayList();
+			for (int i = 0; i < node.getobjectivesCount(); i++)
+			{
+				objectivesType o = node.getobjectivesAt(i);
+				o.stylizeLayout(layout);
+				objectives.Add(o);
+			}
+		}
 
 		/// <summary>
 		/// Writes nothing when there are no objectives, which matches countFrames returning zero.

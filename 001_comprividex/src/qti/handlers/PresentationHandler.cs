@@ -4,11 +4,9 @@ using com.prividex.xml.types;
 using com.prividex.qti.parsing;
 using com.prividex;
 using com.prividex.compatibility.xml;
-using com.prividex.app;
 using com.prividex.utils;
 using com.prividex.qti.style;
 using com.prividex.qti.handlers.interfaces;
-using com.prividex.qti.flash.fla;
 
 namespace com.prividex.qti.handlers
 {
@@ -24,6 +22,21 @@ namespace com.prividex.qti.handlers
 		internal LayoutCollection localLayout;
 		internal PresentationLoose presentation;
 		internal string solution;
+
+		/// <summary>
+		/// Lays out the node's presentation, if it has one. The feedback position names the node
+		/// by its type and ident.
+		/// </summary>
+		public PresentationHandler(Presentation node, string type, string ident, LayoutCollection layout)
+		{
+			System.ComponentModel.LicenseManager.Validate(typeof(PresentationHandler));
+			localLayout = layout;
+			cmt = type;
+			optId = ident;
+			presentation = node.PresentationLoose;
+			if (presentation != null)
+				presentation.stylizeLayout(layout);
+		}
 
 		/// <summary>
 		/// The order is fixed: show tags, then hide tags, then jump tags.
