@@ -13,6 +13,14 @@ namespace j
 public static class StringTable
 {
 	public static string Get(int id) { return ""; }
+
+	public static class Decoder
+	{
+		public static string GetString(int id) { return ""; }
+
+		// Not a hidden string: the file path an assembly was loaded from.
+		public static object GetAssemblyLocation(System.Reflection.Assembly assembly) { return assembly.Location; }
+	}
 }
 
 public static class Strings

@@ -143,3 +143,31 @@ namespace xvEF5f8Z5mJTnww2cB
 		}
 	}
 }
+
+namespace ResourceHost
+{
+	public static class ResourceRoot
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static RuntimeTypeHandle ResolveTypeHandle(int token)
+		{
+			return xvEF5f8Z5mJTnww2cB.A1rpycXFUVISLv5iXg.CallerType(2);
+		}
+	}
+}
+
+namespace BHf33xBmb744O29Lf5
+{
+	// The runtime's payload check (FlauntRuntime/PayloadProcessor): it accepts no payload, so every
+	// call refuses with null and leaves the result untouched.
+	public class q
+	{
+		public static object cMc6KB3sYt = new object();
+
+		public object ffXi6gBnJ(object target, Type type, object instance, bool a, bool b, bool c, bool d,
+			string first, string second, byte[] data, bool e, bool f, bool g)
+		{
+			return null;
+		}
+	}
+}

@@ -46,7 +46,7 @@ namespace Licensing {
                         else if (fields[i*2] == DecryptingLicenseProvider.RegistryPaths.Text28) Flags = ParseInt(fields[i*2+1]);
                         else if (fields[i*2] == DecryptingLicenseProvider.RegistryPaths.Text29) Checksum = ParseUInt64(fields[i*2+1]);
                         else if (fields[i*2] == DecryptingLicenseProvider.RegistryPaths.Text30) IssueDate = ParseDate(fields[i*2+1]);
-                        else if (fields[i*2] == DecryptingLicenseProvider.RegistryPaths.Text31) Mddre8KQ9 = ParseDate(fields[i*2+1]);
+                        else if (fields[i*2] == DecryptingLicenseProvider.RegistryPaths.Text31) ExpirationDate = ParseDate(fields[i*2+1]);
                         else if (fields[i*2] == DecryptingLicenseProvider.RegistryPaths.Text32) CustomerName = fields[i*2+1];
                 } catch {
                     return false;
@@ -109,7 +109,7 @@ namespace Licensing {
                 AppendField(DecryptingLicenseProvider.RegistryPaths.Text30);
                 AppendValue(IssueDate);
                 AppendField(DecryptingLicenseProvider.RegistryPaths.Text31);
-                AppendValue(Mddre8KQ9);
+                AppendValue(ExpirationDate);
                 AppendField(DecryptingLicenseProvider.RegistryPaths.Text32);
                 AppendValue(CustomerName);
                 // Must stay UTF-16 to match Encoding.Unicode in TryDecryptLicense.

@@ -620,6 +620,78 @@ namespace Licensing
             return false;
         }
 
+        /// <summary>
+        /// Grants a licence only while the licensing runtime's storage holds a verified licence
+        /// that has not expired. Otherwise it refuses: LicenseException when allowExceptions is
+        /// set, else null.
+        /// </summary>
+        public override License GetLicense(LicenseContext context, Type type, object instance, bool allowExceptions)
+        {
+            Storage.LicenseStorage storage = (Storage.LicenseStorage)GetStoredValue();
+            if (storage.HoldsVerifiedLicense && !IsDateOnOrAfter(GetNow(), storage.LicenseExpiry))
+            {
+                return new DecryptingLicense(type.FullName);
+            }
+            if (allowExceptions)
+            {
+                throw new LicenseException(type, instance);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// The licensing runtime's storage of this process.
+        /// </summary>
+        internal static object bc()
+        {
+            return Storage.LicenseStorage.Current;
+        }
+
+        /// <summary>
+        /// Messages go to standard error, so no dialog waits for a user.
+        /// </summary>
+        internal static void ShowMessage(string text)
+        {
+            Console.Error.WriteLine(text);
+        }
+
+        /// <summary>
+        /// The public key is RSA key XML; empty or malformed XML throws.
+        /// </summary>
+        internal static RSACryptoServiceProvider LoadPublicKey(string keyXml)
+        {
+            RSACryptoServiceProvider rsa = new RSACryptoServiceProvider();
+            rsa.FromXmlString(keyXml);
+            return rsa;
+        }
+
+        /// <summary>
+        /// True when signature is the PKCS#1 SHA-1 signature of data under the key.
+        /// </summary>
+        internal static bool VerifySignature(RSACryptoServiceProvider key, byte[] data, byte[] signature)
+        {
+            return key.VerifyData(data, new SHA1CryptoServiceProvider(), signature);
+        }
+
+        private class DecryptingLicense : License
+        {
+            private readonly string key;
+
+            public DecryptingLicense(string key)
+            {
+                this.key = key;
+            }
+
+            public override string LicenseKey
+            {
+                get { return key; }
+            }
+
+            public override void Dispose()
+            {
+            }
+        }
+
         internal class RegistryPaths
         {
             internal static string Text01;
