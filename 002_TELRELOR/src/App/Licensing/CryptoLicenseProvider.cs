@@ -53,7 +53,7 @@ namespace App.Licensing
             if (session.HoldsVerifiedLicense && !IsAtOrAfter(GetCurrentTime(), session.LicenseExpiry))
                 return new CryptoLicense(type.FullName);
             if (allowExceptions)
-                throw new LicenseException(type, instance);
+                throw new LicenseException(type);
             return null;
         }
 
