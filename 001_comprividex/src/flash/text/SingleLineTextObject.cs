@@ -1,9 +1,6 @@
 using System;
 
 using com.prividex.utils;
-using com.prividex.flash.action;
-using com.prividex.flash.display;
-using com.prividex.flash.util;
 using com.prividex.qti;
 using com.prividex.qti.constants;
 using com.prividex.xml.types;
