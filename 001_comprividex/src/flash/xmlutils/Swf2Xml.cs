@@ -20,7 +20,7 @@ namespace com.prividex.flash.xmlutils
 		public static void  getActionsFromSWF(string inputSWFName, string outputXMLName, bool includeFrames)
 		{
 			swf2xml(inputSWFName + ".Files/tags.xml");
-			CompXmlNode topLevel = new CompXmlNode(inputSWFName + ".Files/tags.s.xml");
+			CompXmlNode topLevel = new CompXmlNode(inputSWFName + ".Files/tags.xmls.xml");
 			StreamWriter sw = new StreamWriter(new StreamWriter(new FileStream(outputXMLName + ".xml", System.IO.FileMode.Create), System.Text.Encoding.GetEncoding("iso-8859-1")).BaseStream, new StreamWriter(new FileStream(outputXMLName + ".order.xml", System.IO.FileMode.Create), System.Text.Encoding.GetEncoding("utf-8")).Encoding);
 			CompNodeList kids = topLevel.get_FirstChild().get_ChildNodes();
 			for (int i = 0; i < kids.get_Count(); i++)

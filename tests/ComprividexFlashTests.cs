@@ -1,0 +1,60 @@
+using System.Collections;
+using System.IO;
+using com.prividex.compatibility;
+using com.prividex.compatibility.text;
+using com.prividex.flash.xmlutils;
+using Xunit;
+
+public class ComprividexFlashTests
+{
+	[Fact]
+	public void InitMeasuresTheDefaultFont()
+	{
+		TestLicence.Grant();
+		Flaunt.init();
+		CompFontDefinition font = new CompFontDefinition("_sans", false, false, false, false, "Arial");
+		Assert.True(font.getWidthOfText("MM", 12) > font.getWidthOfText("M", 12));
+		Assert.InRange(font.getPointSizeMod(), 1.2, 1.3);
+	}
+
+	[Fact]
+	public void FontXmlHasTheOutlinesAndShiftsOnlySubscripts()
+	{
+		TestLicence.Grant();
+		CompFontDefinition italic = new CompFontDefinition("_sans", false, true, false, false, "Arial");
+		CompFontDefinition subscript = new CompFontDefinition("_sans", false, false, true, false, "Arial");
+		italic.includeGlyph('H');
+		subscript.includeGlyph('H');
+		string italicXml = italic.getXMLForFont(3001);
+		Assert.Contains("<MoveTo", italicXml);
+		Assert.DoesNotContain("yTrans", italicXml);
+		Assert.Contains("yTrans", subscript.getXMLForFont(3002));
+	}
+
+	[Fact]
+	public void StatusStreamTellsItsListeners()
+	{
+		TestLicence.Grant();
+		QWPrintStream status = (QWPrintStream) Flaunt.getStatusStream(Path.GetTempFileName());
+		ArrayList heard = new ArrayList();
+		status.add_StatusMessage(delegate(string message) { heard.Add(message); });
+		status.WriteLine("opening assessment");
+		status.Close();
+		Assert.Equal(new object[] { "opening assessment" }, heard.ToArray());
+	}
+
+	[Fact]
+	public void ActionsFromSwfCopyItsHeaderAndFrames()
+	{
+		TestLicence.Grant();
+		string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+		Directory.CreateDirectory(Path.Combine(dir, "movie.swf.Files"));
+		File.WriteAllText(Path.Combine(dir, "Flaunt.xml"), "<flashMovieAttributes Version=\"flash6\" Width=\"800\" Height=\"600\" Rate=\"12\" Color=\"0xFFFFFF\"/>");
+		using (FileStream swf = File.Create(Path.Combine(dir, "movie.swf.Files", "tags.xml")))
+			ConverterClass.xml2swfStream(Path.Combine(dir, "Flaunt.xml"), swf);
+		Swf2Xml.getActionsFromSWF(Path.Combine(dir, "movie.swf"), Path.Combine(dir, "actions"), true);
+		string actions = File.ReadAllText(Path.Combine(dir, "actions.xml"));
+		Assert.Contains("version=\"6\"", actions);
+		Assert.Contains("<tag code=\"77\"", actions);
+	}
+}
