@@ -3,10 +3,18 @@ using System.IO;
 using com.prividex.compatibility;
 using com.prividex.compatibility.text;
 using com.prividex.flash.xmlutils;
+using com.prividex.utils.file;
 using Xunit;
 
 public class ComprividexFlashTests
 {
+	static string NewFolder(string sub)
+	{
+		string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+		Directory.CreateDirectory(Path.Combine(dir, sub));
+		return dir;
+	}
+
 	[Fact]
 	public void InitMeasuresTheDefaultFont()
 	{
@@ -47,8 +55,7 @@ public class ComprividexFlashTests
 	public void ActionsFromSwfCopyItsHeaderAndFrames()
 	{
 		TestLicence.Grant();
-		string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
-		Directory.CreateDirectory(Path.Combine(dir, "movie.swf.Files"));
+		string dir = NewFolder("movie.swf.Files");
 		File.WriteAllText(Path.Combine(dir, "Flaunt.xml"), "<flashMovieAttributes Version=\"flash6\" Width=\"800\" Height=\"600\" Rate=\"12\" Color=\"0xFFFFFF\"/>");
 		using (FileStream swf = File.Create(Path.Combine(dir, "movie.swf.Files", "tags.xml")))
 			ConverterClass.xml2swfStream(Path.Combine(dir, "Flaunt.xml"), swf);
@@ -56,5 +63,17 @@ public class ComprividexFlashTests
 		string actions = File.ReadAllText(Path.Combine(dir, "actions.xml"));
 		Assert.Contains("version=\"6\"", actions);
 		Assert.Contains("<tag code=\"77\"", actions);
+	}
+
+	[Fact]
+	public void StyleSheetsFoundInTheArchiveOpenThroughIt()
+	{
+		TestLicence.Grant();
+		string dir = NewFolder("views");
+		File.WriteAllText(Path.Combine(dir, "views", "style.css"), "<cascadingstyles/>");
+		DirectoryArchive archive = new DirectoryArchive(dir);
+		ArrayList sheets = archive.getFilesFromDirectory("css", ".css");
+		using (StreamReader sheet = new StreamReader(archive.getInputStream((string) sheets[0])))
+			Assert.Equal("<cascadingstyles/>", sheet.ReadToEnd());
 	}
 }

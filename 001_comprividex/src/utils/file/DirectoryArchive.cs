@@ -105,9 +105,9 @@ namespace com.prividex.utils.@file {
             }
             ArrayList theNames = new ArrayList();
             for (int j = 0; (j < goods.Count); j++){
-                // Keeps two characters before the end of directoryPath. For example, directoryPath
-                // "C:\q" (4 chars) and "C:\q\a.xml" give Substring(2) = "\q\a.xml".
-                theNames.Add(((FileInfo)(goods[j])).FullName.Substring((directoryPath.Length - 2)));
+                // Cuts the directory's full path, so the name opens through getInputStream. For
+                // example, directoryPath "C:\q" and "C:\q\sub\a.xml" give "\sub\a.xml".
+                theNames.Add(((FileInfo)(goods[j])).FullName.Substring(new DirectoryInfo(directoryPath).FullName.Length));
             }
             if ((secondaryArchive  != null)) {
                 // The secondary names are appended after this archive's own, with no duplicate
