@@ -22,9 +22,9 @@ namespace QuizImport
         private const string AnswerChoicePattern = "^\\*?[a-zA-Z](\\.|\\))";
         private const string ImagePattern = "\\[ *img *\\: *.*? *\\] *";
 
-        private ArrayList questionBlocks;
-        private ArrayList answerKeyLines;
-        private Quiz quiz;
+        private ArrayList questionBlocks = new ArrayList();
+        private ArrayList answerKeyLines = new ArrayList();
+        private Quiz quiz = new Quiz();
         private string questionType;
         private string questionTitle;
         private string questionText;
@@ -36,7 +36,7 @@ namespace QuizImport
         private Hashtable answerChoices;
         private Hashtable answerFeedback;
         private ArrayList correctAnswers;
-        private ArrayList answerKey;
+        private ArrayList answerKey = new ArrayList();
 
         private static string defaultCorrectFeedback;
         private static string defaultIncorrectFeedback;

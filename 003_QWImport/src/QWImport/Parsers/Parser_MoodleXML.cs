@@ -113,7 +113,7 @@ namespace QWImport.Parsers
 							break;
 						case "description": // Explanation
 							question = explanationBuild(node);
-							section.AddQuestion(question as Question_ShortAnswer);
+							section.AddQuestion(question as Question_Explanation);
 							break;
 						default:
 							break;

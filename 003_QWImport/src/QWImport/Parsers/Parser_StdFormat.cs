@@ -43,7 +43,7 @@ namespace QWImport.Parsers
         string sText = "";
         string sFeedback = "";
         int iNumber = 0;
-        Hashtable dictAnswers = new Hashtable();
+        SortedList dictAnswers = new SortedList();
         Hashtable dictFeedbacks = new Hashtable();
         ArrayList lstCorrectAnswers = new ArrayList();
         Hashtable dictGlobalAnswers = new Hashtable();
@@ -100,7 +100,8 @@ namespace QWImport.Parsers
                     string[] arr_sAns = temp.Split(arr_cTrim, 2);
                     // Answer keys are stored lowercased, so "B" becomes "b". A letter repeated
                     // within one question makes Add throw.
-                    dictAnswers.Add(arr_sAns[0].Trim().ToLower(), arr_sAns[1].Trim());
+                    arr_sAns[0] = arr_sAns[0].Trim().ToLower();
+                    dictAnswers.Add(arr_sAns[0], arr_sAns[1].Trim());
                     if (i + 1 < lstPart.Count && ((String)lstPart[i + 1]).StartsWith("@"))
                         dictFeedbacks.Add(arr_sAns[0], ((String)lstPart[i + 1]).Trim().Substring("@".Length).Trim());
                     else
@@ -180,7 +181,7 @@ namespace QWImport.Parsers
             sText = "";
             sFeedback = "";
             iNumber = 0;
-            dictAnswers = new Hashtable();
+            dictAnswers = new SortedList();
             dictFeedbacks = new Hashtable();
             lstCorrectAnswers = new ArrayList();
             #endregion

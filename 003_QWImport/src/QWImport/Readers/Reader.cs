@@ -11,3 +11,13 @@ namespace QWImport.Readers
 
     }
 }
+
+namespace hLgQmR7qiCNMGiiGEe
+{
+    /// <summary>
+    /// The base of the obfuscated readers: the same thing as QWImport.Readers.Reader.
+    /// </summary>
+    internal abstract class d : QWImport.Readers.Reader
+    {
+    }
+}
