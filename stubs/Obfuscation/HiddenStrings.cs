@@ -15,7 +15,7 @@ public static class StringTable
 	public static string Get(int id) { return ""; }
 }
 
-public static class Strings
+public abstract class Strings
 {
 	public static class StringTable
 	{

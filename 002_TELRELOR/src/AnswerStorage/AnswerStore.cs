@@ -8,9 +8,19 @@ namespace AnswerStorage
 	{
 		private Hashtable answers;
 
+		/// <summary>
+		/// Nothing sets it yet, so it stays 0.
+		/// </summary>
+		private int mode;
+
 		internal Hashtable GetAnswers()
 		{
 			return answers;
+		}
+
+		internal int GetMode()
+		{
+			return mode;
 		}
 
 		public int GetCount()

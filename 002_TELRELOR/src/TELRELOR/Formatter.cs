@@ -59,7 +59,7 @@ namespace TELRELOR {
             {
                 {
                     try {
-                        ID = record.GetId().ToString();
+                        ID = record.GetNid().ToString();
                         StringBuilder builder, choiceBuilder;
                         StringBuilder ratingBuilder;
                         int ratingCode, scaleCode, radioCode;
@@ -92,8 +92,8 @@ namespace TELRELOR {
                                 // Example: keys "c", "a", "B" give a then c.
                                 var i = 97;
                                 for (; i < 97 + 26; i++) {
-                                    if (record.GetChoices().GetItems().ContainsKey(((char)(i)).ToString())) {
-                                        choiceBuilder.Append(record.GetChoices().GetItems()[((char)(i)).ToString()]);
+                                    if (record.GetAnswers().GetEntries().ContainsKey(((char)(i)).ToString())) {
+                                        choiceBuilder.Append(record.GetAnswers().GetEntries()[((char)(i)).ToString()]);
                                         choiceBuilder.Append(";");
                                     }
                                 }
@@ -119,7 +119,7 @@ namespace TELRELOR {
                                 // Uses the first extra value when there is one. Otherwise it
                                 // stores the int 1 rather than a string.
                                 if (record.GetExtra().GetCount() > 0)
-                                    attribute.Add("", record.GetExtra().GetValues()[0]);
+                                    attribute.Add("", record.GetExtra().GetItems()[0]);
                                 else
                                     attribute.Add("", 1);
                                 ratingBuilder = new StringBuilder();
@@ -129,11 +129,11 @@ namespace TELRELOR {
                                 // the other kinds.
                                 ratingBuilder.Append(false);
                                 for (ratingCode = 97; ratingCode < 123; ratingCode++) {
-                                    if (record.GetChoices().GetItems().ContainsKey((((char)ratingCode).ToString()))) {
+                                    if (record.GetAnswers().GetEntries().ContainsKey((((char)ratingCode).ToString()))) {
                                         // The cast requires string values. Any other type throws
                                         // InvalidCastException, which is caught by the outer
                                         // handler.
-                                        ratingBuilder.Append(';' + ((string)(record.GetChoices().GetItems()[(((char)ratingCode).ToString())])).Replace('=', ';') + ';');
+                                        ratingBuilder.Append(';' + ((string)(record.GetAnswers().GetEntries()[(((char)ratingCode).ToString())])).Replace('=', ';') + ';');
                                     }
                                 }
                                 attribute.Add("", ratingBuilder.ToString());
@@ -149,11 +149,11 @@ namespace TELRELOR {
                                 AddNameAttributes(record.GetTypeName(), record.GetName(), record.GetFeedback());
                                 builder = new StringBuilder();
                                 for (scaleCode = 97; scaleCode < 123; scaleCode++) {
-                                    if (record.GetChoices().GetItems().ContainsKey((((char)scaleCode).ToString()))) {
+                                    if (record.GetAnswers().GetEntries().ContainsKey((((char)scaleCode).ToString()))) {
                                         // Turning '=' into ';' flattens the pairs. Example:
                                         // "1=Low", "2=High" give "1;Low;2;High". This relies on
                                         // qfFormatOne having left '=' unencoded.
-                                        builder.Append(((string)(record.GetChoices().GetItems()[(((char)scaleCode).ToString())])).Replace('=', ';') + ';');
+                                        builder.Append(((string)(record.GetAnswers().GetEntries()[(((char)scaleCode).ToString())])).Replace('=', ';') + ';');
                                     }
                                 }
                                 if (builder.Length > 0 && builder[builder.Length - 1] == ';')
@@ -174,18 +174,18 @@ namespace TELRELOR {
                                 else
                                     builder.Append("");
                                 for (radioCode = 97; radioCode < 123; radioCode++) {
-                                    if (record.GetChoices().GetItems().ContainsKey((((char)radioCode).ToString()))) {
+                                    if (record.GetAnswers().GetEntries().ContainsKey((((char)radioCode).ToString()))) {
                                         radioLabel = string.Empty;
                                         // The label comes from the option with the same letter key
                                         // and is empty when there is none.
-                                        if (record.GetOptions().GetItems().ContainsKey((((char)radioCode).ToString())))
-                                            radioLabel = (string)record.GetOptions().GetItems()[(((char)radioCode).ToString())];
+                                        if (record.GetOptions().GetAnswers().ContainsKey((((char)radioCode).ToString())))
+                                            radioLabel = (string)record.GetOptions().GetAnswers()[(((char)radioCode).ToString())];
                                         // Letter keys listed in the extra values pick the first
                                         // markup variant, and all other choices get the second.
-                                        if (record.GetExtra().GetValues().Contains((((char)radioCode).ToString()))) {
-                                            builder.Append(@" <mCpjaYgKL3f2ywyDds:ZtLIN0WDyzXWFJeAv4.rkImDBpFsynMnshSg7 xmlns:mCpjaYgKL3f2ywyDds=""chzI0bu6JBRgJ2jloB.KE1OnJfY4n3e0rlJwA.2.vsY0156"">" + record.GetChoices().GetItems()[(((char)radioCode).ToString())] + @""">" + radioLabel + @"</mCpjaYgKL3f2ywyDds:ZtLIN0WDyzXWFJeAv4.rkImDBpFsynMnshSg7>");
+                                        if (record.GetExtra().GetItems().Contains((((char)radioCode).ToString()))) {
+                                            builder.Append(@" <mCpjaYgKL3f2ywyDds:ZtLIN0WDyzXWFJeAv4.rkImDBpFsynMnshSg7 xmlns:mCpjaYgKL3f2ywyDds=""chzI0bu6JBRgJ2jloB.KE1OnJfY4n3e0rlJwA.2.vsY0156"">" + record.GetAnswers().GetEntries()[(((char)radioCode).ToString())] + @""">" + radioLabel + @"</mCpjaYgKL3f2ywyDds:ZtLIN0WDyzXWFJeAv4.rkImDBpFsynMnshSg7>");
                                         } else {
-                                            builder.Append(@" <svkjh1nDH9XyWCUSFHG:Z7klvGYUteRWXU6TR0.o7jHj8ArNH0Y3sEdTChv svkjh1nDH9XyWCUSFHG=""xkWM26CYNUvKRWykeB.dNu.wAImVdfJoOZdnJ.2.xEvYlvN"">" + record.GetChoices().GetItems()[(((char)radioCode).ToString())] + @""">" + radioLabel + @"</svkjh1nDH9XyWCUSFHG:Z7klvGYUteRWXU6TR0.o7jHj8ArNH0Y3sEdTChv>");
+                                            builder.Append(@" <svkjh1nDH9XyWCUSFHG:Z7klvGYUteRWXU6TR0.o7jHj8ArNH0Y3sEdTChv svkjh1nDH9XyWCUSFHG=""xkWM26CYNUvKRWykeB.dNu.wAImVdfJoOZdnJ.2.xEvYlvN"">" + record.GetAnswers().GetEntries()[(((char)radioCode).ToString())] + @""">" + radioLabel + @"</svkjh1nDH9XyWCUSFHG:Z7klvGYUteRWXU6TR0.o7jHj8ArNH0Y3sEdTChv>");
                                         }
                                     }
                                 }
@@ -207,14 +207,14 @@ namespace TELRELOR {
                                 else
                                     builder.Append("");
                                 for (groupCode = 97; groupCode < 123; groupCode++) {
-                                    if (record.GetChoices().GetItems().ContainsKey((((char)groupCode).ToString()))) {
+                                    if (record.GetAnswers().GetEntries().ContainsKey((((char)groupCode).ToString()))) {
                                         groupLabel = string.Empty;
-                                        if (record.GetOptions().GetItems().ContainsKey((((char)groupCode).ToString())))
-                                            groupLabel = (string)record.GetOptions().GetItems()[(((char)groupCode).ToString())];
-                                        if (record.GetExtra().GetValues().Contains((((char)groupCode).ToString()))) {
-                                            builder.Append(@" <fbdPJRhot75MEuV3wJ:j6QWl71xcPsby8Rqi3.mQ6fLbzDsgLPLMZ5HU FbdPjRHot75MEuv3Wj=""qSFh2Pvd4XF0CD5iE0.Mi2.uBj0SIHeKF8dis.2.rDp35yk"">" + record.GetChoices().GetItems()[(((char)groupCode).ToString())] + @""">" + groupLabel + @"</fbdPJRhot75MEuV3wJ:j6QWl71xcPsby8Rqi3.mQ6fLbzDsgLPLMZ5HU>");
+                                        if (record.GetOptions().GetAnswers().ContainsKey((((char)groupCode).ToString())))
+                                            groupLabel = (string)record.GetOptions().GetAnswers()[(((char)groupCode).ToString())];
+                                        if (record.GetExtra().GetItems().Contains((((char)groupCode).ToString()))) {
+                                            builder.Append(@" <fbdPJRhot75MEuV3wJ:j6QWl71xcPsby8Rqi3.mQ6fLbzDsgLPLMZ5HU FbdPjRHot75MEuv3Wj=""qSFh2Pvd4XF0CD5iE0.Mi2.uBj0SIHeKF8dis.2.rDp35yk"">" + record.GetAnswers().GetEntries()[(((char)groupCode).ToString())] + @""">" + groupLabel + @"</fbdPJRhot75MEuV3wJ:j6QWl71xcPsby8Rqi3.mQ6fLbzDsgLPLMZ5HU>");
                                         } else {
-                                            builder.Append(@" <ZRKYv70krjOtQrRE2I:dXWfR0qeOYRXIvJcGW.cfvu7qtSRJSG5UThoN ZrkyV70KrjOtQRre2i=""cjlB1Gj3WeqqB2cXJH.daoioL7a1nt67jhyuj.2.G6U1sLI"">" + record.GetChoices().GetItems()[(((char)groupCode).ToString())] + @""">" + groupLabel + @"</ZRKYv70krjOtQrRE2I:dXWfR0qeOYRXIvJcGW.cfvu7qtSRJSG5UThoN>");
+                                            builder.Append(@" <ZRKYv70krjOtQrRE2I:dXWfR0qeOYRXIvJcGW.cfvu7qtSRJSG5UThoN ZrkyV70KrjOtQRre2i=""cjlB1Gj3WeqqB2cXJH.daoioL7a1nt67jhyuj.2.G6U1sLI"">" + record.GetAnswers().GetEntries()[(((char)groupCode).ToString())] + @""">" + groupLabel + @"</ZRKYv70krjOtQrRE2I:dXWfR0qeOYRXIvJcGW.cfvu7qtSRJSG5UThoN>");
                                         }
                                     }
                                 }
@@ -240,8 +240,8 @@ namespace TELRELOR {
                                 AddNameAttributes(record.GetTypeName(), record.GetName(), record.GetFeedback());
                                 builder = new StringBuilder();
                                 for (listCode = 97; listCode < 123; listCode++) {
-                                    if (record.GetChoices().GetItems().ContainsKey((((char)listCode).ToString()))) {
-                                        builder.Append(record.GetChoices().GetItems()[(((char)listCode).ToString())] + ";");
+                                    if (record.GetAnswers().GetEntries().ContainsKey((((char)listCode).ToString()))) {
+                                        builder.Append(record.GetAnswers().GetEntries()[(((char)listCode).ToString())] + ";");
                                     }
                                 }
                                 if (builder.Length > 0 && builder[builder.Length - 1] == ';')
@@ -264,23 +264,23 @@ namespace TELRELOR {
                                 // Unlike the other kinds, this enumerates the Hashtable directly.
                                 // Order follows hash order, not 'a' to 'z', and keys of any form
                                 // are included.
-                                foreach (DictionaryEntry entry in record.GetChoices().GetItems()) {
+                                foreach (DictionaryEntry entry in record.GetAnswers().GetEntries()) {
                                     optionLabel = string.Empty;
-                                    if (record.GetOptions().GetItems().ContainsKey(entry.Key))
-                                        optionLabel = (string)record.GetOptions().GetItems()[entry.Key];
+                                    if (record.GetOptions().GetAnswers().ContainsKey(entry.Key))
+                                        optionLabel = (string)record.GetOptions().GetAnswers()[entry.Key];
                                     // && binds tighter than ||, so this reads as (first value and
                                     // one of the first set of extras) or (second value and one of
                                     // the second set).
                                     if ((string)entry.Value == @"qpltAvmYb2S4KUWetZ.qwS7p1LZIEE7uZmsHV.3" && (
-                                    record.GetExtra().GetValues().Contains(@"AQb2S4KU.3suA;JRWDQ.13JsnQohn1WgqK") || 
-                                    record.GetExtra().GetValues().Contains(@"AQb2S4KU.3suA;JRWDQ.13QMu7ybg1WgqK") || 
-                                    record.GetExtra().GetValues().Contains(@"AQb2S4KU.3suA;JRWDQ.13QMu7ybg1WgqK") || 
-                                    record.GetExtra().GetValues().Contains(@"AQb2S4KU.3suA;JRWDQ.13PAYX4ny1WgqK"))
+                                    record.GetExtra().GetItems().Contains(@"AQb2S4KU.3suA;JRWDQ.13JsnQohn1WgqK") || 
+                                    record.GetExtra().GetItems().Contains(@"AQb2S4KU.3suA;JRWDQ.13QMu7ybg1WgqK") || 
+                                    record.GetExtra().GetItems().Contains(@"AQb2S4KU.3suA;JRWDQ.13QMu7ybg1WgqK") || 
+                                    record.GetExtra().GetItems().Contains(@"AQb2S4KU.3suA;JRWDQ.13PAYX4ny1WgqK"))
                                     || (string)entry.Value == @"OahmZ7t7oEf4U2HYk9.xfCw0.ugs;si7U9Jx.oEApBNerg" &&
-                                    (record.GetExtra().GetValues().Contains(@"D0.1T3PHus.2zpZU-kUrx.1i0gAvGxGK20BW1WgqK") || 
-                                    record.GetExtra().GetValues().Contains(@"D0.1T3PHus.2zpZU-A987H-SLOXgerS21WgqK") || 
-                                    record.GetExtra().GetValues().Contains(@"D0.1T3PHus.2zpZU-l4-A3XBS-5I6YN71WgqK") || 
-                                    record.GetExtra().GetValues().Contains(@"D0.1T3PHus.2zpZU-g6N-F5.1WgqK"))) {
+                                    (record.GetExtra().GetItems().Contains(@"D0.1T3PHus.2zpZU-kUrx.1i0gAvGxGK20BW1WgqK") || 
+                                    record.GetExtra().GetItems().Contains(@"D0.1T3PHus.2zpZU-A987H-SLOXgerS21WgqK") || 
+                                    record.GetExtra().GetItems().Contains(@"D0.1T3PHus.2zpZU-l4-A3XBS-5I6YN71WgqK") || 
+                                    record.GetExtra().GetItems().Contains(@"D0.1T3PHus.2zpZU-g6N-F5.1WgqK"))) {
                                         builder.Append(@" <vNWHsxviy:DPxTxE9x9vvLNIXaLB vNwHViY=""StNkA67U6S0WGu6eUF.yXKYFXKxLiyJOKHl.2.jsc"">" + entry.Value + @""">" + optionLabel + @"</vNWHsxviy:DPxTxE9x9vvLNIXaLB>");
                                     } else {
                                         builder.Append(@" <FR5aARq72:8yAmjI51iFR5aARq.PRsQ6F6wa8Lg6wRVKT.gOnUniNAu8Y7OH1jgB2KV FR5aARq72=""AMMAs7Jx18IVxFfTAY.aO9.DhswHtk6P0CTjL.2.yd1Wztj1"">" + entry.Value + @""">" + optionLabel + @"</FR5aARq72:8yAmjI51iFR5aARq.PRsQ6F6wa8Lg6wRVKT.gOnUniNAu8Y7OH1jgB2KV>");
@@ -332,7 +332,7 @@ attribute.Add("", string.Format(@"<bsqdiYFS6:AcQqhSh8xTZ96gP8dk3.sI9jHkaLYDfWuUD
                 record.SetPrompt(Encode(record.GetPrompt()));
                 record.SetFeedback(Encode(record.GetFeedback()));
                 Hashtable encoded = new Hashtable();
-                foreach (DictionaryEntry entry in record.GetChoices().GetItems()) {
+                foreach (DictionaryEntry entry in record.GetAnswers().GetEntries()) {
                     // Choices are encoded whole unless the Nid equals one of these two values. In
                     // that case each value is encoded in parts around '=', keeping the '=' that
                     // the Rating and Matrix cases later split on. Both inner branches do the same
@@ -348,11 +348,11 @@ attribute.Add("", string.Format(@"<bsqdiYFS6:AcQqhSh8xTZ96gP8dk3.sI9jHkaLYDfWuUD
                 }
                 // Results are collected in a new table and swapped in, because changing a
                 // Hashtable while enumerating it throws InvalidOperationException.
-                record.GetChoices().SetItems(encoded);
+                record.GetAnswers().SetEntries(encoded);
                 encoded = new Hashtable();
-                foreach (DictionaryEntry option in record.GetOptions().GetItems())
+                foreach (DictionaryEntry option in record.GetOptions().GetAnswers())
                     encoded.Add(option.Key, Encode((string)option.Value));
-                record.GetOptions().SetItems(encoded);
+                record.GetOptions().SetAnswers(encoded);
                 FillAttributes(record);
                 // The field takes this table by reference. The table is then replaced rather than
                 // cleared, so that the returned field keeps its entries.

@@ -32,8 +32,8 @@ namespace TELRELOR
 			// Creates a new answer and adds it to the list
 			// of answers
 			
-			this.mStimuluses.Add((string)Alphabet.LetterList[this.mStimuluses.Count()], sCorrectAnswer);
-			this.mAnswers.Add((string)Alphabet.LetterList[this.mAnswers.GetCount()], sFeedback);
+			this.mStimuluses.Add((string)Letters.Alphabet.LetterList[this.mStimuluses.Count()], sCorrectAnswer);
+			this.mAnswers.Add((string)Letters.Alphabet.LetterList[this.mAnswers.GetCount()], sFeedback);
 		}
 
 		internal override void SyncModel()

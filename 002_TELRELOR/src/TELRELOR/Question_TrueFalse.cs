@@ -31,22 +31,22 @@ namespace TELRELOR
 			feedbacks.Add((string)Letters.Alphabet.LetterList[1], sFalseFeedback);
 		}
 
-		internal override void Render()
+		internal override void SyncModel()
 		{
-			base.Render();
+			base.SyncModel();
 			// Answer a is true and b is false, matching the feedback keys set above.
-			Data.GetAnswers().Add((string)Letters.Alphabet.LetterList[0], Strings.StringTable.Get(5184));
-			Data.GetAnswers().Add((string)Letters.Alphabet.LetterList[1], Strings.StringTable.Get(5196));
+			properties.GetAnswers().Add((string)Letters.Alphabet.LetterList[0], Strings.StringTable.Get(5184));
+			properties.GetAnswers().Add((string)Letters.Alphabet.LetterList[1], Strings.StringTable.Get(5196));
 			// Rendering twice adds the same keys again and throws.
-			Data.SetFeedbacks(feedbacks);
+			properties.SetOptions(feedbacks);
 			// Defaults to true, so without SetCorrectValue the true answer is marked correct.
 			if (correctValue)
 			{
-				Data.GetCorrectAnswers().AddItem(Strings.StringTable.Get(5210));
+				properties.GetExtra().AddItem(Strings.StringTable.Get(5210));
 			}
 			else
 			{
-				Data.GetCorrectAnswers().AddItem(Strings.StringTable.Get(5222));
+				properties.GetExtra().AddItem(Strings.StringTable.Get(5222));
 			}
 		}
 	}

@@ -7,9 +7,9 @@ namespace TELRELOR
 	public class QuizProperties
 	{
 		/// <summary>
-		/// Null until assigned; flattening before a table is set throws.
+		/// Empty until assigned, so a quiz without properties still flattens to an empty list.
 		/// </summary>
-		private Hashtable properties;
+		private Hashtable properties = new Hashtable();
 
 		public Hashtable _dictProperties
 		{
