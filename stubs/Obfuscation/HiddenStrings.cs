@@ -23,7 +23,7 @@ public static class StringTable
 	}
 }
 
-public static class Strings
+public abstract class Strings
 {
 	public static class StringTable
 	{
