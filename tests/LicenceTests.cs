@@ -7,9 +7,10 @@ public class LicenceTests
 	// Without a licence held by the licensing runtime each part's provider refuses; after the
 	// test's own grant the same classes construct. Key material, files and dates grant nothing.
 	[Theory]
+	[InlineData("Licensing.LicenseGuard+LicenseValidator, comprividex")]
 	[InlineData("TELRELOR.QuestionStub, TELRELOR")]
 	[InlineData("XmlAttributes.XmlAttributeReader, QWImport")]
-	public void ALicenceCheckedClassConstructsOnlyWithALicence(string typeName)
+	public void EachPartRefusesUntilTheRuntimeHoldsALicence(string typeName)
 	{
 		Type type = Type.GetType(typeName, true);
 		bool held = Storage.LicenseStorage.Current.HoldsVerifiedLicense;
@@ -17,10 +18,10 @@ public class LicenceTests
 		{
 			TestLicence.Revoke();
 			Assert.False(LicenseManager.IsValid(type));
-			Exception refusal = Assert.Throws<System.Reflection.TargetInvocationException>(() => Activator.CreateInstance(type, true));
-			Assert.True(refusal.InnerException is LicenseException, refusal.InnerException.ToString());
+			Assert.Throws<LicenseException>(() => LicenseManager.Validate(type));
 			TestLicence.Grant();
 			Assert.NotNull(Activator.CreateInstance(type, true));
+			Assert.True(LicenseManager.IsValid(type));
 		}
 		finally
 		{

@@ -739,6 +739,103 @@ namespace Licensing
 				System.Array.Copy(data, 0, block, paddingLength + 3, dataLength);
 				return RawEncrypt(block);
 			}
+
+			/// <summary>
+			/// Reads the Base64 text of the element when its name is the expected one; the value
+			/// is an unsigned big-endian number, as RSA key XML writes it.
+			/// </summary>
+			private static bool TryReadElement(System.Xml.XmlTextReader reader, string name, string expected, ref BigNumber value)
+			{
+				if (name != expected)
+				{
+					return false;
+				}
+				value = new BigNumber(System.Convert.FromBase64String(reader.ReadString()));
+				return true;
+			}
+
+			/// <summary>
+			/// Pads the number's bytes with leading zeros to the key size; 3 bytes padded to 8
+			/// give 5 zeros and then the 3 bytes.
+			/// </summary>
+			private static byte[] PadLeft(byte[] data, int size)
+			{
+				if (data.Length >= size)
+				{
+					return data;
+				}
+				byte[] result = new byte[size];
+				System.Array.Copy(data, 0, result, size - data.Length, data.Length);
+				return result;
+			}
+		}
+
+		private partial class LaunchCounter
+		{
+			internal System.Threading.Timer Ticker;
+			private TrialSettings settings;
+			private LicenseState state;
+			internal int MaxCount;
+			internal int UseCount;
+			internal DayCounter DayTracker;
+			private System.Type hostType;
+			private byte[] keyData = new byte[0];
+			private byte[] ivData = new byte[0];
+		}
+
+		/// <summary>
+		/// Grants a licence only while the licensing runtime's session holds a verified licence
+		/// that has not expired. Otherwise it refuses: LicenseException when allowExceptions is
+		/// set, else null.
+		/// </summary>
+		public override System.ComponentModel.License GetLicense(System.ComponentModel.LicenseContext context, System.Type type, object instance, bool allowExceptions)
+		{
+			Storage.LicenseStorage session = ServiceLocator.Instance.GetProtector().GetSession();
+			if (session.HoldsVerifiedLicense && System.DateTime.Compare(System.DateTime.Now, session.LicenseExpiry) < 0)
+			{
+				return new ProtectedLicense(instance, ProductKey);
+			}
+			if (allowExceptions)
+			{
+				throw new System.ComponentModel.LicenseException(type);
+			}
+			return null;
+		}
+
+		/// <summary>
+		/// The trial state goes to the machine's registry hive when the process runs with
+		/// administrator rights, which writing there needs, and to the user's hive otherwise.
+		/// </summary>
+		private static bool UseMachineStore()
+		{
+			try
+			{
+				return new System.Security.Principal.WindowsPrincipal(System.Security.Principal.WindowsIdentity.GetCurrent()).IsInRole(System.Security.Principal.WindowsBuiltInRole.Administrator);
+			}
+			catch
+			{
+				return false;
+			}
+		}
+
+		/// <summary>
+		/// Writes the encrypted state as UTF-16 bytes to the file named after the user in the
+		/// given folder, replacing an older copy.
+		/// </summary>
+		private static void WriteLicenseFile(string folder, string userName, string text)
+		{
+			System.IO.FileStream stream = new System.IO.FileStream(System.IO.Path.Combine(folder, userName), System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite);
+			byte[] bytes = System.Text.Encoding.Unicode.GetBytes(text);
+			stream.Write(bytes, 0, bytes.Length);
+			stream.Close();
+		}
+
+		/// <summary>
+		/// Messages go to standard error, so no dialog waits for a user.
+		/// </summary>
+		private static void ShowMessage(string message)
+		{
+			System.Console.Error.WriteLine(message);
 		}
 	}
 }

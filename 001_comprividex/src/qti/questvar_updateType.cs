@@ -7,7 +7,7 @@ namespace com.prividex.qti {
 	/// </summary>
 	[Serializable]
 
-	[global::System.ComponentModel.LicenseProviderAttribute( typeof( BHf33xBmb744O29Lf5.q ) )]
+	[global::System.ComponentModel.LicenseProviderAttribute( typeof( global::Licensing.LicenseGuard ) )]
 	public class questvar_updateType : com.prividex.qti.parsing.Pquestvar_updateType {
 		/// <summary>
 		/// Validate runs for this type after the base has already validated the parsing type, so

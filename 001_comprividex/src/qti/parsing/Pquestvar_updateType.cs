@@ -8,7 +8,7 @@ namespace com.prividex.qti.parsing {
 	/// and replace-at. The public constructors run a licence check before the object can be used.
 	/// </summary>
 	[Serializable]
-	[global::System.ComponentModel.LicenseProviderAttribute( typeof( BHf33xBmb744O29Lf5.q ) )]
+	[global::System.ComponentModel.LicenseProviderAttribute( typeof( global::Licensing.LicenseGuard ) )]
 	public class Pquestvar_updateType : XMLNode {
 		/// <summary>
 		/// Text content of this element, wrapped as a SchemaString. Setting it writes
