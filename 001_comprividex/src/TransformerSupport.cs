@@ -1,4 +1,3 @@
-using System.IO;
 using System.Xml;
 using System.Xml.Xsl;
 
@@ -34,22 +33,11 @@ public class TransformerSupport
 	}
 
 	/// <summary>
-	/// Transforms the source node; a document result is loaded with the output, another node gets
-	/// it as children.
+	/// Transforms the source node and writes the output into the result node.
 	/// </summary>
 	public void DoTransform(DomSourceSupport source, DomResultSupport result)
 	{
-		StringWriter output = new StringWriter();
-		transform.Transform(source.Node, null, output);
-		if (result.Node is XmlDocument)
-		{
-			((XmlDocument) result.Node).LoadXml(output.ToString());
-		}
-		else
-		{
-			XmlDocumentFragment fragment = result.Node.OwnerDocument.CreateDocumentFragment();
-			fragment.InnerXml = output.ToString();
-			result.Node.AppendChild(fragment);
-		}
+		using (XmlWriter writer = result.Node.CreateNavigator().AppendChild())
+			transform.Transform(source.Node, null, writer);
 	}
 }
