@@ -7,7 +7,7 @@ namespace com.prividex.qti.parsing {
     /// </summary>
     [global::System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
     [global::System.SerializableAttribute()]
-    public class Prender_sliderType : global::com.prividex.qti.parsing.XMLNode {
+    public class Prender_sliderType : global::com.prividex.qti.XMLNode {
         
         /// <summary>
         /// Wraps the slider rendering part of a question. Each child is exposed as a group of
@@ -17,16 +17,16 @@ namespace com.prividex.qti.parsing {
                 base() {
             // LicenseManager.Validate throws a LicenseException when no valid license is found.
             // Construction then fails before the object can be used.
-            global::System.ComponentModel.LicenseManager.Validate(typeof(global::BHf33xBmb744O29Lf5.q));
+            global::System.ComponentModel.LicenseManager.Validate(typeof(Prender_sliderType));
           global::SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
         }
 
         /// <summary>
         /// Builds a wrapper over the same node that an existing render_sliderType wraps.
         /// </summary>
-        public Prender_sliderType(global::com.prividex.qti.parsing.render_sliderType node) : 
+        public Prender_sliderType(global::com.prividex.qti.render_sliderType node) : 
                 base(node) {
-            global::System.ComponentModel.LicenseManager.Validate(typeof(global::BHf33xBmb744O29Lf5.q));
+            global::System.ComponentModel.LicenseManager.Validate(typeof(Prender_sliderType));
           global::SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
         }
         
@@ -35,7 +35,7 @@ namespace com.prividex.qti.parsing {
         /// </summary>
         public Prender_sliderType(global::System.Xml.XmlNode node) : 
                 base(node) {
-            global::System.ComponentModel.LicenseManager.Validate(typeof(global::BHf33xBmb744O29Lf5.q));
+            global::System.ComponentModel.LicenseManager.Validate(typeof(Prender_sliderType));
           global::SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
         }
         
@@ -44,7 +44,7 @@ namespace com.prividex.qti.parsing {
         /// </summary>
         public Prender_sliderType(global::System.Xml.XmlDocument doc) : 
                 base(doc) {
-            global::System.ComponentModel.LicenseManager.Validate(typeof(global::BHf33xBmb744O29Lf5.q));
+            global::System.ComponentModel.LicenseManager.Validate(typeof(Prender_sliderType));
           global::SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
         }
         
