@@ -36,7 +36,8 @@ namespace com.prividex.qti.handlers
                 assessmentFeedbackIdents.Add(node.getfeedbackAt(i).getident().asString());
             }
             localFeedback = new LayoutEngine();
-            localFeedback.addFlowRenderables(feedbacks, layout, false);
+            if (feedbacks.Count > 0)
+                localFeedback.addFlowRenderables(feedbacks, layout, false);
             populate(ident, layout.View);
         }
 
