@@ -25,7 +25,7 @@ namespace example
 			catch (Exception e)
 			{
 				Console.Write(status.ToString());
-				Console.Error.WriteLine(e.Message);
+				Console.Error.WriteLine(e.GetBaseException().Message);
 				return 1;
 			}
 		}

@@ -82,7 +82,7 @@ namespace com.prividex.compatibility
 			bool performCompression = true;
 			try
 			{
-				com.prividex.FlashAssessmentWrapper.writeSWFOutputStream(sourceFA, readFileArchive, t.FullName + System.IO.Path.DirectorySeparatorChar + "jumbledFileArchive.file", "xml", "scp", "assessment_asiinput.asimf", System.IO.Path.DirectorySeparatorChar + "i" + System.IO.Path.DirectorySeparatorChar + "global.xml", "profiles" + System.IO.Path.DirectorySeparatorChar, actionScript3Enabled, eventPublisher, lockKey, recycleOn, drawShapes, isTrial, isBasic);
+				com.prividex.FlashAssessmentWrapper.writeSWFOutputStream(sourceFA, readFileArchive, t.FullName + System.IO.Path.DirectorySeparatorChar + "jumbledFileArchive.file", "xml", "scp", "assessment_asiinput.asimf", System.IO.Path.DirectorySeparatorChar + "i" + System.IO.Path.DirectorySeparatorChar + "global.xml", "profiles" + System.IO.Path.DirectorySeparatorChar, actionScript3Enabled, eventPublisher, "", recycleOn, false, isTrial, isBasic);
 			}
 			finally
 			{
@@ -95,7 +95,7 @@ namespace com.prividex.compatibility
 			{
 				// Compression runs on every call, since performCompression is never set to false.
 				compressSWF(outFileName);
-				return true;
+				return System.IO.File.Exists(outFileName);
 			}
 			return true;
 		}
