@@ -244,12 +244,15 @@ namespace FUtilities
 					// A first call with no buffer returns the byte size of the outline data; the
 					// second call fills the buffer.
 					rawsize = (int)GetGlyphOutlineW(hdc, chr, format, out gm, 0, IntPtr.Zero, ref pTransform );
-					lpBuffer = Marshal.AllocHGlobal(rawsize);
-					dataSize = GetGlyphOutlineW(hdc, chr, format, out gm, (uint)rawsize, lpBuffer, ref pTransform );
+					if (rawsize >= 0)
+					{
+						lpBuffer = Marshal.AllocHGlobal(rawsize);
+						dataSize = GetGlyphOutlineW(hdc, chr, format, out gm, (uint)rawsize, lpBuffer, ref pTransform );
+					}
 
 					// rudimentary check for mac char
 					if (nindex == -1) isMacGlyph = true;
-					else
+					else if (rawsize >= 0)
 					{
 						// The glyph is compared byte for byte with this fixed code point's
 						// outline; identical data is treated as the same glyph, and the font is
@@ -286,8 +289,12 @@ namespace FUtilities
 						DeleteObject( poldFont ); 
 						rawsize = (int)GetGlyphOutlineW(hdc, chr, format, out gm, 0, IntPtr.Zero, ref pTransform );
 						Marshal.FreeHGlobal(lpBuffer);
-						lpBuffer = Marshal.AllocHGlobal(rawsize);
-						dataSize = GetGlyphOutlineW(hdc, chr, format, out gm, (uint)rawsize, lpBuffer, ref pTransform );
+						lpBuffer = IntPtr.Zero;
+						if (rawsize >= 0)
+						{
+							lpBuffer = Marshal.AllocHGlobal(rawsize);
+							dataSize = GetGlyphOutlineW(hdc, chr, format, out gm, (uint)rawsize, lpBuffer, ref pTransform );
+						}
 					}
 
 					SelectObject (hdc, hOrgFont ) ; 
@@ -603,9 +610,9 @@ namespace FUtilities
 			if (!applyScaling) scale = 1.0f;
 			sb.Append(string.Format(
 				@"<!-- Emsize: {0}, Font: {1}, ABlx:{5}, FFabAs:{6} -->" + "\n" + 
-					"<FontDef DefaultName=\"{1}\" ReferName=\"{2}\" PointSize=\"{0}\" Ascent=\"{3}\" Leading=\"{4}\" Descent=\"{5}\"{6} >\n"
-				, id, styleSize.ToLower(), referName.ToLower(), DecToStr(tm.tmAscent * scale), DecToStr(tm.tmDescent * scale)
-					,DecToStr(tm.tmDescent * scale), subscript));
+					"<FontDef DefaultName=\"{1}{7} ReferName=\"{2}\" PointSize=\"{0}\" Ascent=\"{3}\" Leading=\"{4}\" Descent=\"{5}\"{6} >\n"
+				, id, font.Name.ToLower(), referName.ToLower(), DecToStr(tm.tmAscent * scale), DecToStr(tm.tmDescent * scale)
+					,DecToStr(tm.tmDescent * scale), subscript, styleSize));
 
 			int[] sortedGlyphs = new int[curGlyphs.Count];
 
