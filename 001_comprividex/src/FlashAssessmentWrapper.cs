@@ -163,9 +163,9 @@ namespace com.prividex
 			localLayout.moveTagsToPreload();
 			
             System.Drawing.Color backgroundColor = System.Drawing.ColorTranslator.FromHtml(anAssessment.getflashmoviebackgroundcolor());
-			// Each color channel is written as a decimal number with no padding, so the "0x" text
-			// is not a fixed-width hex value.
-			localLayout.addTag("<flashMovieAttributes Version=\"" + anAssessment.getflashmovieversion() + "\" Width=\"" + anAssessment.getflashmoviewidth() + "\" Height=\"" + anAssessment.getflashmovieheight() + "\" Rate=\"" + anAssessment.getflashmovierate() + "\" Color=\"0x" + (int) backgroundColor.R + "" + (int) backgroundColor.G + "" + (int) backgroundColor.B + "\"/>");
+			// Each color channel is written as a two-digit hex number, so the "0x" text is a
+			// fixed-width hex value.
+			localLayout.addTag("<flashMovieAttributes Version=\"" + anAssessment.getflashmovieversion() + "\" Width=\"" + anAssessment.getflashmoviewidth() + "\" Height=\"" + anAssessment.getflashmovieheight() + "\" Rate=\"" + anAssessment.getflashmovierate() + "\" Color=\"0x" + backgroundColor.R.ToString("X2") + "" + backgroundColor.G.ToString("X2") + "" + backgroundColor.B.ToString("X2") + "\"/>");
 			localLayout.addTag("<Name>" + HTMLEscaper.escape(anAssessment.TheTitle) + "</Name>");
 			
 			localLayout.incCode("_root.languageSet=\"en\";");
@@ -198,7 +198,7 @@ namespace com.prividex
 			localLayout.addTag("_root.responsemechanism=\"" + responseMechanism + "\";");
 			
 			if (anAssessment.getpowercutrecovery())
-				localLayout.addTag("<powerCut>" + "<serverToPoll>http://" + "/powercutserver2/TheAssessmentStates.class" + "</serverToPoll>" + "<whoAmI version=" + new System.Random().Next(900000000) + "/" + "></whoAmI>" + "</powerCut>");
+				localLayout.addTag("<powerCut>" + "<serverToPoll>http://" + "/powercutserver2/TheAssessmentStates.class" + "</serverToPoll>" + "<whoAmI version=\"" + new System.Random().Next(900000000) + "\"" + "></whoAmI>" + "</powerCut>");
 			
 			localLayout.addTag("");
 			
