@@ -40,11 +40,11 @@ namespace System.Xml
 		{
 			string StyleUri = null;
 
-			// With no base URI, the stylesheet's own Id is used as the referring location; Style
-			// must be set first.
+			// With no base URI, the stylesheet's own Id is used as the referring location when
+			// Style is set.
 			if (BaseUri != null)
 				StyleUri = BaseUri.AbsolutePath;
-			else
+			else if (_Style != null)
 				StyleUri = _Style.Id;
 
 			if (_UriResolver != null)
