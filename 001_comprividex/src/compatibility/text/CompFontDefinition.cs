@@ -203,13 +203,13 @@ namespace com.prividex.compatibility.text
         /// <returns> returns the average character width in this font at the given point size</returns>
         virtual public double getAverageWidth(int thePointSize)
         {
-            // Only the first call's point size is cached, so later calls with a different size
-            // return the width for that first size.
+            // The width is cached independent of point size, and the point size is applied on
+            // each call.
             if (this.avgWidthCached == - 1000.0)
             {
-                this.avgWidthCached = CompFontDefinition.mySingleInstanceOfFontUtilities.GetGDIAverageWidth(this.gdiFont) * (double) thePointSize * (double) this.sensitivityMultiplier / 51.2;
+                this.avgWidthCached = CompFontDefinition.mySingleInstanceOfFontUtilities.GetGDIAverageWidth(this.gdiFont) * (double) this.sensitivityMultiplier / 51.2;
             }
-            return this.avgWidthCached;
+            return this.avgWidthCached * (double) thePointSize;
         }
         
         /// <param name="glyphCode">the character whose width we want to measure</param>
