@@ -15,6 +15,7 @@ public class ComprividexQtiTests
 	[Theory]
 	[InlineData("<questestinterop><item ident=\"I1\"><presentation/></item></questestinterop>")]
 	[InlineData("<section ident=\"S1\"><item ident=\"I1\"><presentation/></item></section>")]
+	[InlineData("<questestinterop><item ident=\"I1\" title=\"a &lt; b\"><presentation><material><mattext>1 &amp; 2</mattext></material></presentation></item></questestinterop>")]
 	public void ImportDocPutsTheItemInAnAssessmentAndASection(string qti)
 	{
 		TestLicence.Grant();

@@ -16,17 +16,17 @@ namespace com.prividex.compatibility.xml
 		}
 		
 		/// <summary>
-		/// Loads a file, removes the first child of the document and keeps the document itself as
-		/// the node. The first child is removed without checking its type, so a file with no prolog
-		/// loses its root element. XmlResolver is null, so external resources are not fetched
-		/// during load.
+		/// Loads a file, removes the first child of the document when it is an XML declaration and
+		/// keeps the document itself as the node. XmlResolver is null, so external resources are
+		/// not fetched during load.
 		/// </summary>
 		public CompXmlNode(String aFileString)
 		{
 			System.Xml.XmlDocument docImp = new System.Xml.XmlDocument();
 			docImp.XmlResolver = null;
 			docImp.Load(aFileString);
-			docImp.RemoveChild(docImp.FirstChild);
+			if (docImp.FirstChild is System.Xml.XmlDeclaration)
+				docImp.RemoveChild(docImp.FirstChild);
 			node = docImp;
 		}
 		
@@ -86,8 +86,7 @@ namespace com.prividex.compatibility.xml
 		/// <summary>
 		/// Rebuilds markup by hand for elements and text only. Comments are dropped silently; every
 		/// other node type logs a message and yields an empty string. Attribute values and text are
-		/// copied without escaping, so a value containing a quote or angle bracket produces
-		/// malformed output.
+		/// escaped before they are copied.
 		/// </summary>
 		public static System.String getTheXMLAsString(System.Xml.XmlNode node)
 		{
@@ -126,7 +125,7 @@ namespace com.prividex.compatibility.xml
 					// The leading space keeps each attribute apart from the tag name and from the
 					// previous attribute, e.g. <a x="1" y="2">.
 					for (int i = 0; i < atts.Count; i++)
-						theString = theString + " " + atts.Item(i).Name + "=\"" + atts.Item(i).Value + "\"";
+						theString = theString + " " + atts.Item(i).Name + "=\"" + System.Security.SecurityElement.Escape(atts.Item(i).Value) + "\"";
 					System.Text.StringBuilder newString = new System.Text.StringBuilder("" + "<" + node.Name + theString + ">");
 					XmlNodeList theNodeList = node.ChildNodes;
 					// Recursion handles nested children; the depth follows the depth of the tree.
@@ -157,7 +156,7 @@ namespace com.prividex.compatibility.xml
 				
 				
 				case XmlNodeType.Text: 
-					return node.Value;
+					return System.Security.SecurityElement.Escape(node.Value);
 				
 
 				default:
