@@ -84,11 +84,13 @@ namespace com.prividex.flash {
 		                       + ("\" />"));
 
 		        tagList.Add(("<DefineSprite spriteframes=\"1\" id=\"")
-		                       + imageID 
+		                       + idCounter.newID()
 		                       + ("\">"
 		                          + "<taglist>"
 		                          + "<place_object depth=\"")
 		                       + depth
+		                       + ("\" id=\"")
+		                       + imageID
 		                       + ("\" />"
 		                          + "</taglist>"
 		                          + "</DefineSprite>"));
