@@ -406,7 +406,7 @@ namespace com.prividex.flash.text
 				fontLocalID = addFontToGTagList(theFontDef, gTagList, myCounter);
 			}
 			
-			return "" + "<mlto id=\"" + flashDisplayID + "\"" + " fontID=\"" + fontLocalID + "\"" + " lineSpacing =\"" + lineSpacing + "\"" + " text=\"" + HTMLEscaper.escape(theHTMLString.ToString() + "</${alignment}>") + "\"" + " x=\"" + FormatDouble(Width) + "\"" + " y=\"" + FormatDouble(height) + "\"" + " editable=\"" + (selectable ? "true":"false") + "\"" + ">" + "</mlto>";
+			return "" + "<mlto id=\"" + flashDisplayID + "\"" + " fontID=\"" + fontLocalID + "\"" + " lineSpacing =\"" + lineSpacing + "\"" + " text=\"" + HTMLEscaper.escape(theHTMLString.ToString() + "</" + currentAlignment + ">") + "\"" + " x=\"" + FormatDouble(Width) + "\"" + " y=\"" + FormatDouble(height) + "\"" + " editable=\"" + (selectable ? "true":"false") + "\"" + ">" + "</mlto>";
 		}
 		
 		public virtual string showPlace()
