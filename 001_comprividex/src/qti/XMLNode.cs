@@ -180,12 +180,12 @@ namespace com.prividex.qti
             for (int i = 0; i < count; i++)
             {
                 XmlNode child = children.Item(i);
-                // The resolved node takes the reference's place in this parent. ReplaceChild moves
-                // a node that already sits elsewhere in the tree, so it leaves its old position.
+                // A copy of the resolved node takes the reference's place in this parent, so the
+                // referenced node stays at its own position.
                 if (domNodeNameEquals(child, "", ""))
                 {
                     XmlNode referenced = layout.getReference(new matrefType(child).getlinkrefid().asString()).DomNode;
-                    domNode.ReplaceChild(referenced, child);
+                    domNode.ReplaceChild(referenced.CloneNode(true), child);
                     // The child is read again at the same index so that the checks below see the
                     // resolved node. Resolved material is therefore rendered in this same pass.
                     child = children.Item(i);
@@ -195,7 +195,7 @@ namespace com.prividex.qti
                 if (domNodeNameEquals(child, "", ""))
                 {
                     XmlNode referenced = layout.getReference(new material_refType(child).getlinkrefid().asString()).DomNode;
-                    domNode.ReplaceChild(referenced, child);
+                    domNode.ReplaceChild(referenced.CloneNode(true), child);
                     child = children.Item(i);
                 }
                 if (domNodeNameEquals(child, "", "")) renderables.Add(new mattextType(child));
