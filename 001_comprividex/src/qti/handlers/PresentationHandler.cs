@@ -104,11 +104,12 @@ namespace com.prividex.qti.handlers
 					rest=rest.Substring(30000);
 				}
 				arr.Add(rest);
+				localLayout.addTag("<labelsolutions>");
 				for(int i=0; i<arr.Count; i++)
 				{
 					localLayout.addTag("<flow xmlns=\"\" lines=\"0\">" + HTMLEscaper.escape((string)arr[i]) + "</flow>");
 				}
-				// Only the closing labelsolutions tag is written here.
+				// The labelsolutions tag is closed after the flows.
 				localLayout.addTag("</labelsolutions>");
 			}
 		}
