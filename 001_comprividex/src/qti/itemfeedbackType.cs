@@ -122,9 +122,10 @@ public class itemfeedbackType  : PitemfeedbackType, FeedbackType, Renderable
 	arrayList.Add("ExternalInterface.call(\"createSprite\",this,"+spriteID+",2);");
 	arrayList.Add("d.push(\""+HTMLEscaper.escape(identText)+theType+"\");");
 	arrayList.Add("d.prepend();");
-	engineCount = mainEngines.Count;
+	ArrayList engines = theType.Equals("QUlayer") ? solutionEngines : (theType.Equals("QFlayer") ? hintEngines : mainEngines);
+	engineCount = engines.Count;
 	j = 0;
-	for(; (j < engineCount); j++) arrayList.AddRange(((LayoutEngine)mainEngines[j]).getFlashShow());
+	for(; (j < engineCount); j++) arrayList.AddRange(((LayoutEngine)engines[j]).getFlashShow());
 	arrayList.Add("flushLinks(\"d\");");
 	arrayList.Add("tfSetList = renderTextObjects(d);");
 	// The drawing lines go straight to localLayout, and only the registration line is returned.
