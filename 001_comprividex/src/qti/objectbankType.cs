@@ -186,9 +186,9 @@ namespace com.prividex.qti
       protected internal static bool staticDomNodeNameEquals(XmlNode node, String namespaceURI,
                                                              String name) {
          try {
-           // Name is the qualified name, so a prefixed element such as q:section does not match.
+           // LocalName ignores the prefix, so a prefixed element such as q:section also matches.
            // Any exception is treated as no match.
-           return (node.NamespaceURI.Equals(namespaceURI) && node.Name.Equals(name));
+           return (node.NamespaceURI.Equals(namespaceURI) && node.LocalName.Equals(name));
          } catch (Exception) {
            return false;
          }
