@@ -140,27 +140,27 @@ namespace com.prividex.qti.parsing
         public virtual int getclass2MinCount() { return 0; }
         public virtual int getclass2MaxCount() { return 1; }
         /// <summary>
-        /// This child is looked up under the name "class2". Keep the string and the method names as
-        /// they are, because they must match the element name the parser looks for.
+        /// This child is looked up under the name "class". Keep the string as it is, because it
+        /// must match the name the parser looks for.
         /// </summary>
-        public virtual int getclass2Count() { return getDomChildCount(0, null, "class2"); }
-        internal virtual bool hasclass2() { return hasDomChild(0, null, "class2"); }
+        public virtual int getclass2Count() { return getDomChildCount(0, null, "class"); }
+        internal virtual bool hasclass2() { return hasDomChild(0, null, "class"); }
         /// <summary>
         /// The value is plain text, with no dedicated wrapper type, so it comes back as a
         /// SchemaString.
         /// </summary>
-        public virtual SchemaString getclass2At(int index) { return new SchemaString(getDomNodeValue(getDomChildAt(0, null, "class2", index))); }
+        public virtual SchemaString getclass2At(int index) { return new SchemaString(getDomNodeValue(getDomChildAt(0, null, "class", index))); }
         public virtual SchemaString getclass2() { return getclass2At(0); }
-        public virtual void removeclass2At(int index) { removeDomChildAt(0, null, "class2", index); }
+        public virtual void removeclass2At(int index) { removeDomChildAt(0, null, "class", index); }
         /// <summary>
         /// Removes from the front until no class2 child is left.
         /// </summary>
         public virtual void removeclass2() { while (hasclass2()) removeclass2At(0); }
-        public virtual void addclass2(SchemaString value) { setDomChild(0, null, "class2", value.asString()); }
+        public virtual void addclass2(SchemaString value) { setDomChild(0, null, "class", value.asString()); }
         public virtual void addclass2(System.String value) { addclass2(new SchemaString(value)); }
-        public virtual void insertclass2At(SchemaString value, int index) { insertDomChildAt(0, null, "class2", index, value.asString()); }
+        public virtual void insertclass2At(SchemaString value, int index) { insertDomChildAt(0, null, "class", index, value.asString()); }
         public virtual void insertclass2At(System.String value, int index) { insertclass2At(new SchemaString(value), index); }
-        public virtual void replaceclass2At(SchemaString value, int index) { replaceDomChildAt(0, null, "class2", index, value.asString()); }
+        public virtual void replaceclass2At(SchemaString value, int index) { replaceDomChildAt(0, null, "class", index, value.asString()); }
         public virtual void replaceclass2At(System.String value, int index) { replaceclass2At(new SchemaString(value), index); }
         public virtual int getqticommentMinCount() { return 0; }
         public virtual int getqticommentMaxCount() { return 1; }
