@@ -322,15 +322,15 @@ namespace com.prividex.qti.parsing
         }
         public virtual int getitemproc_extensionCount()
         {
-            return getDomChildCount(1, "http://www.sifinfo.com.au/xsd/v1.2", "itemproc_extensions");
+            return getDomChildCount(1, "http://www.sifinfo.com.au/xsd/v1.2", "itemproc_extension");
         }
         internal virtual bool hasitemproc_extensionValue()
         {
-            return hasDomChild(1, "http://www.sifinfo.com.au/xsd/v1.2", "itemproc_extensions");
+            return hasDomChild(1, "http://www.sifinfo.com.au/xsd/v1.2", "itemproc_extension");
         }
         public virtual itemproc_extensionType getitemproc_extensionAt(int index)
         {
-            return new itemproc_extensionType(getDomChildAt(1, "http://www.sifinfo.com.au/xsd/v1.2", "itemproc_extensions", index));
+            return new itemproc_extensionType(getDomChildAt(1, "http://www.sifinfo.com.au/xsd/v1.2", "itemproc_extension", index));
         }
         public virtual itemproc_extensionType getitemproc_extension()
         {
@@ -338,7 +338,7 @@ namespace com.prividex.qti.parsing
         }
         public virtual void removeitemproc_extensionAt(int index)
         {
-            removeDomChildAt(1, "http://www.sifinfo.com.au/xsd/v1.2", "itemproc_extensions", index);
+            removeDomChildAt(1, "http://www.sifinfo.com.au/xsd/v1.2", "itemproc_extension", index);
         }
         public virtual void removeitemproc_extension()
         {
