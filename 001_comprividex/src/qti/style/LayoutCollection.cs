@@ -267,6 +267,8 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 			Nsbo4rbwH = new System.Collections.ArrayList();
 			VivkuGnnI = new System.Collections.ArrayList();
 			y7DRiVPGV = new SupportClass.HashSetSupport();
+			gxv5EF5fZ = new System.Collections.ArrayList();
+			ah = new System.Collections.ArrayList();
 		}
 		
 		/// <summary>
@@ -761,7 +763,7 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 				// index exception is caught.
 				CurrentArea.UsedRectangle = null;
 			}
-			catch (System.IndexOutOfRangeException ie)
+			catch (System.ArgumentOutOfRangeException ie)
 			{
 			}
 			IQw4XbAbp = null;
