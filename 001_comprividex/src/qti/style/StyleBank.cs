@@ -86,9 +86,8 @@ namespace com.prividex.qti.style
             {
             }
 
-            // An empty list makes styles[Count - 1] throw an ArgumentOutOfRangeException here
-            // instead of the style exception.
-            throw new StyleUnspecifiedException(StringTable.Get(212372) + elementName + StringTable.Get(212400) + styles[styles.Count - 1]);
+            // An empty list leaves the style part of the message blank.
+            throw new StyleUnspecifiedException(StringTable.Get(212372) + elementName + StringTable.Get(212400) + (styles.Count > 0 ? styles[styles.Count - 1] : null));
         }
         public virtual string getCurrentValue(string elementName)
         {
