@@ -244,15 +244,16 @@ namespace com.prividex.utils.iso8601
 						break;
 					
 					case '.':
-						if (hasDecimal)
+						if (hasDecimal || hasComma)
 							throw new com.prividex.utils.iso8601.exception.InvalidISO8601Format(StringTable.Get(265012));
 						digits = digits + '.';
 						hasDecimal = true;
 						break;
 					
 					case ',':
-						if (hasComma)
+						if (hasComma || hasDecimal)
 							throw new com.prividex.utils.iso8601.exception.InvalidISO8601Format(StringTable.Get(265140));
+						digits = digits + '.';
 						hasComma = true;
 						break;
 					
@@ -478,10 +479,9 @@ namespace com.prividex.utils.iso8601
 						System.String digits = "";
 						for (int pos = 0; pos < chars.Length; pos++)
 						{
-							if (chars[pos] != ',')
-								digits = digits + chars[pos];
+							digits = digits + (chars[pos] == ',' ? '.' : chars[pos]);
 						}
-						dvo.Seconds = System.Int32.Parse(digits);
+						dvo.Seconds = (float) System.Double.Parse(digits, System.Globalization.CultureInfo.InvariantCulture);
 						dvo.Pattern = commaSecondsPattern;
 					}
 					else
