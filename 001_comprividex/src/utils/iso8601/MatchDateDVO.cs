@@ -53,9 +53,6 @@ namespace com.prividex.utils.iso8601
 						for(int i = 0; i < monthIndex; i++)
 							n += daysPerMonth[i] * dayInSeconds;
 					}
-					// This adds one more 31-day month on top of the loop, for every month above
-					// zero.
-					n += 31 * dayInSeconds;
 				}
 				
 				if(!periodDate && month > 0 && date == 0) 
