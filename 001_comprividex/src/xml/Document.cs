@@ -141,7 +141,8 @@ namespace com.prividex.xml
             {
                 System.Xml.XmlDocument docToFetch = (XmlDocument) DomBuilder.Clone();
                 docToFetch.XmlResolver = null;
-                docToFetch.Load(new System.IO.FileInfo(filename).OpenRead());
+                using (System.IO.FileStream fileStream = new System.IO.FileInfo(filename).OpenRead())
+                    docToFetch.Load(fileStream);
                 return (docToFetch.DocumentElement);
             }
             catch (System.Xml.XmlException exception)
