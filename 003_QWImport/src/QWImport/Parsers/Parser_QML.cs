@@ -39,7 +39,7 @@ namespace QWImport.Parsers
             try
             {
                 // When the document is null or the lookup fails, the exception is only logged.
-                // Execution then reaches the foreach with xNQuestions still null.
+                // Execution then reaches the foreach with xNQuestions still null, and it is skipped.
                 if (xQMLDoc == null)
                     throw new Exception("QML file was not loaded!");
 
@@ -52,6 +52,7 @@ namespace QWImport.Parsers
                 ExceptionLog.vHandleException(ex);
             }
 
+            if (xNQuestions != null)
             foreach (XmlNode question in xNQuestions)
             {
                 try
@@ -208,7 +209,7 @@ namespace QWImport.Parsers
                         quest.AddQuestionText(sContent);
 
                     //find correct answer
-                    string[] sConditions = Utils.OtherUtils.arr_sSplit(htConditions[option.Key].ToString(), arr_cTrimQuotes);
+                    string[] sConditions = htConditions[option.Key] == null ? null : Utils.OtherUtils.arr_sSplit(htConditions[option.Key].ToString(), arr_cTrimQuotes);
                     if (sConditions != null && sConditions.Length > 0 && htOutcome.ContainsKey(option.Key) && htOutcome[option.Key] != null && Utils.OtherUtils.TryParse(htOutcome[option.Key].ToString(), out iOutcome) && iOutcome > 0)
                         sCorrectAnswer = sConditions[sConditions.Length - 1].Trim();
 
@@ -332,7 +333,7 @@ namespace QWImport.Parsers
                 // If parsing fails, iOutcome is left holding whatever the helper writes, so a bad
                 // SCORE must not count as positive.
                 Utils.OtherUtils.TryParse(outcome.Value.ToString(), out iOutcome);
-                if (iOutcome > 0)
+                if (iOutcome > 0 && htChoices[outcome.Key] != null)
                     if (htChoices[outcome.Key].ToString().Trim().StartsWith("t") ||
                         htChoices[outcome.Key].ToString().Trim().StartsWith("T"))
                         bTFvalue = true;
@@ -344,9 +345,9 @@ namespace QWImport.Parsers
             {
                 if (choice.Value.ToString().Trim().StartsWith("t") ||
                     choice.Value.ToString().Trim().StartsWith("T"))
-                    sFeedbackTrue = htFeedbacks[choice.Key].ToString();
+                    sFeedbackTrue = Convert.ToString(htFeedbacks[choice.Key]);
                 else
-                    sFeedbackFalse = htFeedbacks[choice.Key].ToString();
+                    sFeedbackFalse = Convert.ToString(htFeedbacks[choice.Key]);
             }
             quest.SetAnswerFeedbacks(sFeedbackTrue, sFeedbackFalse);
 
@@ -432,7 +433,8 @@ namespace QWImport.Parsers
                 {
                     // Hashtable.Add throws on a duplicate ID. The catch below then stops filling
                     // for the rest of this question.
-                    htChoices.Add(Utils.XmlHelper.sGetAttribute(xNode, "ID"), xNode.SelectSingleNode("CONTENT").InnerText.Trim(arr_cTrim));
+                    XmlNode xNChoiceContent = xNode.SelectSingleNode("CONTENT");
+                    htChoices.Add(Utils.XmlHelper.sGetAttribute(xNode, "ID"), xNChoiceContent != null ? xNChoiceContent.InnerText.Trim(arr_cTrim) : "");
                     XmlNodeList xNOptions = xNode.SelectNodes("OPTION");
                     // SelectNodes returns a list even when nothing matches, so every choice gets
                     // an entry here, possibly an empty one.
@@ -455,7 +457,8 @@ namespace QWImport.Parsers
                 foreach (XmlNode xNode in xNodeOutcomes)
                 {
                     htOutcome.Add(Utils.OtherUtils.arr_sSplit(Utils.XmlHelper.sGetAttribute(xNode, "ID"), arr_cTrimWs)[0], Utils.XmlHelper.sGetAttribute(xNode, "SCORE"));
-                    htFeedbacks.Add(Utils.OtherUtils.arr_sSplit(Utils.XmlHelper.sGetAttribute(xNode, "ID"),arr_cTrimWs)[0], xNode.SelectSingleNode("CONTENT").InnerText.Trim(arr_cTrim));
+                    XmlNode xNOutcomeContent = xNode.SelectSingleNode("CONTENT");
+                    htFeedbacks.Add(Utils.OtherUtils.arr_sSplit(Utils.XmlHelper.sGetAttribute(xNode, "ID"),arr_cTrimWs)[0], xNOutcomeContent != null ? xNOutcomeContent.InnerText.Trim(arr_cTrim) : "");
                     XmlNode xNCondition = xNode.SelectSingleNode("CONDITION");
                     if (xNCondition != null)
                         htConditions.Add(Utils.OtherUtils.arr_sSplit(Utils.XmlHelper.sGetAttribute(xNode, "ID"), arr_cTrimWs)[0], xNCondition.InnerText);
