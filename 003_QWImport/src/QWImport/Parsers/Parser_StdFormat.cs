@@ -316,9 +316,9 @@ namespace QWImport.Parsers
             Question_TrueFalse q = new Question_TrueFalse();
             vAddTitleTextFeedback(q);
 
-            // True only when the first correct answer is letter "a". This assumes "a" is the True
-            // choice.
-            if (lstCorrectAnswers.Count > 0 && ((String)lstCorrectAnswers[0]).ToLower() == "a")
+            // True only when the text of the first correct answer is true/True/T/t.
+            String sCorrect = lstCorrectAnswers.Count > 0 ? dictAnswers[lstCorrectAnswers[0]] as String : null;
+            if (sCorrect == "true" || sCorrect == "True" || sCorrect == "T" || sCorrect == "t")
                 q.SetCorrectValue(true);
             else
                 q.SetCorrectValue(false);
