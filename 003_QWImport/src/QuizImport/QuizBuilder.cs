@@ -218,8 +218,8 @@ namespace QuizImport
             }
 
             // For default or choice-style types a key entry is a correct letter. For other types
-            // it is added as an extra choice keyed by the current count ("0", "1", ...), and the
-            // builders' 'a' to 'z' loops never read those keys.
+            // it is added as an extra choice under the first unused letter, so the builders'
+            // 'a' to 'z' loops read it.
             foreach (DictionaryEntry entry in answerKey)
             {
                 if (!ParseHelpers.IsNullOrEmpty((string)entry.Value) && (int)entry.Key == questionNumber)
@@ -227,7 +227,13 @@ namespace QuizImport
                     if (questionType == "" || questionType == StringTable.Get(1274) || questionType == StringTable.Get(1282))
                         correctAnswers.Add(entry.Value.ToString().ToLower());
                     else
-                        answerChoices.Add(answerChoices.Count.ToString(), entry.Value);
+                    {
+                        char next = 'a';
+                        while (answerChoices.ContainsKey(next.ToString()))
+                            next++;
+                        answerChoices.Add(next.ToString(), entry.Value);
+                        answerFeedback[next.ToString()] = "";
+                    }
                 }
             }
 
@@ -353,7 +359,7 @@ namespace QuizImport
                     position = choice.LastIndexOf('=');
                     if (position > -1)
                         ParseHelpers.TryParseDouble(choice.Substring(position + 1).Trim(), out credit);
-                    question.AddAnswerChoice(choice.Substring(0, position).Trim(), (decimal)credit);
+                    question.AddAnswerChoice((position > -1 ? choice.Substring(0, position) : choice).Trim(), (decimal)credit);
                 }
             }
             return question;
@@ -445,9 +451,12 @@ namespace QuizImport
         {
             Question_TrueFalse question = new Question_TrueFalse();
             ApplyCommonFields(question);
-            // True is correct only when the first correct answer equals the true string. With no
-            // correct answer, the value is false.
-            if (correctAnswers.Count > 0 && correctAnswers[0].ToString().ToLower() == StringTable.Get(1456))
+            // True is correct only when the first correct answer, or the text of the choice it
+            // names, equals the true string. With no correct answer, the value is false.
+            string answer = correctAnswers.Count > 0 ? correctAnswers[0].ToString() : "";
+            if (answerChoices.ContainsKey(answer))
+                answer = (string)answerChoices[answer];
+            if (answer.ToLower() == StringTable.Get(1456))
                 question.SetCorrectValue(true);
             else
                 question.SetCorrectValue(false);
