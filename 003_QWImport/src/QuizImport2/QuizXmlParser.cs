@@ -277,7 +277,7 @@ namespace QuizImport2
 
 
 					//Flag the correct option																		
-					string[] strArray = QuizUtilities.ParseHelpers.SplitNonEmpty(allExcel[myEnumerator.Key].ToString(), delimiterChars);
+					string[] strArray = (allExcel[myEnumerator.Key] != null) ? QuizUtilities.ParseHelpers.SplitNonEmpty(allExcel[myEnumerator.Key].ToString(), delimiterChars) : null;
 					// A field is flagged correct only when its choice value parses to a positive
 					// integer. The last quoted piece of its feedback text is then the answer.
 					if ((strArray != null)
