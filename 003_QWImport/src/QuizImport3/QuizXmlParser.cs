@@ -60,6 +60,8 @@ namespace QuizImport3
                 }
                 foreach (XmlNode node in list)
                 {
+                    try
+                    {
                     string type = XmlAttributeReader.GetAttribute(node, StringTable.GI4DSKjtA(2876));
                     if ((type != StringTable.GI4DSKjtA(2888)) && (type != StringTable.GI4DSKjtA(2902)))
                     {
@@ -151,6 +153,11 @@ namespace QuizImport3
                             }
                         }
                     }
+                    }
+                    catch (Exception exception)
+                    {
+                        ExceptionLog.vHandleException(exception);
+                    }
                 }
             }
             catch (Exception exception)
@@ -188,7 +195,7 @@ namespace QuizImport3
             {
                 string[] strArray = ParseHelpers.SplitNonEmpty(str, separator);
                 // An entry with fewer than two parts throws an IndexOutOfRangeException here.
-                // ParseQuiz catches it, and the loop stops.
+                // ParseQuiz catches it, and this question is skipped.
                 question.AddMatchingPair(strArray[0].Trim(), strArray[1].Trim());
             }
             return question;
