@@ -95,12 +95,12 @@ namespace com.prividex.qti.parsing
 		{
 			// Elements are looked up by group index, local name and owning element name. class2 is
 			// in group 0, and all condition children are in group 1 under "and-test".
-			return this.getDomChildCount(0, null, "class2");
+			return this.getDomChildCount(0, null, "class");
 		}
 		
 		internal virtual bool hasclass2()
 		{
-			return this.hasDomChild(0, null, "class2");
+			return this.hasDomChild(0, null, "class");
 		}
 		
 		/// <summary> This method retrieves a class2 object associated with the container node.
@@ -117,7 +117,7 @@ namespace com.prividex.qti.parsing
 		public virtual SchemaString getclass2At(int index)
 		{
 			// The index must refer to an existing class2 element.
-			return new SchemaString(com.prividex.xml.Node.getDomNodeValue(this.getDomChildAt(0, null, "class2", index)));
+			return new SchemaString(com.prividex.xml.Node.getDomNodeValue(this.getDomChildAt(0, null, "class", index)));
 		}
 		
 		/// <summary> This method retrieves a class2 object associated with the container node.
@@ -142,7 +142,7 @@ namespace com.prividex.qti.parsing
 		/// </param>
 		public virtual void removeclass2At(int index)
 		{
-			this.removeDomChildAt(0, null, "class2", index);
+			this.removeDomChildAt(0, null, "class", index);
 		}
 		
 		/// <summary> This method removes a class2 child object from the container node.
@@ -166,7 +166,7 @@ namespace com.prividex.qti.parsing
 		{
 			// This sets the class2 child rather than appending one, so a call made when a value
 			// exists replaces it, in line with the maximum of one.
-			this.setDomChild(0, null, "class2", value_Renamed.asString());
+			this.setDomChild(0, null, "class", value_Renamed.asString());
 		}
 		
 		/// <summary> This method will add a class2 child object to the container node.
@@ -192,7 +192,7 @@ namespace com.prividex.qti.parsing
 		/// </param>
 		public virtual void  insertclass2At(SchemaString value_Renamed, int index)
 		{
-			this.insertDomChildAt(0, null, "class2", index, value_Renamed.asString());
+			this.insertDomChildAt(0, null, "class", index, value_Renamed.asString());
 		}
 		
 		/// <summary> This method will insert a class2 child object to the container node at the
@@ -223,7 +223,7 @@ namespace com.prividex.qti.parsing
 		/// </param>
 		public virtual void  replaceclass2At(SchemaString value_Renamed, int index)
 		{
-			this.replaceDomChildAt(0, null, "class2", index, value_Renamed.asString());
+			this.replaceDomChildAt(0, null, "class", index, value_Renamed.asString());
 		}
 		
 		/// <summary> This method will replace a class2 child object to the container node at the

@@ -30,17 +30,17 @@ namespace com.prividex.qti.parsing {
         }
 
         public virtual int getclass2Count() {
-            // Counts direct children named class2; the leading 0 and null are the node kind and
+            // Counts direct children named class; the leading 0 and null are the node kind and
             // namespace passed through to the base class.
-            return getDomChildCount(0, null, "class2");
+            return getDomChildCount(0, null, "class");
         }
 
         internal virtual bool hasclass2() {
-            return hasDomChild(0, null, "class2");
+            return hasDomChild(0, null, "class");
         }
 
         public virtual SchemaString getclass2At(int index) {
-            return new SchemaString(Node.getDomNodeValue(getDomChildAt(0, null, "class2", index)));
+            return new SchemaString(Node.getDomNodeValue(getDomChildAt(0, null, "class", index)));
         }
 
         public virtual SchemaString getclass2() {
@@ -48,7 +48,7 @@ namespace com.prividex.qti.parsing {
         }
 
         public virtual void removeclass2At(int index) {
-            removeDomChildAt(0, null, "class2", index);
+            removeDomChildAt(0, null, "class", index);
         }
 
         /// <summary>
@@ -65,7 +65,7 @@ namespace com.prividex.qti.parsing {
         /// Goes through setDomChild rather than insertDomChildAt with an index.
         /// </summary>
         public virtual void addclass2(SchemaString value) {
-            setDomChild(0, null, "class2", value.asString());
+            setDomChild(0, null, "class", value.asString());
         }
 
         public virtual void addclass2(string value) {
@@ -73,7 +73,7 @@ namespace com.prividex.qti.parsing {
         }
 
         public virtual void insertclass2At(SchemaString value, int index) {
-            insertDomChildAt(0, null, "class2", index, value.asString());
+            insertDomChildAt(0, null, "class", index, value.asString());
         }
 
         public virtual void insertclass2At(string value, int index) {
@@ -81,7 +81,7 @@ namespace com.prividex.qti.parsing {
         }
 
         public virtual void replaceclass2At(SchemaString value, int index) {
-            replaceDomChildAt(0, null, "class2", index, value.asString());
+            replaceDomChildAt(0, null, "class", index, value.asString());
         }
 
         public virtual void replaceclass2At(string value, int index) {

@@ -38,18 +38,18 @@ namespace com.prividex.qti.parsing
 		}
 		public virtual int getclass2Count()
 		{
-			return getDomChildCount(0, null, "class2");
+			return getDomChildCount(0, null, "class");
 		}
 		internal virtual bool hasclass2()
 		{
-			return hasDomChild(0, null, "class2");
+			return hasDomChild(0, null, "class");
 		}
 		/// <summary>
 		/// Indexed getters wrap the child's value; an out-of-range index depends on getDomChildAt.
 		/// </summary>
 		public virtual com.prividex.xml.types.SchemaString getclass2At(int index)
 		{
-			return new com.prividex.xml.types.SchemaString(Node.getDomNodeValue(getDomChildAt(0, null, "class2", index)));
+			return new com.prividex.xml.types.SchemaString(Node.getDomNodeValue(getDomChildAt(0, null, "class", index)));
 		}
 		public virtual com.prividex.xml.types.SchemaString getclass2()
 		{
@@ -57,7 +57,7 @@ namespace com.prividex.qti.parsing
 		}
 		public virtual void  removeclass2At(int index)
 		{
-			removeDomChildAt(0, null, "class2", index);
+			removeDomChildAt(0, null, "class", index);
 		}
 		public virtual void  removeclass2()
 		{
@@ -70,7 +70,7 @@ namespace com.prividex.qti.parsing
 		{
 			// Uses setDomChild, so this may set the value rather than append, in line with a
 			// maximum of one.
-			setDomChild(0, null, "class2", value_Renamed.asString());
+			setDomChild(0, null, "class", value_Renamed.asString());
 		}
 		public virtual void  addclass2(System.String value_Renamed)
 		{
@@ -78,7 +78,7 @@ namespace com.prividex.qti.parsing
 		}
 		public virtual void  insertclass2At(com.prividex.xml.types.SchemaString value_Renamed, int index)
 		{
-			insertDomChildAt(0, null, "class2", index, value_Renamed.asString());
+			insertDomChildAt(0, null, "class", index, value_Renamed.asString());
 		}
 		public virtual void  insertclass2At(System.String value_Renamed, int index)
 		{
@@ -86,7 +86,7 @@ namespace com.prividex.qti.parsing
 		}
 		public virtual void  replaceclass2At(com.prividex.xml.types.SchemaString value_Renamed, int index)
 		{
-			replaceDomChildAt(0, null, "class2", index, value_Renamed.asString());
+			replaceDomChildAt(0, null, "class", index, value_Renamed.asString());
 		}
 		public virtual void  replaceclass2At(System.String value_Renamed, int index)
 		{

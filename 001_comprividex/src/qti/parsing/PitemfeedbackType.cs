@@ -115,21 +115,21 @@ public class PitemfeedbackType  : XMLNode
 
 	public virtual int getclass2MinCount() { return 0; }
 	public virtual int getclass2MaxCount() { return 1; }
-	public virtual int getclass2Count() { return getDomChildCount(0, null, "class2"); }
-	internal virtual bool hasclass2() { return hasDomChild(0, null, "class2"); }
-	public virtual SchemaString getclass2At(int index) { return new SchemaString(getDomNodeValue(getDomChildAt(0, null, "class2", index))); }
+	public virtual int getclass2Count() { return getDomChildCount(0, null, "class"); }
+	internal virtual bool hasclass2() { return hasDomChild(0, null, "class"); }
+	public virtual SchemaString getclass2At(int index) { return new SchemaString(getDomNodeValue(getDomChildAt(0, null, "class", index))); }
 	public virtual SchemaString getclass2() { return getclass2At(0); }
-	public virtual void removeclass2At(int index) { removeDomChildAt(0, null, "class2", index); }
+	public virtual void removeclass2At(int index) { removeDomChildAt(0, null, "class", index); }
 	public virtual void removeclass2() { while(hasclass2()) removeclass2At(0); }
-	public virtual void addclass2(SchemaString value) { setDomChild(0, null, "class2", value.asString()); }
+	public virtual void addclass2(SchemaString value) { setDomChild(0, null, "class", value.asString()); }
 
 	public virtual void addclass2(string value) { addclass2(new SchemaString(value)); }
 
-	public virtual void insertclass2At(SchemaString value, int index) { insertDomChildAt(0, null, "class2", index, value.asString()); }
+	public virtual void insertclass2At(SchemaString value, int index) { insertDomChildAt(0, null, "class", index, value.asString()); }
 
 	public virtual void insertclass2At(string value, int index) { insertclass2At(new SchemaString(value), index); }
 
-	public virtual void replaceclass2At(SchemaString value, int index) { replaceDomChildAt(0, null, "class2", index, value.asString()); }
+	public virtual void replaceclass2At(SchemaString value, int index) { replaceDomChildAt(0, null, "class", index, value.asString()); }
 
 	public virtual void replaceclass2At(string value, int index) { replaceclass2At(new SchemaString(value), index); }
 

@@ -1307,8 +1307,8 @@ namespace com.prividex.qti.parsing
         /// </summary>
         public virtual int getclass2Count()
         {
-            // Counts child elements named class2, the same way as the other accessors.
-            return getDomChildCount(0, null, "class2");
+            // Counts child elements named class, the same way as the other accessors.
+            return getDomChildCount(0, null, "class");
         }
 
         /// <summary> true iff one - or more - elements class2/@class2
@@ -1318,7 +1318,7 @@ namespace com.prividex.qti.parsing
         internal virtual bool hasclass2()
         {
             // Stop condition for removeclass2.
-            return hasDomChild(0, null, "class2");
+            return hasDomChild(0, null, "class");
         }
 
         /// <summary> get element class2/@class2
@@ -1327,7 +1327,7 @@ namespace com.prividex.qti.parsing
         public virtual com.prividex.xml.types.SchemaString getclass2At(int index)
         {
             // The value is returned as text.
-            return new com.prividex.xml.types.SchemaString(com.prividex.xml.Node.getDomNodeValue(getDomChildAt(0, null, "class2", index)));
+            return new com.prividex.xml.types.SchemaString(com.prividex.xml.Node.getDomNodeValue(getDomChildAt(0, null, "class", index)));
         }
 
         /// <summary> get element class2/@class2
@@ -1345,7 +1345,7 @@ namespace com.prividex.qti.parsing
         public virtual void removeclass2At(int index)
         {
             // Later class2 children shift down after a removal.
-            removeDomChildAt(0, null, "class2", index);
+            removeDomChildAt(0, null, "class", index);
         }
 
         /// <summary> remove all elements class2/@class2 for type smatappletType
@@ -1363,7 +1363,7 @@ namespace com.prividex.qti.parsing
         public virtual void addclass2(com.prividex.xml.types.SchemaString value_Renamed)
         {
             // The value is stored as text through setDomChild.
-            setDomChild(0, null, "class2", value_Renamed.asString());
+            setDomChild(0, null, "class", value_Renamed.asString());
         }
 
         /// <summary> add element class2/@class2 for type smatappletType
@@ -1379,7 +1379,7 @@ namespace com.prividex.qti.parsing
         public virtual void insertclass2At(com.prividex.xml.types.SchemaString value_Renamed, int index)
         {
             // Inserts at the index without checking the maximum.
-            insertDomChildAt(0, null, "class2", index, value_Renamed.asString());
+            insertDomChildAt(0, null, "class", index, value_Renamed.asString());
         }
 
         /// <summary> insert element class2/@class2 for type smatappletType
@@ -1395,7 +1395,7 @@ namespace com.prividex.qti.parsing
         public virtual void replaceclass2At(com.prividex.xml.types.SchemaString value_Renamed, int index)
         {
             // Replaces the class2 text by position.
-            replaceDomChildAt(0, null, "class2", index, value_Renamed.asString());
+            replaceDomChildAt(0, null, "class", index, value_Renamed.asString());
         }
         /// <summary> replace element class2/@class2 for type smatappletType
         /// </summary>

@@ -123,7 +123,7 @@ namespace com.prividex.qti.parsing
             // inside the choice passes 1 and the QTI namespace. Keep each member's pair the same
             // across its count, has, get, remove and insert calls, or they will look at different
             // nodes.
-            return getDomChildCount(0, null, "class2");
+            return getDomChildCount(0, null, "class");
         }
 
         ///<summary>
@@ -131,7 +131,7 @@ namespace com.prividex.qti.parsing
         ///</summary>
         internal virtual bool hasclass2()
         {
-            return hasDomChild(0, null, "class2");
+            return hasDomChild(0, null, "class");
         }
 
         ///<summary>
@@ -142,7 +142,7 @@ namespace com.prividex.qti.parsing
         {
             // The child's text value is wrapped in a SchemaString, so class2 is read as a simple
             // string value rather than as a nested wrapper type.
-            return new xml.types.SchemaString(Node.getDomNodeValue(getDomChildAt(0, null, "class2", index)));
+            return new xml.types.SchemaString(Node.getDomNodeValue(getDomChildAt(0, null, "class", index)));
         }
 
         ///<summary>
@@ -161,7 +161,7 @@ namespace com.prividex.qti.parsing
         public virtual void removeclass2At(int index)
         {
             // The index counts only class2 children, not all child nodes of the element.
-            removeDomChildAt(0, null, "class2", index);
+            removeDomChildAt(0, null, "class", index);
         }
 
         ///<summary>
@@ -183,7 +183,7 @@ namespace com.prividex.qti.parsing
         {
             // This goes through setDomChild rather than appending, which fits the single allowed
             // occurrence of class2.
-            setDomChild(0, null, "class2", value_Renamed.asString());
+            setDomChild(0, null, "class", value_Renamed.asString());
         }
 
         ///<summary>
@@ -202,7 +202,7 @@ namespace com.prividex.qti.parsing
         public virtual void insertclass2At(xml.types.SchemaString value_Renamed, int index)
         {
             // The value is stored as text through asString(); index counts class2 children only.
-            insertDomChildAt(0, null, "class2", index, value_Renamed.asString());
+            insertDomChildAt(0, null, "class", index, value_Renamed.asString());
         }
 
         ///<summary>
@@ -220,7 +220,7 @@ namespace com.prividex.qti.parsing
         {
             // Writes the text of the class2 child at index; the other children keep their
             // positions.
-            replaceDomChildAt(0, null, "class2", index, value_Renamed.asString());
+            replaceDomChildAt(0, null, "class", index, value_Renamed.asString());
         }
 
         ///<summary>

@@ -46,17 +46,17 @@ namespace com.prividex.qti.parsing
 		
 		public virtual int getclass2Count()
 		{
-			return getDomChildCount(0, null, "class2");
+			return getDomChildCount(0, null, "class");
 		}
 		
 		internal virtual bool hasclass2()
 		{
-			return hasDomChild(0, null, "class2");
+			return hasDomChild(0, null, "class");
 		}
 		
 		public virtual SchemaString getclass2At(int index)
 		{
-			return new SchemaString(Node.getDomNodeValue(getDomChildAt(0, null, "class2", index)));
+			return new SchemaString(Node.getDomNodeValue(getDomChildAt(0, null, "class", index)));
 		}
 		
 		public virtual SchemaString getclass2()
@@ -66,7 +66,7 @@ namespace com.prividex.qti.parsing
 		
 		public virtual void  removeclass2At(int index)
 		{
-			removeDomChildAt(0, null, "class2", index);
+			removeDomChildAt(0, null, "class", index);
 		}
 		
 		public virtual void  removeclass2()
@@ -81,7 +81,7 @@ namespace com.prividex.qti.parsing
 		{
 			// Written as text through setDomChild, while the test children below are appended as
 			// whole elements.
-			setDomChild(0, null, "class2", value_Renamed.asString());
+			setDomChild(0, null, "class", value_Renamed.asString());
 		}
 		
 		public virtual void  addclass2(System.String value_Renamed)
@@ -91,7 +91,7 @@ namespace com.prividex.qti.parsing
 		
 		public virtual void  insertclass2At(SchemaString value_Renamed, int index)
 		{
-			insertDomChildAt(0, null, "class2", index, value_Renamed.asString());
+			insertDomChildAt(0, null, "class", index, value_Renamed.asString());
 		}
 		
 		public virtual void  insertclass2At(System.String value_Renamed, int index)
@@ -101,7 +101,7 @@ namespace com.prividex.qti.parsing
 		
 		public virtual void  replaceclass2At(SchemaString value_Renamed, int index)
 		{
-			replaceDomChildAt(0, null, "class2", index, value_Renamed.asString());
+			replaceDomChildAt(0, null, "class", index, value_Renamed.asString());
 		}
 		
 		public virtual void  replaceclass2At(System.String value_Renamed, int index)

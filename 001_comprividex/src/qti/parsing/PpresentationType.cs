@@ -462,16 +462,16 @@ namespace com.prividex.qti.parsing
 		}
 		public virtual int getclass2Count()
 		{
-			// The node name is "class2" exactly as given. Reads and writes both use this string.
-			return getDomChildCount(0, null, "class2");
+			// The node name is "class". Reads and writes both use this string.
+			return getDomChildCount(0, null, "class");
 		}
 		internal virtual bool hasclass2()
 		{
-			return hasDomChild(0, null, "class2");
+			return hasDomChild(0, null, "class");
 		}
 		public virtual SchemaString getclass2At(int index)
         {
-            return new SchemaString(getDomNodeValue(getDomChildAt(0, null, "class2", index)));
+            return new SchemaString(getDomNodeValue(getDomChildAt(0, null, "class", index)));
 		}
 		public virtual SchemaString getclass2()
 		{
@@ -479,7 +479,7 @@ namespace com.prividex.qti.parsing
 		}
 		public virtual void removeclass2At(int index)
 		{
-			removeDomChildAt(0, null, "class2", index);
+			removeDomChildAt(0, null, "class", index);
 		}
 		public virtual void  removeclass2()
 		{
@@ -489,7 +489,7 @@ namespace com.prividex.qti.parsing
 		}
 		public virtual void addclass2(SchemaString value_Renamed)
 		{
-			setDomChild(0, null, "class2", value_Renamed.asString());
+			setDomChild(0, null, "class", value_Renamed.asString());
 		}
 		public virtual void addclass2(System.String value_Renamed)
 		{
@@ -497,7 +497,7 @@ namespace com.prividex.qti.parsing
 		}
 		public virtual void insertclass2At(SchemaString value_Renamed, int index)
 		{
-			insertDomChildAt(0, null, "class2", index, value_Renamed.asString());
+			insertDomChildAt(0, null, "class", index, value_Renamed.asString());
 		}
 		public virtual void insertclass2At(System.String value_Renamed, int index)
 		{
@@ -505,7 +505,7 @@ namespace com.prividex.qti.parsing
 		}
 		public virtual void replaceclass2At(SchemaString value_Renamed, int index)
 		{
-			replaceDomChildAt(0, null, "class2", index, value_Renamed.asString());
+			replaceDomChildAt(0, null, "class", index, value_Renamed.asString());
 		}
 		public virtual void replaceclass2At(System.String value_Renamed, int index)
 		{

@@ -75,13 +75,13 @@ namespace com.prividex.qti.parsing
 			// class2 is looked up with the first argument 0 and no prefix, while vocabulary and
 			// qtimetadatafield use 1 and "xsi". Keep each element's pair consistent across its
 			// count, get, insert and remove calls.
-			int result = getDomChildCount(0, null, "class2");
+			int result = getDomChildCount(0, null, "class");
 			return result;
 		}
 		
 		internal virtual bool hasclass2()
 		{
-			bool result = hasDomChild(0, null, "class2");
+			bool result = hasDomChild(0, null, "class");
 			return result;
 		}
 		
@@ -89,7 +89,7 @@ namespace com.prividex.qti.parsing
 		{
 			// This reads the text of the class2 child at the given index and wraps it as a
 			// SchemaString. The index is passed through unchanged.
-			com.prividex.xml.types.SchemaString value_Renamed = new com.prividex.xml.types.SchemaString(Node.getDomNodeValue(getDomChildAt(0, null, "class2", index)));
+			com.prividex.xml.types.SchemaString value_Renamed = new com.prividex.xml.types.SchemaString(Node.getDomNodeValue(getDomChildAt(0, null, "class", index)));
 			return value_Renamed;
 		}
 		
@@ -102,7 +102,7 @@ namespace com.prividex.qti.parsing
 		
 		public virtual void  removeclass2At(int index)
 		{
-			removeDomChildAt(0, null, "class2", index);
+			removeDomChildAt(0, null, "class", index);
 		}
 		
 		public virtual void  removeclass2()
@@ -117,7 +117,7 @@ namespace com.prividex.qti.parsing
 		{
 			// This goes through setDomChild with the string value, not an element append, matching
 			// the maximum of one for class2.
-			setDomChild(0, null, "class2", value_Renamed.asString());
+			setDomChild(0, null, "class", value_Renamed.asString());
 		}
 		public virtual void  addclass2(System.String value_Renamed)
 		{
@@ -130,7 +130,7 @@ namespace com.prividex.qti.parsing
 		{
 			// Insert and replace pass the index straight to the base helpers, which decide what an
 			// out-of-range index does.
-			insertDomChildAt(0, null, "class2", index, value_Renamed.asString());
+			insertDomChildAt(0, null, "class", index, value_Renamed.asString());
 		}
 		public virtual void  insertclass2At(System.String value_Renamed, int index)
 		{
@@ -139,7 +139,7 @@ namespace com.prividex.qti.parsing
 		
 		public virtual void  replaceclass2At(com.prividex.xml.types.SchemaString value_Renamed, int index)
 		{
-			replaceDomChildAt(0, null, "class2", index, value_Renamed.asString());
+			replaceDomChildAt(0, null, "class", index, value_Renamed.asString());
 		}
 		public virtual void  replaceclass2At(System.String value_Renamed, int index)
 		{

@@ -53,18 +53,18 @@ namespace com.prividex.qti.parsing
 			// kind 1 with an element name and a type name. Keep these arguments matched across
 			// count, has, get, remove, set, insert and replace, or they will address different
 			// nodes.
-			return this.getDomChildCount(0, null, "class2");
+			return this.getDomChildCount(0, null, "class");
 		}
 		internal virtual bool hasclass2()
 		{
-			return this.hasDomChild(0, null, "class2");
+			return this.hasDomChild(0, null, "class");
 		}
 		public virtual SchemaString getclass2At(int index)
 		{
 			// Reads the node's raw value and wraps it in a new SchemaString on every call.
 			// Changing the returned object does not change the document, so use replaceclass2At or
 			// addclass2 to write.
-			return new SchemaString(Node.getDomNodeValue(this.getDomChildAt(0, null, "class2", index)));
+			return new SchemaString(Node.getDomNodeValue(this.getDomChildAt(0, null, "class", index)));
 		}
 		public virtual SchemaString getclass2()
 		{
@@ -72,7 +72,7 @@ namespace com.prividex.qti.parsing
 		}
 		public virtual void  removeclass2At(int index)
 		{
-			this.removeDomChildAt(0, null, "class2", index);
+			this.removeDomChildAt(0, null, "class", index);
 		}
 		public virtual void  removeclass2()
 		{
@@ -88,7 +88,7 @@ namespace com.prividex.qti.parsing
 			// adding class2 sets the single value instead of adding a second entry. The
 			// SchemaString is stored as its string form, so the SchemaString wrapper itself is not
 			// retained.
-			this.setDomChild(0, null, "class2", value_Renamed.asString());
+			this.setDomChild(0, null, "class", value_Renamed.asString());
 		}
 		public virtual void  addclass2(System.String value_Renamed)
 		{
@@ -98,7 +98,7 @@ namespace com.prividex.qti.parsing
 		}
 		public virtual void  insertclass2At(SchemaString value_Renamed, int index)
 		{
-			this.insertDomChildAt(0, null, "class2", index, value_Renamed.asString());
+			this.insertDomChildAt(0, null, "class", index, value_Renamed.asString());
 		}
 		public virtual void  insertclass2At(System.String value_Renamed, int index)
 		{
@@ -106,7 +106,7 @@ namespace com.prividex.qti.parsing
 		}
 		public virtual void  replaceclass2At(SchemaString value_Renamed, int index)
 		{
-			this.replaceDomChildAt(0, null, "class2", index, value_Renamed.asString());
+			this.replaceDomChildAt(0, null, "class", index, value_Renamed.asString());
 		}
 		public virtual void  replaceclass2At(System.String value_Renamed, int index)
 		{

@@ -234,31 +234,31 @@ namespace com.prividex.qti.parsing
         }
 		public virtual int getclass2MaxCount()     {            return 1;
         }
-		public virtual int getclass2Count()     {            return getDomChildCount(0, null, "class2");
+		public virtual int getclass2Count()     {            return getDomChildCount(0, null, "class");
         }
-        internal virtual bool hasclass2()     {            return hasDomChild(0, null, "class2");
+        internal virtual bool hasclass2()     {            return hasDomChild(0, null, "class");
         }
 		/// <summary>
 		/// Read as plain SchemaString text.
 		/// </summary>
-		public virtual SchemaString getclass2At(int index)     {            return new SchemaString(Node.getDomNodeValue(this.getDomChildAt(0, null, "class2", index)));
+		public virtual SchemaString getclass2At(int index)     {            return new SchemaString(Node.getDomNodeValue(this.getDomChildAt(0, null, "class", index)));
         }
 		public virtual SchemaString getclass2()     {            return getclass2At(0);
         }
-		public virtual void removeclass2At(int index)     {            removeDomChildAt(0, null, "class2", index);        }
+		public virtual void removeclass2At(int index)     {            removeDomChildAt(0, null, "class", index);        }
 		/// <summary>
 		/// Same front-first clear-all loop as the other groups.
 		/// </summary>
 		public virtual void removeclass2()     {            while (hasclass2())                removeclass2At(0);
         }
-		public virtual void addclass2(SchemaString value)     {            setDomChild(0, null, "class2", value.asString());
+		public virtual void addclass2(SchemaString value)     {            setDomChild(0, null, "class", value.asString());
         }
 		public virtual void addclass2(string value)     {            addclass2(new SchemaString(value));
         }
-		public virtual void insertclass2At(SchemaString value, int index)     {            insertDomChildAt(0, null, "class2", index, value.asString());
+		public virtual void insertclass2At(SchemaString value, int index)     {            insertDomChildAt(0, null, "class", index, value.asString());
         }
 		public virtual void insertclass2At(string value, int index)     {            insertclass2At(new SchemaString(value), index);        }
-		public virtual void replaceclass2At(SchemaString value, int index)     {            replaceDomChildAt(0, null, "class2", index, value.asString());
+		public virtual void replaceclass2At(SchemaString value, int index)     {            replaceDomChildAt(0, null, "class", index, value.asString());
         }
 		public virtual void replaceclass2At(string value, int index)     {            replaceclass2At(new SchemaString(value), index);        }
 		

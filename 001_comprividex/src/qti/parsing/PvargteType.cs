@@ -158,14 +158,14 @@ namespace com.prividex.qti.parsing
 	    /* Method for accessing one of the 1 class child nodes  (min is 0) */
 	    public virtual int getclass2MinCount()	{ return 0; }
 	    /// <summary>
-	    /// Matched by the literal name class2, not class.
+	    /// Matched by the literal name class, not class2.
 	    /// </summary>
 	    public virtual int getclass2MaxCount()	{ return 1; }
-	    public virtual int getclass2Count()	{ return getDomChildCount(0, null, "class2"); }
-	    internal virtual bool hasclass2() { return hasDomChild(0, null, "class2"); }
+	    public virtual int getclass2Count()	{ return getDomChildCount(0, null, "class"); }
+	    internal virtual bool hasclass2() { return hasDomChild(0, null, "class"); }
 	    public virtual SchemaString getclass2At(int index)
 	    {
-		    return new SchemaString(com.prividex.xml.Node.getDomNodeValue(getDomChildAt(0, null, "class2", index)));
+		    return new SchemaString(com.prividex.xml.Node.getDomNodeValue(getDomChildAt(0, null, "class", index)));
 	    }
 	    public virtual SchemaString getclass2()
 	    {
@@ -173,7 +173,7 @@ namespace com.prividex.qti.parsing
 	    }
 	    public virtual void  removeclass2At(int index)
 	    {
-		    removeDomChildAt(0, null, "class2", index);
+		    removeDomChildAt(0, null, "class", index);
 	    }
 	    public virtual void  removeclass2()
 	    {
@@ -183,7 +183,7 @@ namespace com.prividex.qti.parsing
 	    }
 	    public virtual void  addclass2(SchemaString value_Renamed)
 	    {
-		    setDomChild(0, null, "class2", value_Renamed.asString());
+		    setDomChild(0, null, "class", value_Renamed.asString());
 	    }
 	    public virtual void  addclass2(System.String value_Renamed)
 	    {
@@ -191,7 +191,7 @@ namespace com.prividex.qti.parsing
 	    }
 	    public virtual void  insertclass2At(SchemaString value_Renamed, int index)
 	    {
-		    insertDomChildAt(0, null, "class2", index, value_Renamed.asString());
+		    insertDomChildAt(0, null, "class", index, value_Renamed.asString());
 	    }
 	    public virtual void  insertclass2At(System.String value_Renamed, int index)
 	    {
@@ -199,7 +199,7 @@ namespace com.prividex.qti.parsing
 	    }
 	    public virtual void  replaceclass2At(SchemaString value_Renamed, int index)
 	    {
-		    replaceDomChildAt(0, null, "class2", index, value_Renamed.asString());
+		    replaceDomChildAt(0, null, "class", index, value_Renamed.asString());
 	    }
 	    public virtual void  replaceclass2At(System.String value_Renamed, int index)
 	    {

@@ -128,14 +128,14 @@ namespace com.prividex.qti.parsing
 		/// </summary>
 		public virtual int getclass2MinCount(){return 0;}
 		public virtual int getclass2MaxCount(){return 1;}
-		public virtual int getclass2Count(){return getDomChildCount(0,null,"class2");}
-		internal virtual bool hasclass2(){return hasDomChild(0,null,"class2");}
+		public virtual int getclass2Count(){return getDomChildCount(0,null,"class");}
+		internal virtual bool hasclass2(){return hasDomChild(0,null,"class");}
 		
-		public virtual com.prividex.xml.types.SchemaString getclass2At(int index){return new com.prividex.xml.types.SchemaString(getDomNodeValue(getDomChildAt(0,null,"class2",index)));}
+		public virtual com.prividex.xml.types.SchemaString getclass2At(int index){return new com.prividex.xml.types.SchemaString(getDomNodeValue(getDomChildAt(0,null,"class",index)));}
 		
 		public virtual com.prividex.xml.types.SchemaString getclass2(){return getclass2At(0);}
 		
-		public virtual void removeclass2At(int index){removeDomChildAt(0,null,"class2",index);}
+		public virtual void removeclass2At(int index){removeDomChildAt(0,null,"class",index);}
 		
 		/// <summary>
 		/// Always removes index 0 until no class2 is left.
@@ -144,14 +144,14 @@ namespace com.prividex.qti.parsing
 		while(hasclass2()) removeclass2At(0);
 		}
 		
-		public virtual void addclass2(com.prividex.xml.types.SchemaString value){ setDomChild(0,null,"class2",value.asString());}
+		public virtual void addclass2(com.prividex.xml.types.SchemaString value){ setDomChild(0,null,"class",value.asString());}
 		public virtual void addclass2(string value){addclass2(new com.prividex.xml.types.SchemaString(value));}
 		
 		public virtual void insertclass2At(com.prividex.xml.types.SchemaString value,int index){
-		insertDomChildAt(0,null,"class2",index,value.asString());}
+		insertDomChildAt(0,null,"class",index,value.asString());}
 		public virtual void insertclass2At(string value,int index){insertclass2At(new com.prividex.xml.types.SchemaString(value),index);}
 		
-		public virtual void replaceclass2At(com.prividex.xml.types.SchemaString value,int index){replaceDomChildAt(0,null,"class2",index,value.asString());}
+		public virtual void replaceclass2At(com.prividex.xml.types.SchemaString value,int index){replaceDomChildAt(0,null,"class",index,value.asString());}
 		public virtual void replaceclass2At(string value,int index){replaceclass2At(new com.prividex.xml.types.SchemaString(value),index);}
 		#endregion Methods
 		#endregion class2

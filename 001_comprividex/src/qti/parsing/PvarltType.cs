@@ -238,19 +238,19 @@ namespace com.prividex.qti.parsing
 		
 		public virtual int getclass2Count()
 		{
-			int result = getDomChildCount(0, null, "class2");
+			int result = getDomChildCount(0, null, "class");
 			return result;
 		}
 		
 		internal virtual bool hasclass2()
 		{
-			bool result = hasDomChild(0, null, "class2");
+			bool result = hasDomChild(0, null, "class");
 			return result;
 		}
 		
 		public virtual com.prividex.xml.types.SchemaString getclass2At(int index)
 		{
-			com.prividex.xml.types.SchemaString value_Renamed = new com.prividex.xml.types.SchemaString(Node.getDomNodeValue(getDomChildAt(0, null, "class2", index)));
+			com.prividex.xml.types.SchemaString value_Renamed = new com.prividex.xml.types.SchemaString(Node.getDomNodeValue(getDomChildAt(0, null, "class", index)));
 			return value_Renamed;
 		}
 		
@@ -261,7 +261,7 @@ namespace com.prividex.qti.parsing
 		
 		public virtual void  removeclass2At(int index)
 		{
-			removeDomChildAt(0, null, "class2", index);
+			removeDomChildAt(0, null, "class", index);
 		}
 		
 		public virtual void  removeclass2()
@@ -274,7 +274,7 @@ namespace com.prividex.qti.parsing
 		public virtual void  addclass2(com.prividex.xml.types.SchemaString value_Renamed)
 		{
 			// This sets the one class2 child, matching the maximum of 1.
-			setDomChild(0, null, "class2", value_Renamed.asString());
+			setDomChild(0, null, "class", value_Renamed.asString());
 		}
 		public virtual void  addclass2(System.String value_Renamed)
 		{
@@ -283,7 +283,7 @@ namespace com.prividex.qti.parsing
 		
 		public virtual void  insertclass2At(com.prividex.xml.types.SchemaString value_Renamed, int index)
 		{
-			insertDomChildAt(0, null, "class2", index, value_Renamed.asString());
+			insertDomChildAt(0, null, "class", index, value_Renamed.asString());
 		}
 		public virtual void  insertclass2At(System.String value_Renamed, int index)
 		{
@@ -292,7 +292,7 @@ namespace com.prividex.qti.parsing
 		
 		public virtual void  replaceclass2At(com.prividex.xml.types.SchemaString value_Renamed, int index)
 		{
-			replaceDomChildAt(0, null, "class2", index, value_Renamed.asString());
+			replaceDomChildAt(0, null, "class", index, value_Renamed.asString());
 		}
 		public virtual void  replaceclass2At(System.String value_Renamed, int index)
 		{

@@ -179,40 +179,40 @@ namespace com.prividex.qti.parsing{
 			return 1;		
 		}		
 		public virtual int getclass2Count(){
-			return getDomChildCount(0, null, "class2");		
+			return getDomChildCount(0, null, "class");		
 		}		
 		internal virtual bool hasclass2(){
-			return hasDomChild(0, null, "class2");		
+			return hasDomChild(0, null, "class");		
 		}		
 		public virtual SchemaString getclass2At(int index)
 		{
-			return new SchemaString(getDomNodeValue(getDomChildAt(0, null, "class2", index)));
+			return new SchemaString(getDomNodeValue(getDomChildAt(0, null, "class", index)));
 			
 		}		
 		public virtual SchemaString getclass2(){
 			return getclass2At(0);		
 		}		
 		public virtual void removeclass2At(int index){
-			removeDomChildAt(0, null, "class2", index);		
+			removeDomChildAt(0, null, "class", index);		
 		}		
 		public virtual void removeclass2(){
 			while(hasclass2()){
 				removeclass2At(0);		}		
 		}		
 		public virtual void addclass2(SchemaString value_Renamed){
-			setDomChild(0, null, "class2", value_Renamed.asString());		
+			setDomChild(0, null, "class", value_Renamed.asString());		
 		}		
 		public virtual void addclass2(string value_Renamed){
 			addclass2(new SchemaString(value_Renamed));		
 		}		
 		public virtual void insertclass2At(SchemaString value_Renamed, int index){
-			insertDomChildAt(0,null,"class2",index,  value_Renamed.asString());		
+			insertDomChildAt(0,null,"class",index,  value_Renamed.asString());		
 		}		
 		public virtual void insertclass2At(string value_Renamed, int index){
 			insertclass2At(new SchemaString(value_Renamed),index);		
 		}		
 		public virtual void replaceclass2At(SchemaString value_Renamed, int index){
-			replaceDomChildAt(0, null, "class2", index,  value_Renamed.asString());		
+			replaceDomChildAt(0, null, "class", index,  value_Renamed.asString());		
 		}		
 		public virtual void replaceclass2At(string value_Renamed, int index){
 			replaceclass2At(new SchemaString(value_Renamed),index);		
