@@ -227,12 +227,12 @@ namespace com.prividex.xml
         protected internal virtual bool domNodeNameEquals(System.Xml.XmlNode node, System.String namespaceURI, System.String name)
         {
             // A null namespaceURI stands for no namespace (""). Nodes that differ in namespace never
-            // match. Name is the qualified name, so a prefixed element such as p:item does not
-            // match "item".
+            // match. LocalName ignores the prefix, so a prefixed element such as p:item also
+            // matches "item".
             if (node == null || node.NamespaceURI == null)
                 return false;
             if (node.NamespaceURI.Equals(namespaceURI == null ? "" : namespaceURI))
-                return (node.Name.Equals(name));
+                return (node.LocalName.Equals(name));
             return false;
         }
 
