@@ -9,8 +9,8 @@ using Xunit;
 
 public class QWImportTests
 {
-	// Untyped, MR, S, MT and SEQ questions and an answer key; "*B)" and five choices rest on the
-	// mended letter case and a..z order.
+	// Untyped, MR, S, MT and SEQ questions and an answer key; "*B)" checks that an upper-case letter
+	// marks its choice, and five choices that they keep their a..z order.
 	const string Text = "Title: Capitals\n1. What is the capital of France?\n@ Think of the Seine.\na) Lyon\n*B) Paris\n@ Right.\nc) Nice\nd) Lille\ne) Brest\n"
 		+ "Type: MR\n2. Which numbers are prime?\n*a. 2\n*b. 3\nc. 4\nType: S\n3. Name the largest planet.\na. Jupiter\n"
 		+ "Type: MT\n4. Match country and capital.\na. Italy = Rome\nb. Spain = Madrid\nType: SEQ\n5. Put in order.\na) one\nb) two,three\nc) four\n"
@@ -98,7 +98,7 @@ public class QWImportTests
 			Import(Write(".xml", qml)));
 	}
 
-	// The description question rests on the mended cast: it used to add null and end the writing.
+	// The description question is written as an explanation, and the questions after it still are.
 	[Fact]
 	public void MoodleXmlBecomesAQuiz()
 	{
