@@ -36,7 +36,7 @@ public class QWImportTests
 		Assert.Equal(0, Program.Main(new[] { path, output }));
 		Assert.Contains("<question", File.ReadAllText(output));
 		string questions = "";
-		foreach (QuestionBase question in ((QuestionBase)Program.Import(path).alQuestions[0]).alMInioPM())
+		foreach (QuestionBase question in ((QuestionBase)Program.Import(path).alQuestions[0]).alGetQuestions())
 		{
 			QuestionModel.QuestionRecord record = question.GetRecord();
 			questions += record.GetKind() + " " + record.GetPrompt() + ":";

@@ -55,7 +55,7 @@ namespace TELRELOR
 		/// <summary>
 		/// Child questions; only a section (score category) has any.
 		/// </summary>
-		public virtual ArrayList alMInioPM()
+		public virtual ArrayList alGetQuestions()
 		{
 			return new ArrayList();
 		}

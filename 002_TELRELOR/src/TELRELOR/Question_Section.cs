@@ -19,7 +19,7 @@ namespace TELRELOR
 			this.m_alQuestions.Add(item);
 		}
 
-		public override System.Collections.ArrayList alMInioPM()
+		public override System.Collections.ArrayList alGetQuestions()
 		{
 			return this.m_alQuestions;
 		}

@@ -64,8 +64,8 @@ namespace TELRELOR.Writers
 					{
 						QuestionField thisQuestion = cFormatter.qfFormatOne(Object);
 						System.Xml.XmlElement mOPM_NewScoreCategory = cXmlFileWriter.AddQuestion(parent, thisQuestion.Type, thisQuestion.NID, thisQuestion.Fields, Object.Title);
-						if (Object.alMInioPM().Count > 0)
-							AddQuestions(mOPM_NewScoreCategory, Object.alMInioPM(), cFormatter, cXmlFileWriter);
+						if (Object.alGetQuestions().Count > 0)
+							AddQuestions(mOPM_NewScoreCategory, Object.alGetQuestions(), cFormatter, cXmlFileWriter);
 					}
 				}
 			}
