@@ -3,7 +3,6 @@ using App.Licensing;
 using AnswerStorage;
 using Parameters;
 using QuizLists;
-using cMZBggIsp7GkhDudVB;
 
 namespace QuestionModel
 {

@@ -4,7 +4,6 @@ using App.Licensing;
 using AnswerStorage;
 using Parameters;
 using Letters;
-using cMZBggIsp7GkhDudVB;
 
 namespace TELRELOR
 {

@@ -5,7 +5,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Windows.Forms;
 using App.Licensing;
-using cMZBggIsp7GkhDudVB;
+using TELRELOR.Writers;
 
 namespace TELRELOR
 {

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using App.Licensing;
-using cMZBggIsp7GkhDudVB;
 
 namespace TELRELOR.Writers
 {

@@ -3,7 +3,7 @@ using System.Collections;
 using System.Xml;
 using TELRELOR;
 
-namespace cMZBggIsp7GkhDudVB
+namespace TELRELOR.Writers
 {
 	/// <summary>
 	/// Writes a quiz as a .qwz file: an XML document with the quiz properties, then one question
