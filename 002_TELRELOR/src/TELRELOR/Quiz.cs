@@ -80,9 +80,9 @@ namespace TELRELOR
 					else
 					{
 						QuestionField thisQuestion = cFormatter.qfFormatOne(Object);
-						System.Xml.XmlElement mOPM_NewScoreCategory = cXmlFileWriter.AddQuestion(parent, thisQuestion.Type, thisQuestion.NID, thisQuestion.Fields, Object.Title);
+						System.Xml.XmlElement xScoreCategory = cXmlFileWriter.AddQuestion(parent, thisQuestion.Type, thisQuestion.NID, thisQuestion.Fields, Object.Title);
 						if (Object.alGetQuestions().Count > 0)
-							AddQuestions(mOPM_NewScoreCategory, Object.alGetQuestions(), cFormatter, cXmlFileWriter);
+							AddQuestions(xScoreCategory, Object.alGetQuestions(), cFormatter, cXmlFileWriter);
 					}
 				}
 			}
