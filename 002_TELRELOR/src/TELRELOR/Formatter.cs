@@ -33,12 +33,11 @@ namespace TELRELOR {
         private string EncodeParts(string text, char separator) {
             StringBuilder builder = new StringBuilder();
             try {
-                string source = text;
                 string[] parts;
                 int index;
                 char[] separators = new char[1];
                 separators[0] = separator;
-                parts = source.Split(separators);
+                parts = text.Split(separators);
                 // Stops before the last part so that the result has no trailing separator.
                 for (index = 0; index < parts.Length - 1; index++)
                     builder.Append(UrlCoding.UrlCodec.Encode(parts[index].Trim()) + separator);
