@@ -5,7 +5,7 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Windows.Forms;
 using App.Licensing;
-using cMZBggIsp7GkhDudVB;
+using TELRELOR.Writers;
 
 namespace TELRELOR
 {
@@ -80,9 +80,9 @@ namespace TELRELOR
 					else
 					{
 						QuestionField thisQuestion = cFormatter.qfFormatOne(Object);
-						System.Xml.XmlElement mOPM_NewScoreCategory = cXmlFileWriter.AddQuestion(parent, thisQuestion.Type, thisQuestion.NID, thisQuestion.Fields, Object.Title);
-						if (Object.alMInioPM().Count > 0)
-							AddQuestions(mOPM_NewScoreCategory, Object.alMInioPM(), cFormatter, cXmlFileWriter);
+						System.Xml.XmlElement xScoreCategory = cXmlFileWriter.AddQuestion(parent, thisQuestion.Type, thisQuestion.NID, thisQuestion.Fields, Object.Title);
+						if (Object.alGetQuestions().Count > 0)
+							AddQuestions(xScoreCategory, Object.alGetQuestions(), cFormatter, cXmlFileWriter);
 					}
 				}
 			}

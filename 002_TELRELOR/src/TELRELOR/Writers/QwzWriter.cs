@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using App.Licensing;
-using cMZBggIsp7GkhDudVB;
 
 namespace TELRELOR.Writers
 {
@@ -63,9 +62,9 @@ namespace TELRELOR.Writers
 					else
 					{
 						QuestionField thisQuestion = cFormatter.qfFormatOne(Object);
-						System.Xml.XmlElement mOPM_NewScoreCategory = cXmlFileWriter.AddQuestion(parent, thisQuestion.Type, thisQuestion.NID, thisQuestion.Fields, Object.Title);
-						if (Object.alMInioPM().Count > 0)
-							AddQuestions(mOPM_NewScoreCategory, Object.alMInioPM(), cFormatter, cXmlFileWriter);
+						System.Xml.XmlElement xScoreCategory = cXmlFileWriter.AddQuestion(parent, thisQuestion.Type, thisQuestion.NID, thisQuestion.Fields, Object.Title);
+						if (Object.alGetQuestions().Count > 0)
+							AddQuestions(xScoreCategory, Object.alGetQuestions(), cFormatter, cXmlFileWriter);
 					}
 				}
 			}
