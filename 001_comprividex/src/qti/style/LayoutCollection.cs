@@ -18,7 +18,7 @@ namespace com.prividex.qti.style
 		{
 			get
 			{
-				return VISjLv5iX;
+				return language;
 			}
 			
 		}
@@ -26,7 +26,7 @@ namespace com.prividex.qti.style
 		{
 			get
 			{
-				return A1rGpycFU;
+				return view;
 			}
 			
 		}
@@ -34,7 +34,7 @@ namespace com.prividex.qti.style
 		{
 			get
 			{
-				return KrFWpj58V;
+				return tempDirectory;
 			}
 			
 		}
@@ -42,7 +42,7 @@ namespace com.prividex.qti.style
 		{
 			get
 			{
-				return aGC8mV94Y;
+				return fileArchive;
 			}
 			
 		}
@@ -50,7 +50,7 @@ namespace com.prividex.qti.style
 		{
 			get
 			{
-				return D7msHojjM;
+				return imageCache;
 			}
 			
 		}
@@ -58,12 +58,12 @@ namespace com.prividex.qti.style
 		{
 			get
 			{
-				return QltY3LvWL;
+				return responseID;
 			}
 			
 			set
 			{
-				QltY3LvWL = value;
+				responseID = value;
 			}
 			
 		}
@@ -71,12 +71,12 @@ namespace com.prividex.qti.style
 		{
 			get
 			{
-				return vktBv2YyS;
+				return responseType;
 			}
 			
 			set
 			{
-				vktBv2YyS = value;
+				responseType = value;
 			}
 			
 		}
@@ -84,12 +84,12 @@ namespace com.prividex.qti.style
 		{
 			get
 			{
-				return jvTJVkQRS;
+				return cardinality;
 			}
 			
 			set
 			{
-				jvTJVkQRS = value;
+				cardinality = value;
 			}
 			
 		}
@@ -97,16 +97,16 @@ namespace com.prividex.qti.style
 		{
 			get
 			{
-				return YQK722WCo;
+				return renderType;
 			}
 			
 			set
 			{
-				YQK722WCo = value;
+				renderType = value;
 				// Changing the render type starts fresh sprite lists, so references gathered under
 				// the previous render type never carry over.
-				gxv5EF5fZ = new System.Collections.ArrayList();
-				ah = new System.Collections.ArrayList();
+				spriteRefs = new System.Collections.ArrayList();
+				spriteRefIDs = new System.Collections.ArrayList();
 			}
 			
 		}
@@ -114,12 +114,12 @@ namespace com.prividex.qti.style
 		{
 			get
 			{
-				return YPbP7fE05;
+				return renderFib;
 			}
 			
 			set
 			{
-				YPbP7fE05 = value;
+				renderFib = value;
 			}
 			
 		}
@@ -129,7 +129,7 @@ namespace com.prividex.qti.style
 			{
 				// Returns a copy, so callers can't add to or reorder the live list; use
 				// addSpriteReference, which keeps both lists index-aligned.
-				return new ArrayList(gxv5EF5fZ);
+				return new ArrayList(spriteRefs);
 			}
 			
 		}
@@ -137,7 +137,7 @@ namespace com.prividex.qti.style
 		{
 			get
 			{
-				return new ArrayList(ah);
+				return new ArrayList(spriteRefIDs);
 			}
 			
 		}
@@ -145,7 +145,7 @@ namespace com.prividex.qti.style
 		{
 			get
 			{
-				return cB72uOW6l;
+				return firstBackButton;
 			}
 			
 		}
@@ -153,7 +153,7 @@ namespace com.prividex.qti.style
 		{
 			get
 			{
-				return p2QXF4Vmc;
+				return tagList;
 			}
 			
 		}
@@ -164,8 +164,8 @@ namespace com.prividex.qti.style
 				// Concatenates every tag in insertion order with no separator; an empty list gives
 				// an empty string.
 				System.Text.StringBuilder sb = new System.Text.StringBuilder();
-				for (int i = 0; i < p2QXF4Vmc.Count; i++)
-					sb.Append(p2QXF4Vmc[i]);
+				for (int i = 0; i < tagList.Count; i++)
+					sb.Append(tagList[i]);
 				return sb.ToString();
 			}
 			
@@ -175,8 +175,8 @@ namespace com.prividex.qti.style
 			get
 			{
 				System.Text.StringBuilder sb = new System.Text.StringBuilder();
-				for (int i = 0; i < DSg97g5yi.Count; i++)
-					sb.Append(DSg97g5yi[i]);
+				for (int i = 0; i < preloadTagList.Count; i++)
+					sb.Append(preloadTagList[i]);
 				return sb.ToString();
 			}
 			
@@ -185,7 +185,7 @@ namespace com.prividex.qti.style
 		{
 			get
 			{
-				return gpac4akXu;
+				return resourceCounter;
 			}
 			
 		}
@@ -193,7 +193,7 @@ namespace com.prividex.qti.style
 		{
 			get
 			{
-				return iiH6f6KJX;
+				return fontTracker;
 			}
 			
 		}
@@ -201,7 +201,7 @@ namespace com.prividex.qti.style
 		{
 			get
 			{
-				return REuFGJf8Y;
+				return imageTracker;
 			}
 			
 		}
@@ -211,7 +211,7 @@ namespace com.prividex.qti.style
 			{
 				// Top of the area stack; throws when no area has been pushed, so call pushCanvas
 				// or pushCurrentArea first.
-				return (Rectangle) Nsbo4rbwH[Nsbo4rbwH.Count - 1];
+				return (Rectangle) areaStack[areaStack.Count - 1];
 			}
 			
 		}
@@ -220,55 +220,55 @@ namespace com.prividex.qti.style
 			get
 			{
 				// Top of the canvas stack; like CurrentArea it throws when the stack is empty.
-				return (Rectangle) VivkuGnnI[VivkuGnnI.Count - 1];
+				return (Rectangle) canvasStack[canvasStack.Count - 1];
 			}
 			
 		}
-		internal System.String KrFWpj58V;
-		internal StyleBank ag;
-        internal FontLoader iiH6f6KJX;
-        internal ImageIndex REuFGJf8Y;
-        internal ImageCache D7msHojjM;
-        internal ResourceCounter gpac4akXu;
-		internal SupportClass.HashSetSupport y7DRiVPGV;
-        internal System.Collections.ArrayList DSg97g5yi;
-        internal System.Collections.ArrayList p2QXF4Vmc;
-        internal FileArchive aGC8mV94Y;
-        internal System.Collections.ArrayList VivkuGnnI;
-        internal System.Collections.ArrayList Nsbo4rbwH;
-        internal System.String QltY3LvWL;
-        internal System.String vktBv2YyS;
-        internal System.String jvTJVkQRS;
-        internal System.String YQK722WCo;
-        internal render_fibType YPbP7fE05;
-        internal System.String A1rGpycFU;
-        internal System.String VISjLv5iX;
-        internal System.Collections.ArrayList gxv5EF5fZ;
-        internal System.Collections.ArrayList ah;
-        internal bool cB72uOW6l;
-        internal System.Collections.ArrayList JYaHUKPqr;
-        internal CompoundTextObject IQw4XbAbp;
-        internal int KeFpleKtJ;
-        internal int HTCmJ0ags;
-        private int a3vhib3h9;
+		internal System.String tempDirectory;
+		internal StyleBank styleBank;
+        internal FontLoader fontTracker;
+        internal ImageIndex imageTracker;
+        internal ImageCache imageCache;
+        internal ResourceCounter resourceCounter;
+		internal SupportClass.HashSetSupport includedCodeFiles;
+        internal System.Collections.ArrayList preloadTagList;
+        internal System.Collections.ArrayList tagList;
+        internal FileArchive fileArchive;
+        internal System.Collections.ArrayList canvasStack;
+        internal System.Collections.ArrayList areaStack;
+        internal System.String responseID;
+        internal System.String responseType;
+        internal System.String cardinality;
+        internal System.String renderType;
+        internal render_fibType renderFib;
+        internal System.String view;
+        internal System.String language;
+        internal System.Collections.ArrayList spriteRefs;
+        internal System.Collections.ArrayList spriteRefIDs;
+        internal bool firstBackButton;
+        internal System.Collections.ArrayList referenceBanks;
+        internal CompoundTextObject textObject;
+        internal int maxItems;
+        internal int itemCount;
+        private int scormPageID;
 		
 		public LayoutCollection()
 		{
 			System.ComponentModel.LicenseManager.Validate(typeof (com.prividex.qti.style.LayoutCollection));
 SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
-			cB72uOW6l = true;
-			JYaHUKPqr = new System.Collections.ArrayList();
+			firstBackButton = true;
+			referenceBanks = new System.Collections.ArrayList();
 			// Default cap for isMaxItems; setMaxItems replaces it.
-			KeFpleKtJ = 1000000;
-			ag = new StyleBank();
-			gpac4akXu = new ResourceCounter();
-			DSg97g5yi = new System.Collections.ArrayList();
-			p2QXF4Vmc = new System.Collections.ArrayList();
-			Nsbo4rbwH = new System.Collections.ArrayList();
-			VivkuGnnI = new System.Collections.ArrayList();
-			y7DRiVPGV = new SupportClass.HashSetSupport();
-			gxv5EF5fZ = new System.Collections.ArrayList();
-			ah = new System.Collections.ArrayList();
+			maxItems = 1000000;
+			styleBank = new StyleBank();
+			resourceCounter = new ResourceCounter();
+			preloadTagList = new System.Collections.ArrayList();
+			tagList = new System.Collections.ArrayList();
+			areaStack = new System.Collections.ArrayList();
+			canvasStack = new System.Collections.ArrayList();
+			includedCodeFiles = new SupportClass.HashSetSupport();
+			spriteRefs = new System.Collections.ArrayList();
+			spriteRefIDs = new System.Collections.ArrayList();
 		}
 		
 		/// <summary>
@@ -277,32 +277,32 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 		/// </summary>
 		public virtual void  initialise(FileArchive docBase, System.String theView, System.String theLanguage, System.String temp, System.String fontFile)
 		{
-			KrFWpj58V = temp;
-			aGC8mV94Y = docBase;
-			D7msHojjM = new ImageCache(aGC8mV94Y, KrFWpj58V);
-            iiH6f6KJX = new FontLoader(fontFile);
+			tempDirectory = temp;
+			fileArchive = docBase;
+			imageCache = new ImageCache(fileArchive, tempDirectory);
+            fontTracker = new FontLoader(fontFile);
             // The image index writes into the same tag list that Tags and addTag use, so its
             // output is interleaved with them in call order.
-            REuFGJf8Y = new ImageIndex(gpac4akXu, p2QXF4Vmc, 20, D7msHojjM);
-            A1rGpycFU = theView;
-            VISjLv5iX = theLanguage;
+            imageTracker = new ImageIndex(resourceCounter, tagList, 20, imageCache);
+            view = theView;
+            language = theLanguage;
 		}
 		
 		public virtual void  removeLanguage()
 		{
-			ag.exitLastStyle();
+			styleBank.exitLastStyle();
 		}
 		
 		public virtual void  addLanguage(System.String newDefaultLanguage, System.String nameForStyle)
 		{
 			System.Collections.Hashtable hashTable = new System.Collections.Hashtable();
 			hashTable[@"s"] = newDefaultLanguage;
-			ag.addSingleStyle(nameForStyle, hashTable);
+			styleBank.addSingleStyle(nameForStyle, hashTable);
 			try
 			{
 				// Failure to enter the style is swallowed; the style is still registered, and
 				// removeLanguage will still exit the last style entered.
-				ag.enterStyle(nameForStyle);
+				styleBank.enterStyle(nameForStyle);
 			}
 			catch (System.Exception e)
 			{
@@ -311,7 +311,7 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 		
 		public virtual void  removeControls()
 		{
-			ag.exitLastStyle();
+			styleBank.exitLastStyle();
 		}
 		
 		/// <summary>
@@ -339,7 +339,7 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 			}
 			for (int i = 0; i < theControls.Length; i++)
 			{
-				if (theControls[i].getviewCount() > 0 && theControls[i].getviewString().ToUpper().Equals(A1rGpycFU.ToUpper()))
+				if (theControls[i].getviewCount() > 0 && theControls[i].getviewString().ToUpper().Equals(view.ToUpper()))
 				{
 					if (theControls[i].gethintswitchCount() > 0)
 						hintswitch = theControls[i].gethintswitchString();
@@ -359,10 +359,10 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 			if (feedbackswitch != null)
 				hashTable["feedbackswitch"] = feedbackswitch;
 			
-			ag.addSingleStyle(nameForStyle, hashTable);
+			styleBank.addSingleStyle(nameForStyle, hashTable);
 			try
 			{
-				ag.enterStyle(nameForStyle);
+				styleBank.enterStyle(nameForStyle);
 			}
 			catch (System.Exception e)
 			{
@@ -371,59 +371,59 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 		
 		public virtual void  addSpriteReference(System.String spriteRef, System.String spriteRefID)
 		{
-			gxv5EF5fZ.Add(spriteRef);
-			ah.Add(spriteRefID);
+			spriteRefs.Add(spriteRef);
+			spriteRefIDs.Add(spriteRefID);
 		}
 		
 		public virtual void  setFirstBackButtonFalse()
 		{
-			cB72uOW6l = false;
+			firstBackButton = false;
 		}
 		
 		public virtual void  addTag(System.String theTag)
 		{
-			p2QXF4Vmc.Add(theTag);
+			tagList.Add(theTag);
 		}
 		
 		public virtual void  addTags(System.Collections.ArrayList theTags)
 		{
-			p2QXF4Vmc.AddRange(theTags);
+			tagList.AddRange(theTags);
 		}
 		
 		public virtual void  addPreloadTag(System.String theTag)
 		{
-			DSg97g5yi.Add(theTag);
+			preloadTagList.Add(theTag);
 		}
 		
 		public virtual void  addPreloadTags(System.Collections.ArrayList theTags)
 		{
-			DSg97g5yi.AddRange(theTags);
+			preloadTagList.AddRange(theTags);
 		}
 		
 		public virtual void  printTags()
 		{
-			for (int i = 0; i < p2QXF4Vmc.Count; i++)
-				System.Console.Out.WriteLine(p2QXF4Vmc[i]);
+			for (int i = 0; i < tagList.Count; i++)
+				System.Console.Out.WriteLine(tagList[i]);
 		}
 		
 		public virtual void  moveTagsToPreload()
 		{
 			// Current tags go in front of any existing preload tags, keeping their order, and the
 			// main list is left empty.
-			DSg97g5yi.InsertRange(0, p2QXF4Vmc);
-			p2QXF4Vmc.Clear();
+			preloadTagList.InsertRange(0, tagList);
+			tagList.Clear();
 		}
 		
 		public virtual void  incCode(System.String codefile)
 		{
 			// Each code file is copied at most once; a failed load is still marked as done and is
 			// not retried.
-			if (!y7DRiVPGV.Contains(codefile))
+			if (!includedCodeFiles.Contains(codefile))
 			{
-				y7DRiVPGV.Add(codefile);
+				includedCodeFiles.Add(codefile);
 				try
 				{
-					Utils.CopyResourceToArrayList("Flaunt.css.code.", codefile, p2QXF4Vmc, this);
+					Utils.CopyResourceToArrayList("Flaunt.css.code.", codefile, tagList, this);
 				}
 				catch (System.Exception e)
 				{
@@ -436,22 +436,22 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 		
 		public virtual int newID()
 		{
-			return gpac4akXu.newID();
+			return resourceCounter.newID();
 		}
 		
 		public virtual int newIDFromTop()
 		{
-			return gpac4akXu.newIDFromTop();
+			return resourceCounter.newIDFromTop();
 		}
 		
 		public virtual void  addStyles()
 		{
-			System.Collections.ArrayList styleSheets = aGC8mV94Y.getFilesFromDirectory("css", ".css");
+			System.Collections.ArrayList styleSheets = fileArchive.getFilesFromDirectory("css", ".css");
 			for (int i = 0; i < styleSheets.Count; i++)
 			{
 				try
 				{
-					ag.addStyles(aGC8mV94Y.getInputStream((System.String) styleSheets[i]));
+					styleBank.addStyles(fileArchive.getInputStream((System.String) styleSheets[i]));
 				}
 				catch (System.IO.IOException e2)
 				{
@@ -473,7 +473,7 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 			while (st.HasMoreTokens())
 			{
 				System.String token = st.NextToken();
-				ag.enterStyle(token);
+				styleBank.enterStyle(token);
 			}
 		}
 		
@@ -484,7 +484,7 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 			while (st.HasMoreTokens())
 			{
 				System.String token = st.NextToken();
-				ag.exitLastStyle();
+				styleBank.exitLastStyle();
 			}
 		}
 		
@@ -492,7 +492,7 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 		{
 			try
 			{
-				return ag.getCurrentValue(elementName);
+				return styleBank.getCurrentValue(elementName);
 			}
 			catch (StyleUnspecifiedException sue)
 			{
@@ -508,13 +508,13 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 		{
 			try
 			{
-				return ag.getCurrentValue(elementName);
+				return styleBank.getCurrentValue(elementName);
 			}
 			catch (StyleUnspecifiedException sue)
 			{
 				try
 				{
-					return ag.getCurrentValue(backup);
+					return styleBank.getCurrentValue(backup);
 				}
 				catch (StyleUnspecifiedException s)
 				{
@@ -525,12 +525,12 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 		
 		public virtual void  pushReferenceBank(referenceType newBank)
 		{
-			JYaHUKPqr.Add(newBank);
+			referenceBanks.Add(newBank);
 		}
 		
 		public virtual void  popReferenceBank()
 		{
-			JYaHUKPqr.RemoveAt(JYaHUKPqr.Count - 1);
+			referenceBanks.RemoveAt(referenceBanks.Count - 1);
 		}
 		
 		/// <summary>
@@ -539,11 +539,11 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 		/// </summary>
 		public virtual Referenceable getReference(System.String reference)
 		{
-			int top = JYaHUKPqr.Count;
+			int top = referenceBanks.Count;
 			for (int r = top - 1; r >= 0; r--)
 			{
-				if (JYaHUKPqr[r] != null && ((referenceType) JYaHUKPqr[r]).getReferencedMat(reference) != null)
-					return ((referenceType) JYaHUKPqr[r]).getReferencedMat(reference);
+				if (referenceBanks[r] != null && ((referenceType) referenceBanks[r]).getReferencedMat(reference) != null)
+					return ((referenceType) referenceBanks[r]).getReferencedMat(reference);
 			}
 			throw new LayoutException("Reference not found " + reference);
 		}
@@ -552,7 +552,7 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 		{
 			// Both stacks get copies, so later changes to the current area never alter the canvas
 			// bounds or the caller's rectangle.
-			VivkuGnnI.Add(new Rectangle(canvasRectangle));
+			canvasStack.Add(new Rectangle(canvasRectangle));
 			pushCurrentArea(new Rectangle(canvasRectangle));
 		}
 		
@@ -560,15 +560,15 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 		{
 			// Any open text flow is closed before a new area begins, so text never continues
 			// across areas.
-			if (Nsbo4rbwH.Count > 0)
+			if (areaStack.Count > 0)
 				closeTextObject();
-			Nsbo4rbwH.Add(new Rectangle(newCurrentArea));
+			areaStack.Add(new Rectangle(newCurrentArea));
 		}
 		
 		public virtual void  popCurrentArea()
 		{
 			closeTextObject();
-			Nsbo4rbwH.RemoveAt(Nsbo4rbwH.Count - 1);
+			areaStack.RemoveAt(areaStack.Count - 1);
 		}
 		public virtual void  popCurrentAreaWithMove()
 		{
@@ -582,12 +582,12 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 		public virtual void  popCanvas()
 		{
 			popCurrentArea();
-			VivkuGnnI.RemoveAt(VivkuGnnI.Count - 1);
+			canvasStack.RemoveAt(canvasStack.Count - 1);
 		}
 		
 		public virtual void  resetCurrentArea()
 		{
-			((Rectangle) Nsbo4rbwH[Nsbo4rbwH.Count - 1]).resetLowestPoint();
+			((Rectangle) areaStack[areaStack.Count - 1]).resetLowestPoint();
 		}
 			/// <summary>
 			/// Builds a canvas from the style values pushType+Left, Width, RightMargin, Top, Height
@@ -744,14 +744,14 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 			CompoundTextObject ret = null;
 			// Only the call that creates the text object returns it; later calls append to it and
 			// return null.
-			if (IQw4XbAbp == null)
+			if (textObject == null)
 			{
-				IQw4XbAbp = new CompoundTextObject(xCoord, yCoord, width, CurrentArea.UsedRectangle, lineSpacing);
-				ret = IQw4XbAbp;
+				textObject = new CompoundTextObject(xCoord, yCoord, width, CurrentArea.UsedRectangle, lineSpacing);
+				ret = textObject;
 			}
-			IQw4XbAbp.addTextFormats(textFormats, iiH6f6KJX);
-			CurrentArea.LowestPoint = IQw4XbAbp.LowestPoint;
-			CurrentArea.UsedRectangle = IQw4XbAbp.UsedRectangle;
+			textObject.addTextFormats(textFormats, fontTracker);
+			CurrentArea.LowestPoint = textObject.LowestPoint;
+			CurrentArea.UsedRectangle = textObject.UsedRectangle;
 			return ret;
 		}
 		
@@ -766,7 +766,7 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 			catch (System.ArgumentOutOfRangeException ie)
 			{
 			}
-			IQw4XbAbp = null;
+			textObject = null;
 		}
 
 		public virtual Rectangle getPlacement(System.String alignment, bool isBackground, double width, double height, System.String x0string, System.String y0string)
@@ -811,15 +811,15 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 		
 		public virtual void  setMaxItems(int maxItemNumber)
 		{
-			KeFpleKtJ = maxItemNumber;
+			maxItems = maxItemNumber;
 		}
 		
 		public virtual bool isMaxItems()
 		{
 			// Counts every call, so each call uses up one item; true once calls exceed the cap,
 			// e.g. cap 2 turns true on the third call.
-			HTCmJ0ags++;
-			if (HTCmJ0ags > KeFpleKtJ)
+			itemCount++;
+			if (itemCount > maxItems)
 				return true;
 			return false;
 		}
@@ -828,8 +828,8 @@ SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 		{
 			// Returns the ID before adding the increase; with increase 0 it only reads. Example:
 			// counter 0, increase 3 returns 0 and leaves 3.
-			a3vhib3h9 = a3vhib3h9 + increase;
-			return a3vhib3h9 - increase;
+			scormPageID = scormPageID + increase;
+			return scormPageID - increase;
 		}
 	}
 }
