@@ -20,13 +20,13 @@ namespace com.prividex.qti
 		 /// Stays null until layout runs, so the properties and move methods throw if used before
 		 /// it.
 		 /// </summary>
-		 internal LayoutEngine her;
+		 internal LayoutEngine layoutEngine;
 		
 		 public virtual ArrayList FlashShow
 		 {
 			 get
 			 {
-				 return her.getFlashShow();
+				 return layoutEngine.getFlashShow();
 			 }
 		 }
 		
@@ -34,7 +34,7 @@ namespace com.prividex.qti
 		 {
 			 get
 			 {
-				 return her.getFlashHide();
+				 return layoutEngine.getFlashHide();
 			 }
 		 }
 		
@@ -42,7 +42,7 @@ namespace com.prividex.qti
 		 {
 			 get
 			 {
-				 return her.Empty;
+				 return layoutEngine.Empty;
 			 }
 		 }
 		
@@ -50,7 +50,7 @@ namespace com.prividex.qti
 		 {
 			 get
 			 {
-				 return her.FirstLineDimensions;
+				 return layoutEngine.FirstLineDimensions;
 			 }
 		 }
 		
@@ -58,7 +58,7 @@ namespace com.prividex.qti
 		 {
 			 get
 			 {
-				 return her.BoundaryRectangle;
+				 return layoutEngine.BoundaryRectangle;
 			 }
 		 }
 		
@@ -66,7 +66,7 @@ namespace com.prividex.qti
 		 {
 			 get
 			 {
-				 return her.QuestionRegistrationDetails;
+				 return layoutEngine.QuestionRegistrationDetails;
 			 }
 		 }
 
@@ -95,32 +95,32 @@ namespace com.prividex.qti
             layout.pushCurrentAreaFromRef("g_X5\nVv\tj");
             // A new engine is made on each layout, so a second layout drops what the earlier one
             // produced.
-            her = new LayoutEngine();
+            layoutEngine = new LayoutEngine();
 
             // Randomizing is applied only when a randomize element exists and its text matches
             // ignoring case.
-            if ((getrandomizeCount() > 0) && getrandomize().asString().ToUpper().Equals("\n_Y5\tL|\\".ToUpper())) her.setRandomize();
+            if ((getrandomizeCount() > 0) && getrandomize().asString().ToUpper().Equals("\n_Y5\tL|\\".ToUpper())) layoutEngine.setRandomize();
 
 
             // The renderables are added with the same layout collection whose area was pushed
             // above.
-            her.addFlowRenderables(getRenderables(layout), layout, true);
+            layoutEngine.addFlowRenderables(getRenderables(layout), layout, true);
             layout.popCurrentAreaWithMove();
 		}
 		
 		public virtual void moveDown(double byAmount)
 		{
-			her.moveDown(byAmount);
+			layoutEngine.moveDown(byAmount);
 		}
 		
 		public virtual void moveRight(double byAmount)
 		{
-			her.moveRight(byAmount);
+			layoutEngine.moveRight(byAmount);
 		}
 
         public virtual string collectAccessibilityText()
         {
-			return her.collectAccessibilityText();
+			return layoutEngine.collectAccessibilityText();
         }
 
     } 

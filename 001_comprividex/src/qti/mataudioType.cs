@@ -22,12 +22,12 @@ namespace com.prividex.qti
 		/// This stays null until layout() has run, so every member that reads it needs layout
 		/// first.
 		/// </summary>
-		internal com.prividex.qti.handlers.SWFSprite di;
+		internal com.prividex.qti.handlers.SWFSprite sprite;
 		public virtual bool Background
 		{
 			get
 			{
-				return di.Background;
+				return sprite.Background;
 			}
 			
 		}
@@ -35,7 +35,7 @@ namespace com.prividex.qti
 		{
 			get
 			{
-				return di.FlashShow;
+				return sprite.FlashShow;
 			}
 			
 		}
@@ -43,7 +43,7 @@ namespace com.prividex.qti
 		{
 			get
 			{
-				return di.FlashHide;
+				return sprite.FlashHide;
 			}
 			
 		}
@@ -51,7 +51,7 @@ namespace com.prividex.qti
 		{
 			get
 			{
-				return di.LowestPoint;
+				return sprite.LowestPoint;
 			}
 			
 		}
@@ -59,7 +59,7 @@ namespace com.prividex.qti
 		{
 			get
 			{
-				return di.FirstLineDimensions;
+				return sprite.FirstLineDimensions;
 			}
 			
 		}
@@ -67,7 +67,7 @@ namespace com.prividex.qti
 		{
 			get
 			{
-				return di.BoundaryRectangle;
+				return sprite.BoundaryRectangle;
 			}
 			
 		}
@@ -135,7 +135,7 @@ namespace com.prividex.qti
 		{
 			try
 			{
-				di = new com.prividex.qti.handlers.SWFSprite(layout, this, "ContentPackages/SWFAudioPlayer/player.swf");
+				sprite = new com.prividex.qti.handlers.SWFSprite(layout, this, "ContentPackages/SWFAudioPlayer/player.swf");
 			}
 			catch (com.prividex.flash.ResourceException re)
 			{
@@ -147,22 +147,22 @@ namespace com.prividex.qti
 		
 		public virtual string showBackgroundMovie()
 		{
-			return di.showBackgroundMovie();
+			return sprite.showBackgroundMovie();
 		}
 		
 		public virtual string hideBackgroundMovie()
 		{
-			return di.hideBackgroundMovie();
+			return sprite.hideBackgroundMovie();
 		}
 		
 		public virtual void moveDown(double byAmount)
 		{
-			di.moveDown(byAmount);
+			sprite.moveDown(byAmount);
 		}
 
 		public virtual void moveRight(double byAmount)
 		{
-			di.moveRight(byAmount);
+			sprite.moveRight(byAmount);
 		}
 
 		/// <summary>

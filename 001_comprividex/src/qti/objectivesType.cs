@@ -6,7 +6,7 @@ using com.prividex.qti.style;
 namespace com.prividex.qti
 {
 	/// <summary>
-	/// Layout output for objectives; FlashShow, FlashHide and Empty read cx, which only layout
+	/// Layout output for objectives; FlashShow, FlashHide and Empty read layoutEngine, which only layout
 	/// creates.
 	/// </summary>
 	[Serializable]
@@ -16,7 +16,7 @@ namespace com.prividex.qti
 		{
 			get
 			{
-				return cx.getFlashShow();
+				return layoutEngine.getFlashShow();
 			}
 			
 		}
@@ -24,7 +24,7 @@ namespace com.prividex.qti
 		{
 			get
 			{
-				return cx.getFlashHide();
+				return layoutEngine.getFlashHide();
 			}
 			
 		}
@@ -32,12 +32,12 @@ namespace com.prividex.qti
 		{
 			get
 			{
-				return cx.Empty;
+				return layoutEngine.Empty;
 			}
 			
 		}
 		//  Layout extensions
-		internal LayoutEngine cx;
+		internal LayoutEngine layoutEngine;
 		
 		public objectivesType():base()
 		{
@@ -58,12 +58,12 @@ namespace com.prividex.qti
 		//  Layout Functions
 		protected internal override void  layout(LayoutCollection layout)
 		{
-			cx = new LayoutEngine();
+			layoutEngine = new LayoutEngine();
 			
 			// Shown when the view is unset, matches layout.View ignoring case, or is CANDIDATE;
-			// otherwise cx stays a fresh, unfilled engine.
+			// otherwise layoutEngine stays a fresh, unfilled engine.
 			if (getview().asString() == null || getview().asString().ToUpper().Equals(layout.View.ToUpper()) || getview().asString().ToUpper().Equals("CANDIDATE"))
-				cx.addFlowRenderables(getRenderables(layout), layout, false);
+				layoutEngine.addFlowRenderables(getRenderables(layout), layout, false);
 		}
 	}
 }

@@ -25,12 +25,12 @@ namespace com.prividex.qti
 				System.Collections.ArrayList al = new System.Collections.ArrayList();
 				// Child script comes first so inner elements exist before this Flash object is
 				// written.
-				al.AddRange(ce.getFlashShow());
+				al.AddRange(layoutEngine.getFlashShow());
 				try
 				{
 					// A failure here is only logged, so componentID keeps its previous value (zero
 					// on first use) and the script is still produced.
-					componentID = layoutCollection.ImageTracker.includeComponent(cf, symbolName);
+					componentID = layoutCollection.ImageTracker.includeComponent(uri, symbolName);
 				}
 				catch (System.Exception e)
 				{
@@ -62,9 +62,9 @@ namespace com.prividex.qti
 					al.Add(("addVariable('"+ HTMLEscaper.escape((string) keys[j]) + "', '"+ HTMLEscaper.escape(((string) flashParameters[keys[j]])) + "');"));
 				}
 				
-				for (int j = 0; j < cg.Count; j++)
+				for (int j = 0; j < spriteRefs.Count; j++)
 				{
-					al.Add(("addVariable('subsprite"+ j + "', '"+ cg[j] + "');"));
+					al.Add(("addVariable('subsprite"+ j + "', '"+ spriteRefs[j] + "');"));
 					// Every read issues fresh subsprite IDs, so they differ between calls.
 					al.Add(("addVariable('subspriteid"+ j + "', '"+ layoutCollection.newID() + "');"));
 				}
@@ -87,7 +87,7 @@ namespace com.prividex.qti
 			{
 				System.Collections.ArrayList al = new System.Collections.ArrayList();
 				al.Add(("f"+ flashID + ".hide();"));
-				al.AddRange(ce.getFlashHide());
+				al.AddRange(layoutEngine.getFlashHide());
 				return al;
 			}
 			
@@ -96,7 +96,7 @@ namespace com.prividex.qti
 		{
 			get
 			{
-				return ce.Empty;
+				return layoutEngine.Empty;
 			}
 			
 		}
@@ -125,18 +125,18 @@ namespace com.prividex.qti
 			
 		}
 		private int[] imageDimensions;
-		internal LayoutEngine ce = null;
+		internal LayoutEngine layoutEngine = null;
 		internal string responseID = null;
 		internal LayoutCollection layoutCollection = null;
 		internal string symbolName = null;
-		internal string cf = null;
+		internal string uri = null;
 		internal System.Collections.Hashtable flashParameters = null;
 		internal int minNumber = 1;
 		internal int maxNumber = 1;
 		internal int componentID;
 		internal int flashID;
 		internal Rectangle placement = null;
-		internal System.Collections.ArrayList cg = null;
+		internal System.Collections.ArrayList spriteRefs = null;
 		internal System.Collections.ArrayList spriteRefIDs = null;
 		/// <summary>
 		/// Every constructor sets the same defaults so the scale divisor array exists before layout
@@ -182,7 +182,7 @@ namespace com.prividex.qti
 					if (getsymbolnameCount() > 0)
 						symbolName = getsymbolname().asString();
 					if (geturiCount() > 0)
-						cf = geturi().asString();
+						uri = geturi().asString();
 					string align = Properties.Resources.s1941;
 					if (getalignmentCount() > 0)
 						align = getalignment().asString();
@@ -193,13 +193,13 @@ namespace com.prividex.qti
 					{
 						// Without dimensions the scale factors cannot be worked out, so failure
 						// aborts layout with a LayoutException.
-						imageDimensions = layout.ImageCache.getImageDimensions(cf, 100);
+						imageDimensions = layout.ImageCache.getImageDimensions(uri, 100);
 					}
 					catch (System.Exception exception)
 					{
-						System.Console.Error.WriteLine(Properties.Resources.s1942 + cf);
+						System.Console.Error.WriteLine(Properties.Resources.s1942 + uri);
 						SupportClass.WriteStackTrace(exception, Console.Error);
-						throw new LayoutException(Properties.Resources.s1943 + cf);
+						throw new LayoutException(Properties.Resources.s1943 + uri);
 					}
 					
 					int additionalwidth = 0;
@@ -218,12 +218,12 @@ namespace com.prividex.qti
 					// Children are laid out in a temporary area starting below what is already
 					// used and narrowed by additionalwidth, so their size can be measured.
 					layout.pushCurrentArea(new Rectangle(oldArea.X, oldArea.LowestPoint, oldArea.Width - additionalwidth, oldArea.Height));
-					ce = new LayoutEngine();
-					ce.addRenderablesNoFlow(this.getRenderables(layout), layout);
-					cg = layout.SpriteRefs;
+					layoutEngine = new LayoutEngine();
+					layoutEngine.addRenderablesNoFlow(this.getRenderables(layout), layout);
+					spriteRefs = layout.SpriteRefs;
 					spriteRefIDs = layout.SpriteRefsIDs;
-					double width = ce.getWidthOfOptions(layoutstyle) + additionalwidth;
-					double height = ce.getHeightOfOptions(layoutstyle) + additionalheight;
+					double width = layoutEngine.getWidthOfOptions(layoutstyle) + additionalwidth;
+					double height = layoutEngine.getHeightOfOptions(layoutstyle) + additionalheight;
 					layout.popCurrentArea();
 					
 					// Restores the used rectangle so measuring the children does not count as

@@ -23,7 +23,7 @@ namespace com.prividex.qti
 				ArrayList temp_ArrayList = new ArrayList();
 				// Button entries come before the content's entries in the returned list. The
 				// button receives the content's accessibility text.
-				temp_ArrayList.AddRange(co.getFlashShow(localLayout.ResourceCounter, layoutEngine.collectAccessibilityText()));
+				temp_ArrayList.AddRange(button.getFlashShow(localLayout.ResourceCounter, layoutEngine.collectAccessibilityText()));
 				temp_ArrayList.AddRange(layoutEngine.getFlashShow());
 				return temp_ArrayList;
 			}
@@ -35,7 +35,7 @@ namespace com.prividex.qti
 			{
 				// The hide list keeps the same order as FlashShow: button first, then content.
 				ArrayList temp_ArrayList = new ArrayList();
-				temp_ArrayList.AddRange(co.FlashHide);
+				temp_ArrayList.AddRange(button.FlashHide);
 				temp_ArrayList.AddRange(layoutEngine.getFlashHide());
 				return temp_ArrayList;
 			}
@@ -65,7 +65,7 @@ namespace com.prividex.qti
 					return new com.prividex.utils.Rectangle(0, 0, 0, 0);
 
 				com.prividex.utils.Rectangle temp_Rectangle;
-				temp_Rectangle = co.BoundaryRectangle;
+				temp_Rectangle = button.BoundaryRectangle;
 				
 				double top = temp_Rectangle.Top;
 				
@@ -119,7 +119,7 @@ namespace com.prividex.qti
 		/// show/hide members need a layout pass to have run first.
 		/// </summary>
 		internal LayoutEngine layoutEngine;
-		internal FlashButton co;
+		internal FlashButton button;
 		public response_labelRLRCType():base()
 		{
             // LicenseManager.Validate throws a LicenseException when no valid license is granted,
@@ -248,7 +248,7 @@ namespace com.prividex.qti
 					// example, an area of width 400 and a button of width 300 put the button at
 					// area.X + 50.
 					temp_Rectangle2 = new com.prividex.utils.Rectangle(area.X + (area.Width - temp_width) / 2, area.LowestPoint, temp_width, temp_height);
-					co = new FlashButton(layout, buttonStyle, j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(376830), this.getident().asString(), responseID, temp_Rectangle2);
+					button = new FlashButton(layout, buttonStyle, j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(376830), this.getident().asString(), responseID, temp_Rectangle2);
 					// Content flows inside the button, inset by the left and top margins. Each
 					// pushCurrentArea must be matched by the popCurrentArea below, or later layout
 					// uses the wrong area.
@@ -258,7 +258,7 @@ namespace com.prividex.qti
 					layout.popCurrentArea();
 					
 					// Layout continues below the button, because the content lies inside it.
-					area.LowestPoint = co.LowestPoint;
+					area.LowestPoint = button.LowestPoint;
 					return ;
 				}
 				else if (buttonType.ToUpper().Equals(j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(376846).ToUpper()))
@@ -287,9 +287,9 @@ namespace com.prividex.qti
 					
 					temp_Rectangle3 = new com.prividex.utils.Rectangle(temp_Rectangle3.X, temp_Rectangle3.Y, temp_Rectangle3.Width, ulheight);
 					
-					co = new FlashButton(layout, buttonStyle, j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(376888), this.getident().asString(), responseID, temp_Rectangle3);
+					button = new FlashButton(layout, buttonStyle, j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(376888), this.getident().asString(), responseID, temp_Rectangle3);
 					
-					area.LowestPoint = co.LowestPoint;
+					area.LowestPoint = button.LowestPoint;
 				}
 			}
 		}
@@ -340,7 +340,7 @@ namespace com.prividex.qti
 				com.prividex.utils.Rectangle temp_Rectangle2;
 				temp_Rectangle2 = new com.prividex.utils.Rectangle(area.X, toppoint, indentAmount, height);
 				
-				co = new FlashButton(layout, buttonStyle, j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(376958), this.getident().asString(), responseID, temp_Rectangle2);
+				button = new FlashButton(layout, buttonStyle, j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(376958), this.getident().asString(), responseID, temp_Rectangle2);
 				
 				// A positive delta means the button would rise above the first line. Both the
 				// button and the content are shifted down by it, so the button's top lines up with
@@ -348,21 +348,21 @@ namespace com.prividex.qti
 				double deltaheight = firstline.Y - toppoint;
 				if (deltaheight > 0)
 				{
-					co.moveDown(deltaheight);
+					button.moveDown(deltaheight);
 					layoutEngine.moveDown(deltaheight);
 					croutheight = croutheight + deltaheight;
 				}
 				
 				// The lower of the content bottom and the button bottom becomes the area's new
 				// lowest point, so the next choice starts below both.
-				if (croutheight > co.LowestPoint)
+				if (croutheight > button.LowestPoint)
 				{
 					area.LowestPoint = croutheight;
 					return ;
 				}
 				else
 				{
-					area.LowestPoint = co.LowestPoint;
+					area.LowestPoint = button.LowestPoint;
 					return ;
 				}
 			}
@@ -372,12 +372,12 @@ namespace com.prividex.qti
 		/// </summary>
 		public virtual void  moveDown(double byAmount)
 		{
-			co.moveDown(byAmount);
+			button.moveDown(byAmount);
 			layoutEngine.moveDown(byAmount);
 		}
 		public virtual void  moveRight(double byAmount)
 		{
-			co.moveRight(byAmount);
+			button.moveRight(byAmount);
 			layoutEngine.moveRight(byAmount);
 		}
 		public virtual System.String collectAccessibilityText()

@@ -19,13 +19,13 @@ namespace com.prividex.qti
 		/// Stays null until layout runs, so every member below that reads it throws a
 		/// NullReferenceException if used before layout.
 		/// </summary>
-		internal LayoutEngine df;
+		internal LayoutEngine layoutEngine;
 
 		public virtual System.Collections.ArrayList FlashShow
 		{
 			get
 			{
-				return df.getFlashShow();
+				return layoutEngine.getFlashShow();
 			}
 		}
 
@@ -33,7 +33,7 @@ namespace com.prividex.qti
 		{
 			get
 			{
-				return df.getFlashHide();
+				return layoutEngine.getFlashHide();
 			}
 		}
 
@@ -41,7 +41,7 @@ namespace com.prividex.qti
 		{
 			get
 			{
-				return df.Empty;
+				return layoutEngine.Empty;
 			}
 		}
 
@@ -49,7 +49,7 @@ namespace com.prividex.qti
 		{
 			get
 			{
-				return df.FirstLineDimensions;
+				return layoutEngine.FirstLineDimensions;
 			}
 		}
 
@@ -57,7 +57,7 @@ namespace com.prividex.qti
 		{
 			get
 			{
-				return df.BoundaryRectangle;
+				return layoutEngine.BoundaryRectangle;
 			}
 		}
 
@@ -65,7 +65,7 @@ namespace com.prividex.qti
 		{
 			get
 			{
-				return df.QuestionRegistrationDetails;
+				return layoutEngine.QuestionRegistrationDetails;
 			}
 		}
 
@@ -115,23 +115,23 @@ namespace com.prividex.qti
 			}
 			// A fresh engine is built on every layout call, so offsets from earlier moveDown or
 			// moveRight calls are discarded.
-			df = new LayoutEngine();
-			df.addFlowRenderables(getRenderables(layout), layout, false);
+			layoutEngine = new LayoutEngine();
+			layoutEngine.addFlowRenderables(getRenderables(layout), layout, false);
 		}
 
 		public virtual void  moveDown(double byAmount)
 		{
-			df.moveDown(byAmount);
+			layoutEngine.moveDown(byAmount);
 		}
 
 		public virtual void  moveRight(double byAmount)
 		{
-			df.moveRight(byAmount);
+			layoutEngine.moveRight(byAmount);
 		}
 
 		public virtual string collectAccessibilityText()
 		{
-			return df.collectAccessibilityText();
+			return layoutEngine.collectAccessibilityText();
 		}
 	}
 }

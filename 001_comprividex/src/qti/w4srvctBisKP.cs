@@ -11,12 +11,12 @@ namespace com.prividex.qti{
     /// Stays null until layout runs. FlashShow, FlashHide and Empty all dereference it, so reading
     /// them earlier throws NullReferenceException.
     /// </summary>
-    internal com.prividex.qti.handlers.LayoutEngine cw;
+    internal com.prividex.qti.handlers.LayoutEngine layoutEngine;
     public virtual System.Collections.ArrayList FlashShow
     {
         get
         {
-            return cw.getFlashShow();
+            return layoutEngine.getFlashShow();
         }
 
     }
@@ -24,7 +24,7 @@ namespace com.prividex.qti{
     {
         get
         {
-            return cw.getFlashHide();
+            return layoutEngine.getFlashHide();
         }
 
     }
@@ -32,7 +32,7 @@ namespace com.prividex.qti{
     {
         get
         {
-            return cw.Empty;
+            return layoutEngine.Empty;
         }
 
     }
@@ -58,10 +58,10 @@ namespace com.prividex.qti{
     {
         // Each layout pass builds a new engine, so flash lists and Empty reflect only the most
         // recent layout and never carry over from an earlier call.
-        cw = new com.prividex.qti.handlers.LayoutEngine();
+        layoutEngine = new com.prividex.qti.handlers.LayoutEngine();
         // The false argument is passed through unchanged to addFlowRenderables; the renderables
         // come from this same layout collection.
-        cw.addFlowRenderables(getRenderables(layout), layout, false);
+        layoutEngine.addFlowRenderables(getRenderables(layout), layout, false);
     }
 
 }
