@@ -78,23 +78,14 @@ namespace com.prividex.qti
 				
 				temp_Rectangle = layoutEngine.BoundaryRectangle;
 				
-				double temp_double;
-				temp_double = temp_Rectangle.Top;
-				double temp_double2;
-				temp_double2 = temp_Rectangle.Bottom;
-				double temp_double3;
-				temp_double3 = temp_Rectangle.Left;
-				double temp_double4;
-				temp_double4 = temp_Rectangle.Right;
-				
-				if (temp_double < top)
-					top = temp_double;
-				if (temp_double2 > bottom)
-					bottom = temp_double2;
-				if (temp_double3 < left)
-					left = temp_double3;
-				if (temp_double4 > right)
-					right = temp_double4;
+				if (temp_Rectangle.Top < top)
+					top = temp_Rectangle.Top;
+				if (temp_Rectangle.Bottom > bottom)
+					bottom = temp_Rectangle.Bottom;
+				if (temp_Rectangle.Left < left)
+					left = temp_Rectangle.Left;
+				if (temp_Rectangle.Right > right)
+					right = temp_Rectangle.Right;
 				
 				// The result is the smallest rectangle holding both the button and the flowed
 				// content. For example, a button at (10,10,20,20) and content at (40,5,100,50)
@@ -314,8 +305,7 @@ namespace com.prividex.qti
 				layout.pushCurrentArea(new com.prividex.utils.Rectangle(area.X + indentAmount, area.LowestPoint, area.Width - indentAmount, area.Height));
 				layoutEngine = new LayoutEngine();
 				layoutEngine.addFlowRenderables(getRenderables(layout), layout, false);
-				double croutheight;
-				croutheight = layout.CurrentArea.LowestPoint;
+				double croutheight = layout.CurrentArea.LowestPoint;
 				
 				layout.popCurrentArea();
 				
