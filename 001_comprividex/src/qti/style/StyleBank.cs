@@ -28,26 +28,25 @@ namespace com.prividex.qti.style
         /// </summary>
         public virtual void addStyles(Stream xmlInstance)
         {
-            cqstyle1p0Doc expr_22 = new cqstyle1p0Doc();
-            cascadingstylesType cascadingstylesType = new cascadingstylesType(expr_22.load(xmlInstance));
-            int num = cascadingstylesType.getstyleCount();
+            cascadingstylesType styleSheet = new cascadingstylesType(new cqstyle1p0Doc().load(xmlInstance));
+            int styleCount = styleSheet.getstyleCount();
             int i = 0;
-            while (i < num)
+            while (i < styleCount)
             {
-                styleType styleAt = cascadingstylesType.getstyleAt(i);
-                int pairCount = styleAt.getpairCount();
+                styleType style = styleSheet.getstyleAt(i);
+                int pairCount = style.getpairCount();
                 Hashtable hashtable = new Hashtable();
                 int j = 0;
                 while (j < pairCount)
                 {
-                    pairType pairAt = styleAt.getpairAt(j);
-                    pairAt.getname().asString();
-                    hashtable[pairAt.getname().asString()] = pairAt.getvalue().asString();
+                    pairType pair = style.getpairAt(j);
+                    pair.getname().asString();
+                    hashtable[pair.getname().asString()] = pair.getvalue().asString();
                     j++;
                 }
-                if (base.ContainsKey(styleAt.getid().asString()))
-                    throw new StyleUnspecifiedException(StringTable.Get(212242) + styleAt.getid().asString() + StringTable.Get(212262));
-                base[styleAt.getid().asString()] = hashtable;
+                if (base.ContainsKey(style.getid().asString()))
+                    throw new StyleUnspecifiedException(StringTable.Get(212242) + style.getid().asString() + StringTable.Get(212262));
+                base[style.getid().asString()] = hashtable;
                 i++;
             }
         }
@@ -73,8 +72,8 @@ namespace com.prividex.qti.style
                 {
                     if (styles[i] != null)
                     {
-                        Hashtable hashtable = (Hashtable)this[(object)styles[i]];
-                        string text = (string)hashtable[(object)elementName];
+                        Hashtable hashtable = (Hashtable)this[styles[i]];
+                        string text = (string)hashtable[elementName];
                         if (text != null)
                         {
                             return text;
