@@ -67,19 +67,19 @@ namespace com.prividex.qti.parsing
           // ident and class are looked up with namespace slot 0 and no namespace URI, so they
           // match unqualified children. Comments, metadata, sections and items are looked up in
           // the QTI 1.2 namespace instead.
-          return (getDomChildCount(0, (System.String) null, "ident"));
+          return (getDomChildCount(0, null, "ident"));
         }
     
         internal virtual bool hasident() 
         {
-          return (hasDomChild(0, (System.String) null, "ident"));
+          return (hasDomChild(0, null, "ident"));
         }
 
         public virtual com.prividex.xml.types.SchemaString getidentAt(int index) 
         {
           // A new SchemaString is built from the child's text on every call, so editing the
           // returned value does not change the document.
-          return (new com.prividex.xml.types.SchemaString(com.prividex.xml.Node.getDomNodeValue(getDomChildAt(0, (System.String) null, "ident", index))));
+          return (new com.prividex.xml.types.SchemaString(com.prividex.xml.Node.getDomNodeValue(getDomChildAt(0, null, "ident", index))));
         }
 
         public virtual com.prividex.xml.types.SchemaString getident() 
@@ -91,7 +91,7 @@ namespace com.prividex.qti.parsing
 
         public virtual void removeidentAt(int index) 
         {
-            removeDomChildAt(0, (System.String) null, "ident", index);
+            removeDomChildAt(0, null, "ident", index);
         }
 
         public virtual void removeident() 
@@ -105,7 +105,7 @@ namespace com.prividex.qti.parsing
         {
             // This goes through setDomChild rather than an append, unlike the element adders
             // further down, in keeping with a single allowed ident.
-            setDomChild(0, (System.String) null, "ident", value_Renamed.asString());
+            setDomChild(0, null, "ident", value_Renamed.asString());
         }
 
         public virtual void addident(System.String value_Renamed) 
@@ -116,7 +116,7 @@ namespace com.prividex.qti.parsing
         public virtual void insertidentAt(com.prividex.xml.types.SchemaString value_Renamed, int index) 
         {
             // The index counts only ident children, not all children of the node.
-            insertDomChildAt(0, (System.String) null, "ident", index, value_Renamed.asString());
+            insertDomChildAt(0, null, "ident", index, value_Renamed.asString());
         }
     
         public virtual void insertidentAt(System.String value_Renamed, int index) 
@@ -126,7 +126,7 @@ namespace com.prividex.qti.parsing
 
         public virtual void replaceidentAt(com.prividex.xml.types.SchemaString value_Renamed, int index) 
         {
-            replaceDomChildAt(0, (System.String) null, "ident", index, value_Renamed.asString());
+            replaceDomChildAt(0, null, "ident", index, value_Renamed.asString());
         }
 
         public virtual void replaceidentAt(System.String value_Renamed, int index) 
@@ -150,17 +150,17 @@ namespace com.prividex.qti.parsing
 
         public virtual int getclass2Count() 
         {
-          return (getDomChildCount(0, (System.String) null, "class"));
+          return (getDomChildCount(0, null, "class"));
         }
     
         internal virtual bool hasclass2() 
         {
-          return (hasDomChild(0, (System.String) null, "class"));
+          return (hasDomChild(0, null, "class"));
         }
 
         public virtual com.prividex.xml.types.SchemaString getclass2At(int index) 
         {
-          return (new com.prividex.xml.types.SchemaString(com.prividex.xml.Node.getDomNodeValue(getDomChildAt(0, (System.String) null, "class", index))));
+          return (new com.prividex.xml.types.SchemaString(com.prividex.xml.Node.getDomNodeValue(getDomChildAt(0, null, "class", index))));
         }
 
         public virtual com.prividex.xml.types.SchemaString getclass2() 
@@ -170,7 +170,7 @@ namespace com.prividex.qti.parsing
 
         public virtual void removeclass2At(int index) 
         {
-            removeDomChildAt(0, (System.String) null, "class", index);
+            removeDomChildAt(0, null, "class", index);
         }
 
         public virtual void removeclass2() 
@@ -181,7 +181,7 @@ namespace com.prividex.qti.parsing
         public virtual void addclass2(com.prividex.xml.types.SchemaString value_Renamed) 
         {
             // As with ident, this goes through setDomChild rather than appending a new element.
-            setDomChild(0, (System.String) null, "class", value_Renamed.asString());
+            setDomChild(0, null, "class", value_Renamed.asString());
         }
 
         public virtual void addclass2(System.String value_Renamed) 
@@ -191,7 +191,7 @@ namespace com.prividex.qti.parsing
 
         public virtual void insertclass2At(com.prividex.xml.types.SchemaString value_Renamed, int index) 
         {
-            insertDomChildAt(0, (System.String) null, "class", index, value_Renamed.asString());
+            insertDomChildAt(0, null, "class", index, value_Renamed.asString());
         }
     
         public virtual void insertclass2At(System.String value_Renamed, int index) 
@@ -201,7 +201,7 @@ namespace com.prividex.qti.parsing
 
         public virtual void replaceclass2At(com.prividex.xml.types.SchemaString value_Renamed, int index) 
         {
-            replaceDomChildAt(0, (System.String) null, "class", index, value_Renamed.asString());
+            replaceDomChildAt(0, null, "class", index, value_Renamed.asString());
         }
 
         public virtual void replaceclass2At(System.String value_Renamed, int index) 

@@ -70,7 +70,7 @@ public class PsectionType : XMLNode
     public virtual com.prividex.xml.types.SchemaString getidentAt( int index) {
         // The raw node value is cast to String and wrapped in a SchemaString. An index at or past
         // getidentCount() names no node, so check the count first.
-        return new com.prividex.xml.types.SchemaString( (String) com.prividex.xml.Node.getDomNodeValue( this.getDomChildAt( 0, null, "ident", index)));
+        return new com.prividex.xml.types.SchemaString( com.prividex.xml.Node.getDomNodeValue( this.getDomChildAt( 0, null, "ident", index)));
     }
 
     /// Access method to get the first instance of "ident" of this node.
@@ -105,7 +105,7 @@ public class PsectionType : XMLNode
     public virtual void addident( System.String value_Renamed) {
         // String overload. The value is wrapped in a SchemaString and then written through
         // asString(), so both overloads store the same text.
-        this.addident( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed));
+        this.addident( new com.prividex.xml.types.SchemaString( value_Renamed));
     }
 
     /// Access method to insert a particular instance of "ident" before the specified index.
@@ -117,7 +117,7 @@ public class PsectionType : XMLNode
 
     /// Access method to insert a particular instance of "ident" before the specified index.
     public virtual void insertidentAt( System.String value_Renamed, int index) {
-        this.insertidentAt( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed), index);
+        this.insertidentAt( new com.prividex.xml.types.SchemaString( value_Renamed), index);
     }
 
     /// Access method to set a particular instance of "ident".
@@ -128,7 +128,7 @@ public class PsectionType : XMLNode
 
     /// Access method to set a particular instance of "ident".
     public virtual void replaceidentAt( System.String value_Renamed, int index) {
-        this.replaceidentAt( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed), index);
+        this.replaceidentAt( new com.prividex.xml.types.SchemaString( value_Renamed), index);
     }
     // Access methods for minCount and maxCount of "title"
     // Minimum #occurrences is 0, max is 1, current is gettitleCount()
@@ -163,7 +163,7 @@ public class PsectionType : XMLNode
     public virtual com.prividex.xml.types.SchemaString gettitleAt( int index) {
         // Unlike the qti child elements below, title is read as a plain string value, not as a
         // typed wrapper.
-        return new com.prividex.xml.types.SchemaString( (String) com.prividex.xml.Node.getDomNodeValue( this.getDomChildAt( 0, null, "title", index)));
+        return new com.prividex.xml.types.SchemaString( com.prividex.xml.Node.getDomNodeValue( this.getDomChildAt( 0, null, "title", index)));
     }
 
     /// Access method to get the first instance of "title" of this node.
@@ -193,7 +193,7 @@ public class PsectionType : XMLNode
 
     /// Access method to add a particular instance of "title".
     public virtual void addtitle( System.String value_Renamed) {
-        this.addtitle( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed));
+        this.addtitle( new com.prividex.xml.types.SchemaString( value_Renamed));
     }
 
     /// Access method to insert a particular instance of "title" before the specified index.
@@ -203,7 +203,7 @@ public class PsectionType : XMLNode
 
     /// Access method to insert a particular instance of "title" before the specified index.
     public virtual void inserttitleAt( System.String value_Renamed, int index) {
-        this.inserttitleAt( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed), index);
+        this.inserttitleAt( new com.prividex.xml.types.SchemaString( value_Renamed), index);
     }
 
     /// Access method to set a particular instance of "title".
@@ -213,7 +213,7 @@ public class PsectionType : XMLNode
 
     /// Access method to set a particular instance of "title".
     public virtual void replacetitleAt( System.String value_Renamed, int index) {
-        this.replacetitleAt( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed), index);
+        this.replacetitleAt( new com.prividex.xml.types.SchemaString( value_Renamed), index);
     }
     // Access methods for minCount and maxCount of "xml:lang"
     // Minimum #occurrences is 0, max is 1, current is getlangCount()
@@ -251,7 +251,7 @@ public class PsectionType : XMLNode
     public virtual com.prividex.xml.types.SchemaString getlangAt( int index) {
         // Returns the attribute text wrapped as a SchemaString. Index 0 exists only when
         // getlangCount() is at least 1.
-        return new com.prividex.xml.types.SchemaString( (String) com.prividex.xml.Node.getDomNodeValue( this.getDomChildAt( 0, "http://www.w3.org/XML/1998/namespace", "lang", index)));
+        return new com.prividex.xml.types.SchemaString( com.prividex.xml.Node.getDomNodeValue( this.getDomChildAt( 0, "http://www.w3.org/XML/1998/namespace", "lang", index)));
     }
 
     /// Access method to get the first instance of "xml:lang" of this node.
@@ -281,7 +281,7 @@ public class PsectionType : XMLNode
 
     /// Access method to add a particular instance of "xml:lang".
     public virtual void addlang( System.String value_Renamed) {
-        this.addlang( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed));
+        this.addlang( new com.prividex.xml.types.SchemaString( value_Renamed));
     }
 
     /// Access method to insert a particular instance of "xml:lang" before the specified index.
@@ -293,7 +293,7 @@ public class PsectionType : XMLNode
 
     /// Access method to insert a particular instance of "xml:lang" before the specified index.
     public virtual void insertlangAt( System.String value_Renamed, int index) {
-        this.insertlangAt( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed), index);
+        this.insertlangAt( new com.prividex.xml.types.SchemaString( value_Renamed), index);
     }
 
     /// Access method to set a particular instance of "xml:lang".
@@ -303,7 +303,7 @@ public class PsectionType : XMLNode
 
     /// Access method to set a particular instance of "xml:lang".
     public virtual void replacelangAt( System.String value_Renamed, int index) {
-        this.replacelangAt( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed), index);
+        this.replacelangAt( new com.prividex.xml.types.SchemaString( value_Renamed), index);
     }
     // Access methods for minCount and maxCount of "class"
     // Minimum #occurrences is 0, max is 1, current is getclass2Count()
@@ -336,7 +336,7 @@ public class PsectionType : XMLNode
 
     /// Access method to get a particular instance of "class" of this node.
     public virtual com.prividex.xml.types.SchemaString getclass2At( int index) {
-        return new com.prividex.xml.types.SchemaString( (String) com.prividex.xml.Node.getDomNodeValue( this.getDomChildAt( 0, null, "class", index)));
+        return new com.prividex.xml.types.SchemaString( com.prividex.xml.Node.getDomNodeValue( this.getDomChildAt( 0, null, "class", index)));
     }
 
     /// Access method to get the first instance of "class" of this node.
@@ -365,7 +365,7 @@ public class PsectionType : XMLNode
 
     /// Access method to add a particular instance of "class".
     public virtual void addclass2( System.String value_Renamed) {
-        this.addclass2( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed));
+        this.addclass2( new com.prividex.xml.types.SchemaString( value_Renamed));
     }
 
     /// Access method to insert a particular instance of "class" before the specified index.
@@ -375,7 +375,7 @@ public class PsectionType : XMLNode
 
     /// Access method to insert a particular instance of "class" before the specified index.
     public virtual void insertclass2At( System.String value_Renamed, int index) {
-        this.insertclass2At( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed), index);
+        this.insertclass2At( new com.prividex.xml.types.SchemaString( value_Renamed), index);
     }
 
     /// Access method to set a particular instance of "class".
@@ -385,7 +385,7 @@ public class PsectionType : XMLNode
 
     /// Access method to set a particular instance of "class".
     public virtual void replaceclass2At( System.String value_Renamed, int index) {
-        this.replaceclass2At( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed), index);
+        this.replaceclass2At( new com.prividex.xml.types.SchemaString( value_Renamed), index);
     }
     // Access methods for minCount and maxCount of "classuri"
     // Minimum #occurrences is 0, max is 1, current is getclassuriCount()
@@ -416,7 +416,7 @@ public class PsectionType : XMLNode
 
     /// Access method to get a particular instance of "classuri" of this node.
     public virtual com.prividex.xml.types.SchemaString getclassuriAt( int index) {
-        return new com.prividex.xml.types.SchemaString( (String) com.prividex.xml.Node.getDomNodeValue( this.getDomChildAt( 0, null, "classuri", index)));
+        return new com.prividex.xml.types.SchemaString( com.prividex.xml.Node.getDomNodeValue( this.getDomChildAt( 0, null, "classuri", index)));
     }
 
     /// Access method to get the first instance of "classuri" of this node.
@@ -445,7 +445,7 @@ public class PsectionType : XMLNode
 
     /// Access method to add a particular instance of "classuri".
     public virtual void addclassuri( System.String value_Renamed) {
-        this.addclassuri( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed));
+        this.addclassuri( new com.prividex.xml.types.SchemaString( value_Renamed));
     }
 
     /// Access method to insert a particular instance of "classuri" before the specified index.
@@ -455,7 +455,7 @@ public class PsectionType : XMLNode
 
     /// Access method to insert a particular instance of "classuri" before the specified index.
     public virtual void insertclassuriAt( System.String value_Renamed, int index) {
-        this.insertclassuriAt( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed), index);
+        this.insertclassuriAt( new com.prividex.xml.types.SchemaString( value_Renamed), index);
     }
 
     /// Access method to set a particular instance of "classuri".
@@ -465,7 +465,7 @@ public class PsectionType : XMLNode
 
     /// Access method to set a particular instance of "classuri".
     public virtual void replaceclassuriAt( System.String value_Renamed, int index) {
-        this.replaceclassuriAt( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed), index);
+        this.replaceclassuriAt( new com.prividex.xml.types.SchemaString( value_Renamed), index);
     }
     // Access methods for minCount and maxCount of "qticomment"
     // Minimum #occurrences is 0, max is 1, current is getqticommentCount()
@@ -570,7 +570,7 @@ public class PsectionType : XMLNode
     /// Access method to get a particular instance of "duration" of this node.
     public virtual com.prividex.xml.types.SchemaString getdurationAt( int index) {
         // Read as text wrapped in a SchemaString, not as a typed element wrapper.
-        return new com.prividex.xml.types.SchemaString( (String) com.prividex.xml.Node.getDomNodeValue( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "duration", index)));
+        return new com.prividex.xml.types.SchemaString( com.prividex.xml.Node.getDomNodeValue( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "duration", index)));
     }
 
     /// Access method to get the first instance of "duration" of this node.
@@ -599,7 +599,7 @@ public class PsectionType : XMLNode
 
     /// Access method to add a particular instance of "duration".
     public virtual void addduration( System.String value_Renamed) {
-        this.addduration( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed));
+        this.addduration( new com.prividex.xml.types.SchemaString( value_Renamed));
     }
 
     /// Access method to insert a particular instance of "duration" before the specified index.
@@ -609,7 +609,7 @@ public class PsectionType : XMLNode
 
     /// Access method to insert a particular instance of "duration" before the specified index.
     public virtual void insertdurationAt( System.String value_Renamed, int index) {
-        this.insertdurationAt( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed), index);
+        this.insertdurationAt( new com.prividex.xml.types.SchemaString( value_Renamed), index);
     }
 
     /// Access method to set a particular instance of "duration".
@@ -619,7 +619,7 @@ public class PsectionType : XMLNode
 
     /// Access method to set a particular instance of "duration".
     public virtual void replacedurationAt( System.String value_Renamed, int index) {
-        this.replacedurationAt( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed), index);
+        this.replacedurationAt( new com.prividex.xml.types.SchemaString( value_Renamed), index);
     }
     // Access methods for minCount and maxCount of "qtimetadata"
     // Minimum #occurrences is 0, max is unbounded, current is getqtimetadataCount()
@@ -851,7 +851,7 @@ public class PsectionType : XMLNode
     /// Access method to get a particular instance of "sectionprecondition" of this node.
     public virtual com.prividex.xml.types.SchemaString getsectionpreconditionAt( int index) {
         // Preconditions are read as plain string values, not as typed wrappers.
-        return new com.prividex.xml.types.SchemaString( (String) com.prividex.xml.Node.getDomNodeValue( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "sectionprecondition", index)));
+        return new com.prividex.xml.types.SchemaString( com.prividex.xml.Node.getDomNodeValue( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "sectionprecondition", index)));
     }
 
     /// Access method to get the first instance of "sectionprecondition" of this node.
@@ -881,7 +881,7 @@ public class PsectionType : XMLNode
 
     /// Access method to add a particular instance of "sectionprecondition".
     public virtual void addsectionprecondition( System.String value_Renamed) {
-        this.addsectionprecondition( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed));
+        this.addsectionprecondition( new com.prividex.xml.types.SchemaString( value_Renamed));
     }
 
     /// Access method to insert a particular instance of "sectionprecondition" before the specified index.
@@ -892,7 +892,7 @@ public class PsectionType : XMLNode
 
     /// Access method to insert a particular instance of "sectionprecondition" before the specified index.
     public virtual void insertsectionpreconditionAt( System.String value_Renamed, int index) {
-        this.insertsectionpreconditionAt( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed), index);
+        this.insertsectionpreconditionAt( new com.prividex.xml.types.SchemaString( value_Renamed), index);
     }
 
     /// Access method to set a particular instance of "sectionprecondition".
@@ -903,7 +903,7 @@ public class PsectionType : XMLNode
 
     /// Access method to set a particular instance of "sectionprecondition".
     public virtual void replacesectionpreconditionAt( System.String value_Renamed, int index) {
-        this.replacesectionpreconditionAt( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed), index);
+        this.replacesectionpreconditionAt( new com.prividex.xml.types.SchemaString( value_Renamed), index);
     }
     // Access methods for minCount and maxCount of "sectionpostcondition"
     // Minimum #occurrences is 0, max is unbounded, current is getsectionpostconditionCount()
@@ -935,7 +935,7 @@ public class PsectionType : XMLNode
     /// Access method to get a particular instance of "sectionpostcondition" of this node.
     public virtual com.prividex.xml.types.SchemaString getsectionpostconditionAt( int index) {
         // Read as a string value, like the preconditions.
-        return new com.prividex.xml.types.SchemaString( (String) com.prividex.xml.Node.getDomNodeValue( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "sectionpostcondition", index)));
+        return new com.prividex.xml.types.SchemaString( com.prividex.xml.Node.getDomNodeValue( this.getDomChildAt( 1, "http://www.imsproject.org/qti/", "sectionpostcondition", index)));
     }
 
     /// Access method to get the first instance of "sectionpostcondition" of this node.
@@ -965,7 +965,7 @@ public class PsectionType : XMLNode
 
     /// Access method to add a particular instance of "sectionpostcondition".
     public virtual void addsectionpostcondition( System.String value_Renamed) {
-        this.addsectionpostcondition( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed));
+        this.addsectionpostcondition( new com.prividex.xml.types.SchemaString( value_Renamed));
     }
 
     /// Access method to insert a particular instance of "sectionpostcondition" before the specified index.
@@ -975,7 +975,7 @@ public class PsectionType : XMLNode
 
     /// Access method to insert a particular instance of "sectionpostcondition" before the specified index.
     public virtual void insertsectionpostconditionAt( System.String value_Renamed, int index) {
-        this.insertsectionpostconditionAt( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed), index);
+        this.insertsectionpostconditionAt( new com.prividex.xml.types.SchemaString( value_Renamed), index);
     }
 
     /// Access method to set a particular instance of "sectionpostcondition".
@@ -985,7 +985,7 @@ public class PsectionType : XMLNode
 
     /// Access method to set a particular instance of "sectionpostcondition".
     public virtual void replacesectionpostconditionAt( System.String value_Renamed, int index) {
-        this.replacesectionpostconditionAt( new com.prividex.xml.types.SchemaString( (System.String) value_Renamed), index);
+        this.replacesectionpostconditionAt( new com.prividex.xml.types.SchemaString( value_Renamed), index);
     }
     // Access methods for minCount and maxCount of "rubric"
     // Minimum #occurrences is 0, max is unbounded, current is getrubricCount()
@@ -1781,7 +1781,7 @@ public class PsectionType : XMLNode
     /// Access method to get a particular instance of "choose" of this node.
     public virtual com.prividex.xml.types.SchemaString getchooseAt( int index) {
         // Read as an unqualified string of kind 0. Index 0 exists only when haschoose() is true.
-        return new com.prividex.xml.types.SchemaString( (String) com.prividex.xml.Node.getDomNodeValue( this.getDomChildAt( 0, null, "choose", index)));
+        return new com.prividex.xml.types.SchemaString( com.prividex.xml.Node.getDomNodeValue( this.getDomChildAt( 0, null, "choose", index)));
     }
 
     /// Access method to get the first instance of "choose" of this node.
