@@ -184,7 +184,7 @@ namespace com.prividex.qti
 					this.textWrapper = new TextFormatWrapper("fibText", "", layout, "fibFormat");
 					// Colors must be set before layoutFIB so the field is laid out with the chosen
 					// format.
-					textWrapper.setColors(modifyColor, modifyTextColor, in_Color, textColor, bold, tstring, (bool) embedFont, true, false);
+					textWrapper.setColors(modifyColor, modifyTextColor, in_Color, textColor, bold, tstring, embedFont, true, false);
 
                     string xPos = null;
                     if (getx0Count() > 0)

@@ -37,7 +37,7 @@ namespace com.prividex.qti.handlers
     						// but target is not, href keeps the found value and target stays
     						// "_blank".
     						href = "";
-    	                    target = (String) "_blank";
+    	                    target = "_blank";
     			    		try {href = c.getCurrentValue(a+b+".href",b+".href");
                             target = c.getCurrentValue(a+b+".target",b+".target");}
                             catch(Exception){}

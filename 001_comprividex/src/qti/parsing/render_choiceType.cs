@@ -623,7 +623,7 @@ namespace com.prividex.qti {
 				int numberOfLabels = shuffleResponseLabels(shuffleChecker);
 				// Comparing against null as an object avoids any string operator overload. With a
 				// null cardinality, both bounds keep their constructor value of 1.
-				if ((System.Object) layout.Cardinality != null && (layout.Cardinality.ToUpper().Equals(j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(218850).ToUpper()) || layout.Cardinality.ToUpper().Equals(j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(218870).ToUpper())))
+				if (layout.Cardinality != null && (layout.Cardinality.ToUpper().Equals(j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(218850).ToUpper()) || layout.Cardinality.ToUpper().Equals(j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(218870).ToUpper())))
 				{
 					// For the matched cardinalities, any number of labels from none up to all of
 					// them may be chosen. Example: 4 labels gives a minimum of 0 and a maximum of
