@@ -121,9 +121,9 @@ namespace com.prividex.qti.handlers{
 		/// "". Every entry must be a TextFormat or the cast throws.
 		/// </summary>
 		private String getAllText(){
-            String foo = "";
-            for(int i = 0; i < textContents.Count;i ++) foo += " "+((TextFormat)textContents[i]).Text;
-            return foo;
+            String allText = "";
+            for(int i = 0; i < textContents.Count;i ++) allText += " "+((TextFormat)textContents[i]).Text;
+            return allText;
                 }
 	}
 }
