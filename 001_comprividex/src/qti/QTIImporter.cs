@@ -369,7 +369,7 @@ namespace com.prividex.qti
 						double x = com.prividex.utils.iso8601.ISODate.parse(originalDuration).TotalSeconds;
 						//since no exception occurred, then it is properly parsed, so we don't do anything
 					}
-					catch (System.Exception funfunfun)
+					catch (System.Exception)
 					{
 						try
 						{
@@ -378,7 +378,7 @@ namespace com.prividex.qti
 							//if no exception, we know it parsed there...so we modify original and set it
 							theChildNode.FirstChild.Value = "PT" + originalDuration + "S";
 						}
-						catch (System.Exception bonobo)
+						catch (System.Exception)
 						{
 							// could not format into a PT then finally, we blank it....nothing left to do
 							theChildNode.FirstChild.Value = ""; // Error, originalDuration could not be parsed 2003.06.20

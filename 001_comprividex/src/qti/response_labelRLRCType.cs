@@ -320,7 +320,7 @@ namespace com.prividex.qti
 					// toppoint 95.
 					toppoint = firstline.Y + (firstline.Height - height) / 2;
 				}
-				catch (System.Exception crapolla)
+				catch (System.Exception)
 				{
 					area = layout.CurrentArea;
 					firstline = new com.prividex.utils.Rectangle(area.X, area.LowestPoint, area.Width, height);

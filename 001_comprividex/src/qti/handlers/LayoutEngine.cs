@@ -453,7 +453,7 @@ namespace com.prividex.qti.handlers
 					// uses a line of label height at the current area.
 					firstline_dim = FirstLineDimensions;
 				}
-				catch (System.Exception mle_new)
+				catch (System.Exception)
 				{
 					area = layout.CurrentArea;
 					firstline_dim = new Rectangle(area.X, area.LowestPoint, area.Width, text_height);
