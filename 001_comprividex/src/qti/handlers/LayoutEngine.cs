@@ -113,7 +113,7 @@ namespace com.prividex.qti.handlers
 			
 			array.Add(j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(292898) + spriteID + j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(292932));
 			if (scrollBar != null)
-				array.AddRange((ICollection) scrollBar.FlashHide);
+				array.AddRange(scrollBar.FlashHide);
 			
 			return array;
 		}
@@ -130,7 +130,7 @@ namespace com.prividex.qti.handlers
 					int id_ = layoutCollection.newID();
 					ArrayList tags = new ArrayList();
 					tags.Add(j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(292942) + id_ + j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(292970));
-					tags.AddRange((ICollection) (((Renderable) children[i]).FlashShow));
+					tags.AddRange(((Renderable) children[i]).FlashShow);
 					tags.Add(j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(292978));
 					layoutCollection.addTags(tags);
 					array.Add(j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(293016) + id_ + j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(293042) + id_ + j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(293064) + id_ + j.iVPGVDFSg7g5yip2QF.Vj2C9rUZ4(293102));
@@ -139,7 +139,7 @@ namespace com.prividex.qti.handlers
 			else
 			{
 				for (int i = 0; i < array_dim1; i++)
-					array.AddRange((ICollection) (((Renderable) children[i]).FlashShow));
+					array.AddRange(((Renderable) children[i]).FlashShow);
 			}
 			return array;
 		}
@@ -149,7 +149,7 @@ namespace com.prividex.qti.handlers
 			int array_dim1 = children.Count;
 			
 			for (int i = 0; i < array_dim1; i++)
-				array.AddRange((ICollection) (((Renderable) children[i]).FlashHide));
+				array.AddRange(((Renderable) children[i]).FlashHide);
 			return array;
 		}
 		public LayoutEngine()
