@@ -1,5 +1,5 @@
 using System.IO;
-using hLgQmR7qiCNMGiiGEe;
+using FileReaders;
 
 namespace PlainTextReaders
 {
@@ -7,7 +7,7 @@ namespace PlainTextReaders
 	/// Construction fails with a LicenseException when the license does not validate.
 	/// </summary>
 	[System.ComponentModel.LicenseProvider(typeof(Licensing.DecryptingLicenseProvider))]
-	internal class PlainTextReader : d
+	internal class PlainTextReader : FileReader
 	{
 		public PlainTextReader()
 		{

@@ -1,5 +1,5 @@
 using System.IO;
-using hLgQmR7qiCNMGiiGEe;
+using FileReaders;
 
 namespace TextFileReaders
 {
@@ -7,7 +7,7 @@ namespace TextFileReaders
 	/// Construction fails with a LicenseException when the license does not validate.
 	/// </summary>
 	[System.ComponentModel.LicenseProvider(typeof(Licensing.DecryptingLicenseProvider))]
-	internal class TextFileReader : d
+	internal class TextFileReader : FileReader
 	{
 		public TextFileReader()
 		{

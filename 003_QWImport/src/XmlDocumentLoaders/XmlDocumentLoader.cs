@@ -3,7 +3,7 @@ using System.IO;
 using System.Xml;
 using System.Windows.Forms;
 using TELRELOR;
-using hLgQmR7qiCNMGiiGEe;
+using FileReaders;
 
 namespace XmlDocumentLoaders
 {
@@ -12,7 +12,7 @@ namespace XmlDocumentLoaders
 	/// when the license does not validate.
 	/// </summary>
 	[System.ComponentModel.LicenseProvider(typeof(Licensing.DecryptingLicenseProvider))]
-	internal class XmlDocumentLoader : d
+	internal class XmlDocumentLoader : FileReader
 	{
 		public XmlDocumentLoader()
 		{

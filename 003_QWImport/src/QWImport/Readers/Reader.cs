@@ -12,12 +12,12 @@ namespace QWImport.Readers
     }
 }
 
-namespace hLgQmR7qiCNMGiiGEe
+namespace FileReaders
 {
     /// <summary>
     /// The base of the obfuscated readers: the same thing as QWImport.Readers.Reader.
     /// </summary>
-    internal abstract class d : QWImport.Readers.Reader
+    internal abstract class FileReader : QWImport.Readers.Reader
     {
     }
 }
