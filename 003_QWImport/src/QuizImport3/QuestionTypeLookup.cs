@@ -7,6 +7,6 @@ namespace QuizImport3
     /// </summary>
     internal static class QuestionTypeLookup
     {
-        internal static Dictionary<string, int> ad;
+        internal static Dictionary<string, int> TypeNumbers;
     }
 }

@@ -85,7 +85,7 @@ namespace QuizImport3
                     {
                         // The lookup table is built once, on the first question whose type
                         // attribute is present, and is then reused for every later document.
-                        if (QuestionTypeLookup.ad == null)
+                        if (QuestionTypeLookup.TypeNumbers == null)
                         {
                             Dictionary<string, int> dictionary = new Dictionary<string, int>(9) {
                                 { StringTable.GI4DSKjtA(2964), 0 },
@@ -98,12 +98,12 @@ namespace QuizImport3
                                 { StringTable.GI4DSKjtA(3100), 7 }
                             };
                             dictionary.Add(StringTable.GI4DSKjtA(3122), 8);
-                            QuestionTypeLookup.ad = dictionary;
+                            QuestionTypeLookup.TypeNumbers = dictionary;
                         }
                         int num2;
                         // A type that is not in the table, or a type that maps to 5, adds nothing
                         // to the section. The node is skipped without any error.
-                        if (QuestionTypeLookup.ad.TryGetValue(str2, out num2))
+                        if (QuestionTypeLookup.TypeNumbers.TryGetValue(str2, out num2))
                         {
                             switch (num2)
                             {
