@@ -32,15 +32,15 @@ namespace QuizImport3
         /// </summary>
         public int CountCorrectFlags()
         {
-            int num = 0;
-            foreach (object response in (IEnumerable) this.correctFlags)
+            int count = 0;
+            foreach (object flag in (IEnumerable) this.correctFlags)
             {
-                if ((bool) response)
+                if ((bool) flag)
                 {
-                    num++;
+                    count++;
                 }
             }
-            return num;
+            return count;
         }
 
         public Quiz ParseQuiz(XmlDocument document)
@@ -79,7 +79,7 @@ namespace QuizImport3
                     }
                     // This default object is replaced in every case that is handled. For types
                     // that are not handled it is thrown away.
-                    QuestionBase base2 = new Question_TrueFalse();
+                    QuestionBase question = new Question_TrueFalse();
                     string str2;
                     if ((str2 = type) != null)
                     {
@@ -100,12 +100,12 @@ namespace QuizImport3
                             dictionary.Add(StringTable.GI4DSKjtA(3122), 8);
                             QuestionTypeLookup.TypeNumbers = dictionary;
                         }
-                        int num2;
+                        int typeNumber;
                         // A type that is not in the table, or a type that maps to 5, adds nothing
                         // to the section. The node is skipped without any error.
-                        if (QuestionTypeLookup.TypeNumbers.TryGetValue(str2, out num2))
+                        if (QuestionTypeLookup.TypeNumbers.TryGetValue(str2, out typeNumber))
                         {
-                            switch (num2)
+                            switch (typeNumber)
                             {
                                 case 0:
                                     // CountCorrectFlags reads the flags that ReadAnswerOptions
@@ -116,39 +116,39 @@ namespace QuizImport3
                                     if (this.CountCorrectFlags() > 1)
                                     {
                                         this.answerTexts = ReadPartialCreditOptions(node.SelectNodes(StringTable.GI4DSKjtA(3148)), out this.answerFeedback, out this.correctFlags);
-                                        base2 = this.CreatePartialCredit(node);
-                                        section.AddQuestion((Question_PartialCredit) base2);
+                                        question = this.CreatePartialCredit(node);
+                                        section.AddQuestion((Question_PartialCredit) question);
                                         break;
                                     }
-                                    base2 = this.CreateMultipleChoice(node);
-                                    section.AddQuestion((Question_MultipleChoice) base2);
+                                    question = this.CreateMultipleChoice(node);
+                                    section.AddQuestion((Question_MultipleChoice) question);
                                     break;
 
                                 case 1:
-                                    base2 = this.CreateTrueFalse(node);
-                                    section.AddQuestion((Question_TrueFalse) base2);
+                                    question = this.CreateTrueFalse(node);
+                                    section.AddQuestion((Question_TrueFalse) question);
                                     break;
 
                                 case 2:
                                 case 7:
-                                    base2 = this.CreateShortAnswer(node);
-                                    section.AddQuestion((Question_ShortAnswer) base2);
+                                    question = this.CreateShortAnswer(node);
+                                    section.AddQuestion((Question_ShortAnswer) question);
                                     break;
 
                                 case 3:
                                 case 4:
-                                    base2 = this.CreateMatching(node);
-                                    section.AddQuestion((Question_Matching) base2);
+                                    question = this.CreateMatching(node);
+                                    section.AddQuestion((Question_Matching) question);
                                     break;
 
                                 case 6:
-                                    base2 = this.CreateParagraph(node);
-                                    section.AddQuestion((Question_Paragraph) base2);
+                                    question = this.CreateParagraph(node);
+                                    section.AddQuestion((Question_Paragraph) question);
                                     break;
 
                                 case 8:
-                                    base2 = this.CreateExplanation(node);
-                                    section.AddQuestion((Question_ShortAnswer) base2);
+                                    question = this.CreateExplanation(node);
+                                    section.AddQuestion((Question_ShortAnswer) question);
                                     break;
                             }
                         }
@@ -191,27 +191,27 @@ namespace QuizImport3
             // after the second is ignored. A pair text that contains '=' itself moves the split
             // point and changes both halves.
             char[] separator = new char[] { '=' };
-            foreach (string str in this.answerTexts)
+            foreach (string pair in this.answerTexts)
             {
-                string[] strArray = ParseHelpers.SplitNonEmpty(str, separator);
+                string[] parts = ParseHelpers.SplitNonEmpty(pair, separator);
                 // An entry with fewer than two parts throws an IndexOutOfRangeException here.
                 // ParseQuiz catches it, and this question is skipped.
-                question.AddMatchingPair(strArray[0].Trim(), strArray[1].Trim());
+                question.AddMatchingPair(parts[0].Trim(), parts[1].Trim());
             }
             return question;
         }
 
-        private QuestionBase CreateShortAnswer(XmlNode XMLnode)
+        private QuestionBase CreateShortAnswer(XmlNode node)
         {
-            Question_ShortAnswer answer = new Question_ShortAnswer();
-            this.AddTitleAndText(XMLnode, answer);
+            Question_ShortAnswer question = new Question_ShortAnswer();
+            this.AddTitleAndText(node, question);
             for (int i = 0; i < this.answerTexts.Count; i++)
             {
                 // answerFeedback must have at least as many entries as answerTexts. This holds
                 // because ReadAnswerOptions adds to both lists in the same loop.
-                answer.AddCorrectAnswer((string) this.answerTexts[i], (string) this.answerFeedback[i]);
+                question.AddCorrectAnswer((string) this.answerTexts[i], (string) this.answerFeedback[i]);
             }
-            return answer;
+            return question;
         }
 
         private QuestionBase CreateTrueFalse(XmlNode node)
@@ -254,13 +254,13 @@ namespace QuizImport3
             // chosen.
             question.SetMaximumChoices(this.answerTexts.Count);
             char[] separator = new char[] { '=' };
-            foreach (string str in this.answerTexts)
+            foreach (string option in this.answerTexts)
             {
-                string[] strArray = ParseHelpers.SplitNonEmpty(str, separator);
+                string[] parts = ParseHelpers.SplitNonEmpty(option, separator);
                 // decimal.Parse uses the current culture. A score that was written with a
                 // different decimal separator can fail to parse or can parse to a different value.
-                decimal num = decimal.Parse(strArray[1].Trim());
-                question.AddAnswerChoice(strArray[0].Trim(), num);
+                decimal credit = decimal.Parse(parts[1].Trim());
+                question.AddAnswerChoice(parts[0].Trim(), credit);
             }
             return question;
         }
@@ -272,15 +272,15 @@ namespace QuizImport3
             return question;
         }
 
-        private static string GetTitle(XmlNode Answer_Node)
+        private static string GetTitle(XmlNode questionNode)
         {
-            if (Answer_Node == null)
+            if (questionNode == null)
             {
                 return "";
             }
             // A missing title node gives an empty string instead of null, so AddTitle never
             // receives null from here.
-            XmlNode node = Answer_Node.SelectSingleNode(StringTable.GI4DSKjtA(3164));
+            XmlNode node = questionNode.SelectSingleNode(StringTable.GI4DSKjtA(3164));
             if (node != null)
             {
                 return node.InnerText;
@@ -326,11 +326,11 @@ namespace QuizImport3
             return null;
         }
 
-        private static ArrayList ReadAnswerOptions(XmlNodeList opts, out ArrayList correctans, out ArrayList BooleanArray)
+        private static ArrayList ReadAnswerOptions(XmlNodeList opts, out ArrayList feedback, out ArrayList flags)
         {
             ArrayList list = new ArrayList();
-            correctans = new ArrayList();
-            BooleanArray = new ArrayList();
+            feedback = new ArrayList();
+            flags = new ArrayList();
             try
             {
                 if (opts == null)
@@ -343,16 +343,16 @@ namespace QuizImport3
                     // dereference throws. The catch then ends the loop, and the lists keep only
                     // the options read so far, still of equal length.
                     list.Add(node.SelectSingleNode(StringTable.GI4DSKjtA(3428)).InnerText.Trim(TrimChars));
-                    correctans.Add(node.SelectSingleNode(StringTable.GI4DSKjtA(3440)).InnerText.Trim(TrimChars));
+                    feedback.Add(node.SelectSingleNode(StringTable.GI4DSKjtA(3440)).InnerText.Trim(TrimChars));
                     // An option counts as correct only when its score is strictly greater than
                     // zero. A missing attribute reads as 0, so that option is marked not correct.
                     if (XmlAttributeReader.GetDecimalAttribute(node, StringTable.GI4DSKjtA(3470), new decimal(0)) > new decimal(0))
                     {
-                        BooleanArray.Add(true);
+                        flags.Add(true);
                     }
                     else
                     {
-                        BooleanArray.Add(false);
+                        flags.Add(false);
                     }
                 }
             }
@@ -363,45 +363,45 @@ namespace QuizImport3
             return list;
         }
 
-        private static ArrayList ReadPartialCreditOptions(XmlNodeList opts, out ArrayList correctans, out ArrayList BooleanArray)
+        private static ArrayList ReadPartialCreditOptions(XmlNodeList opts, out ArrayList feedback, out ArrayList flags)
         {
             ArrayList list = new ArrayList();
-            correctans = new ArrayList();
-            BooleanArray = new ArrayList();
+            feedback = new ArrayList();
+            flags = new ArrayList();
             try
             {
                 if (opts == null)
                 {
                     throw new Exception(StringTable.GI4DSKjtA(3490));
                 }
-                // flag remains true only while every option's score is zero or greater. A negative
-                // score anywhere turns off the rewrite of the score strings below for the whole
-                // question.
-                bool flag = true;
+                // noNegativeScore remains true only while every option's score is zero or greater.
+                // A negative score anywhere turns off the rewrite of the score strings below for the
+                // whole question.
+                bool noNegativeScore = true;
                 foreach (XmlNode node in opts)
                 {
                     if (XmlAttributeReader.GetDecimalAttribute(node, StringTable.GI4DSKjtA(3536), new decimal(0)) < new decimal(0))
                     {
-                        flag = false;
+                        noNegativeScore = false;
                     }
                 }
                 foreach (XmlNode node2 in opts)
                 {
-                    string str = node2.SelectSingleNode(StringTable.GI4DSKjtA(3556)).InnerText.Trim(TrimChars);
+                    string text = node2.SelectSingleNode(StringTable.GI4DSKjtA(3556)).InnerText.Trim(TrimChars);
                     // The score is converted to a string before it is checked. That string is
                     // later split on '=' and parsed again with decimal.Parse in
                     // CreatePartialCredit, so the format used here has to agree with that split
                     // and parse.
-                    string str2 = XmlAttributeReader.GetDecimalAttribute(node2, StringTable.GI4DSKjtA(3568), new decimal(0)).ToString();
-                    if (str2.StartsWith(StringTable.GI4DSKjtA(3588)) && flag)
+                    string score = XmlAttributeReader.GetDecimalAttribute(node2, StringTable.GI4DSKjtA(3568), new decimal(0)).ToString();
+                    if (score.StartsWith(StringTable.GI4DSKjtA(3588)) && noNegativeScore)
                     {
-                        str2 = StringTable.GI4DSKjtA(3594);
+                        score = StringTable.GI4DSKjtA(3594);
                     }
                     // Each entry becomes one combined text-and-score string. CreatePartialCredit
                     // splits it back into text and score, so answerTexts does not hold plain
                     // option text for this type.
-                    list.Add(string.Format(StringTable.GI4DSKjtA(3606), str, str2));
-                    correctans.Add(node2.SelectSingleNode(StringTable.GI4DSKjtA(3628)).InnerText.Trim(TrimChars));
+                    list.Add(string.Format(StringTable.GI4DSKjtA(3606), text, score));
+                    feedback.Add(node2.SelectSingleNode(StringTable.GI4DSKjtA(3628)).InnerText.Trim(TrimChars));
                 }
             }
             catch (Exception exception)
@@ -422,9 +422,9 @@ namespace QuizImport3
                 }
                 foreach (XmlNode node in opts)
                 {
-                    string str = node.SelectSingleNode(StringTable.GI4DSKjtA(3744)).InnerText.Trim(TrimChars);
-                    string str2 = node.SelectSingleNode(StringTable.GI4DSKjtA(3756)).InnerText.Trim(TrimChars);
-                    list.Add(string.Format(StringTable.GI4DSKjtA(3782), str, str2));
+                    string left = node.SelectSingleNode(StringTable.GI4DSKjtA(3744)).InnerText.Trim(TrimChars);
+                    string right = node.SelectSingleNode(StringTable.GI4DSKjtA(3756)).InnerText.Trim(TrimChars);
+                    list.Add(string.Format(StringTable.GI4DSKjtA(3782), left, right));
                 }
                 // On success the list is returned from inside the try. After an exception it holds
                 // the pairs read before the failure.
