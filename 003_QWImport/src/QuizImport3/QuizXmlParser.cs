@@ -33,7 +33,7 @@ namespace QuizImport3
         public int CountCorrectFlags()
         {
             int count = 0;
-            foreach (object flag in (IEnumerable) this.correctFlags)
+            foreach (object flag in this.correctFlags)
             {
                 if ((bool) flag)
                 {
@@ -80,8 +80,7 @@ namespace QuizImport3
                     // This default object is replaced in every case that is handled. For types
                     // that are not handled it is thrown away.
                     QuestionBase question = new Question_TrueFalse();
-                    string str2;
-                    if ((str2 = type) != null)
+                    if (type != null)
                     {
                         // The lookup table is built once, on the first question whose type
                         // attribute is present, and is then reused for every later document.
@@ -103,7 +102,7 @@ namespace QuizImport3
                         int typeNumber;
                         // A type that is not in the table, or a type that maps to 5, adds nothing
                         // to the section. The node is skipped without any error.
-                        if (QuestionTypeLookup.TypeNumbers.TryGetValue(str2, out typeNumber))
+                        if (QuestionTypeLookup.TypeNumbers.TryGetValue(type, out typeNumber))
                         {
                             switch (typeNumber)
                             {
@@ -117,37 +116,39 @@ namespace QuizImport3
                                     {
                                         this.answerTexts = ReadPartialCreditOptions(node.SelectNodes(StringTable.GI4DSKjtA(3148)), out this.answerFeedback, out this.correctFlags);
                                         question = this.CreatePartialCredit(node);
-                                        section.AddQuestion((Question_PartialCredit) question);
+                                        section.AddQuestion(question);
                                         break;
                                     }
                                     question = this.CreateMultipleChoice(node);
-                                    section.AddQuestion((Question_MultipleChoice) question);
+                                    section.AddQuestion(question);
                                     break;
 
                                 case 1:
                                     question = this.CreateTrueFalse(node);
-                                    section.AddQuestion((Question_TrueFalse) question);
+                                    section.AddQuestion(question);
                                     break;
 
                                 case 2:
                                 case 7:
                                     question = this.CreateShortAnswer(node);
-                                    section.AddQuestion((Question_ShortAnswer) question);
+                                    section.AddQuestion(question);
                                     break;
 
                                 case 3:
                                 case 4:
                                     question = this.CreateMatching(node);
-                                    section.AddQuestion((Question_Matching) question);
+                                    section.AddQuestion(question);
                                     break;
 
                                 case 6:
                                     question = this.CreateParagraph(node);
-                                    section.AddQuestion((Question_Paragraph) question);
+                                    section.AddQuestion(question);
                                     break;
 
                                 case 8:
                                     question = this.CreateExplanation(node);
+                                    // This cast throws, as a Question_Explanation is no
+                                    // Question_ShortAnswer: the node is logged and skipped.
                                     section.AddQuestion((Question_ShortAnswer) question);
                                     break;
                             }
