@@ -25,11 +25,11 @@ namespace QuizImport2
 		/// them for each record, and the Create methods read them afterwards.
 		/// </summary>
 		private static Hashtable			_hashLabels		= new Hashtable();
-		private static Hashtable			_hashCorrectAnswer = new Hashtable();
-		private static Hashtable			_hashChoices	= new Hashtable();
-		private static Hashtable			allExcel		= new Hashtable();
-		private static Hashtable			_hashMultiValue	= new Hashtable();
-		private static Hashtable			_hashExplanation= new Hashtable();
+		private static Hashtable			_hashFeedbacks = new Hashtable();
+		private static Hashtable			_hashScores	= new Hashtable();
+		private static Hashtable			_hashConditions		= new Hashtable();
+		private static Hashtable			_hashOptions	= new Hashtable();
+		private static Hashtable			_hashAdditionalContent= new Hashtable();
 		/// <summary>
 		/// Used to trim titles, labels and answer text. Only spaces, line feeds and carriage
 		/// returns are removed, not tabs.
@@ -262,7 +262,7 @@ namespace QuizImport2
 			{
 				// Hashtable order is unspecified, so the generated questions can come out in any
 				// order.
-				System.Collections.IDictionaryEnumerator myEnumerator = _hashMultiValue.GetEnumerator();
+				System.Collections.IDictionaryEnumerator myEnumerator = _hashOptions.GetEnumerator();
 				while(myEnumerator.MoveNext())
 				{
 					int intIsCorrect				= 0;
@@ -270,21 +270,21 @@ namespace QuizImport2
 					Question_MultipleChoice question = new Question_MultipleChoice();
 
 					//Add the match label
-					if (_hashExplanation != null && _hashExplanation.ContainsKey(myEnumerator.Key) && _hashExplanation[myEnumerator.Key] != null)
-						question.AddQuestionText(strStem + global::Resources.StringTable.GI4DSKjtA(2502) + _hashExplanation[myEnumerator.Key].ToString());
+					if (_hashAdditionalContent != null && _hashAdditionalContent.ContainsKey(myEnumerator.Key) && _hashAdditionalContent[myEnumerator.Key] != null)
+						question.AddQuestionText(strStem + global::Resources.StringTable.GI4DSKjtA(2502) + _hashAdditionalContent[myEnumerator.Key].ToString());
 					else
 						question.AddQuestionText(strStem);
 
 
 					//Flag the correct option																		
-					string[] strArray = (allExcel[myEnumerator.Key] != null) ? QuizUtilities.ParseHelpers.SplitNonEmpty(allExcel[myEnumerator.Key].ToString(), delimiterChars) : null;
-					// A field is flagged correct only when its choice value parses to a positive
-					// integer. The last quoted piece of its feedback text is then the answer.
+					string[] strArray = (_hashConditions[myEnumerator.Key] != null) ? QuizUtilities.ParseHelpers.SplitNonEmpty(_hashConditions[myEnumerator.Key].ToString(), delimiterChars) : null;
+					// A field is flagged correct only when its score parses to a positive
+					// integer. The last quoted piece of its condition text is then the answer.
 					if ((strArray != null)
 						&& (strArray.Length > 0)
-						&& (_hashChoices.ContainsKey(myEnumerator.Key))
-						&& (_hashChoices[myEnumerator.Key] != null)
-						&& QuizUtilities.ParseHelpers.TryParseInt(_hashChoices[myEnumerator.Key].ToString(), out intIsCorrect)
+						&& (_hashScores.ContainsKey(myEnumerator.Key))
+						&& (_hashScores[myEnumerator.Key] != null)
+						&& QuizUtilities.ParseHelpers.TryParseInt(_hashScores[myEnumerator.Key].ToString(), out intIsCorrect)
 						&& intIsCorrect > 0)
 					{
 						// The answer is trimmed, but the choice text is not. A choice with leading
@@ -328,17 +328,17 @@ namespace QuizImport2
 				returnValue.AddQuestionText(strStem);
 
 				//Add the correct answer option
-				foreach (System.Collections.DictionaryEntry entry in allExcel)
+				foreach (System.Collections.DictionaryEntry entry in _hashConditions)
 				{
-					// allExcel only has keys whose feedback node existed, so fields without
-					// feedback are never considered.
+					// _hashConditions only has keys whose condition node existed, so fields without
+					// a condition are never considered.
 					string[] oExcel = QuizUtilities.ParseHelpers.SplitNonEmpty(entry.Value.ToString(), delimiterChars);
 						
 					if ((oExcel != null) 
 						&& (oExcel.Length > 0) 
-						&& (_hashChoices.ContainsKey(entry.Key))
-						&& (_hashChoices[entry.Key] != null)
-						&& QuizUtilities.ParseHelpers.TryParseInt(_hashChoices[entry.Key].ToString(), out intIsCorrect) 
+						&& (_hashScores.ContainsKey(entry.Key))
+						&& (_hashScores[entry.Key] != null)
+						&& QuizUtilities.ParseHelpers.TryParseInt(_hashScores[entry.Key].ToString(), out intIsCorrect) 
 						&& intIsCorrect > 0)
 					{
 						// When several fields qualify, the one seen last in unspecified Hashtable
@@ -348,7 +348,7 @@ namespace QuizImport2
 				}
 				
 				//Add Choices
-				System.Collections.IDictionaryEnumerator myEnumerator = _hashMultiValue.GetEnumerator();
+				System.Collections.IDictionaryEnumerator myEnumerator = _hashOptions.GetEnumerator();
 				// The choices from all multi-value fields are merged into this one question.
 				while ( myEnumerator.MoveNext() )
 				{
@@ -388,19 +388,19 @@ namespace QuizImport2
                 char[] delimiterChars = { '"' };
                 int intIsCorrect;
 
-                // Each correct field adds one accepted answer with its answer text.
-                foreach (System.Collections.DictionaryEntry entry in allExcel)
+                // Each correct field adds one accepted answer with its feedback.
+                foreach (System.Collections.DictionaryEntry entry in _hashConditions)
 				{
 					String[] oExcel			= QuizUtilities.ParseHelpers.SplitNonEmpty(entry.Value.ToString(), delimiterChars);
-					// Unlike the matching methods, this does not check for a null choice value. A
+					// Unlike the matching methods, this does not check for a null score. A
 					// null one throws, and the rest of the answers are lost.
 					if ((oExcel != null) 
 						&& (oExcel.Length > 0) 
-						&& (_hashChoices.ContainsKey(entry.Key))
-						&& QuizUtilities.ParseHelpers.TryParseInt(_hashChoices[entry.Key].ToString(), out intIsCorrect)
+						&& (_hashScores.ContainsKey(entry.Key))
+						&& QuizUtilities.ParseHelpers.TryParseInt(_hashScores[entry.Key].ToString(), out intIsCorrect)
 						&& intIsCorrect > 0)
 					{
-						returnValue.AddCorrectAnswer(oExcel[oExcel.Length - 1], _hashCorrectAnswer[entry.Key].ToString());
+						returnValue.AddCorrectAnswer(oExcel[oExcel.Length - 1], _hashFeedbacks[entry.Key].ToString());
 					}
 				}
 
@@ -453,11 +453,11 @@ namespace QuizImport2
 				// New tables are made before the null check, so a record with no fields leaves
 				// them empty, and no data from the previous record remains.
 				_hashLabels				= new Hashtable();
-				_hashChoices			= new Hashtable();
-				_hashCorrectAnswer		= new Hashtable();
-				allExcel			= new Hashtable();
-				_hashMultiValue			= new Hashtable();
-				_hashExplanation		= new Hashtable();
+				_hashScores			= new Hashtable();
+				_hashFeedbacks		= new Hashtable();
+				_hashConditions			= new Hashtable();
+				_hashOptions			= new Hashtable();
+				_hashAdditionalContent		= new Hashtable();
 
 				//This collection is the XML Node elements used for the items in the question
 				if(oFieldCollection == null)
@@ -481,10 +481,10 @@ namespace QuizImport2
 
                         // The list is stored even when empty, so a field with no list items still
                         // adds an empty choice group.
-                        _hashMultiValue.Add(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2576)), mlist);
+                        _hashOptions.Add(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2576)), mlist);
                         XmlNode codeNode         = node.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(2584));
                         if (codeNode != null)
-                            _hashExplanation.Add(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2602)), codeNode.InnerText.Trim(delimiterChars));
+                            _hashAdditionalContent.Add(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2602)), codeNode.InnerText.Trim(delimiterChars));
                     }
 				}
 					
@@ -495,18 +495,18 @@ namespace QuizImport2
 				{
 					// Takes the first space-separated token of the attribute. An empty or missing
 					// attribute throws here and ends the fill.
-					_hashChoices.Add(
+					_hashScores.Add(
                         QuizUtilities.ParseHelpers.SplitNonEmpty(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2610)), keyDelimiters)[0], 
                                      XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2618)));
 
                     // A missing answer node throws a NullReferenceException on InnerText, which
                     // stops the rest of the site fields.
-                    _hashCorrectAnswer.Add(QuizUtilities.ParseHelpers.SplitNonEmpty(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2632)), keyDelimiters)[0], node.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(2640)).InnerText.Trim(delimiterChars));
+                    _hashFeedbacks.Add(QuizUtilities.ParseHelpers.SplitNonEmpty(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2632)), keyDelimiters)[0], node.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(2640)).InnerText.Trim(delimiterChars));
 					XmlNode feedNode			= node.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(2658));
-					// Feedback is optional. Only fields that have it take part in the
+					// The condition is optional. Only fields that have it take part in the
 					// quoted-answer lookups.
 					if (feedNode != null)
-                        allExcel.Add(QuizUtilities.ParseHelpers.SplitNonEmpty(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2680)), keyDelimiters)[0], feedNode.InnerText);
+                        _hashConditions.Add(QuizUtilities.ParseHelpers.SplitNonEmpty(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2680)), keyDelimiters)[0], feedNode.InnerText);
 				}
                 
 			}
@@ -533,9 +533,9 @@ namespace QuizImport2
 			int correct		= 0;
 			foreach (System.Collections.DictionaryEntry entry in _hashLabels)
 			{
-                // The parsed choice value becomes the credit for that answer. A missing or
+                // The parsed score becomes the credit for that answer. A missing or
                 // non-numeric value gives zero credit.
-                if (_hashChoices.ContainsKey(entry.Key) && QuizUtilities.ParseHelpers.TryParseInt(_hashChoices[entry.Key].ToString(), out correct))
+                if (_hashScores.ContainsKey(entry.Key) && QuizUtilities.ParseHelpers.TryParseInt(_hashScores[entry.Key].ToString(), out correct))
 					returnValue.AddAnswerChoice(entry.Value.ToString(), new decimal(correct));
 				else
 					returnValue.AddAnswerChoice(entry.Value.ToString(), new decimal(0));
@@ -557,7 +557,7 @@ namespace QuizImport2
 			// Stays false unless a correct field's label starts with one of the two prefixes
 			// below.
 			bool answer				= false;
-			foreach (System.Collections.DictionaryEntry entry in _hashChoices)
+			foreach (System.Collections.DictionaryEntry entry in _hashScores)
 			{
 				int isCorrectAnswer;
 				// The parse result is ignored. A failed parse leaves zero, which counts as not
@@ -580,9 +580,9 @@ namespace QuizImport2
 				// Only one right and one wrong feedback are kept, and when several labels match,
 				// the last one seen wins.
 				if ((entry.Value.ToString().Trim().StartsWith(global::Resources.StringTable.GI4DSKjtA(2522)))||(entry.Value.ToString().Trim().StartsWith(global::Resources.StringTable.GI4DSKjtA(2528))))
-					right				= _hashCorrectAnswer[entry.Key].ToString();
+					right				= _hashFeedbacks[entry.Key].ToString();
 				else
-					wrong				= _hashCorrectAnswer[entry.Key].ToString();
+					wrong				= _hashFeedbacks[entry.Key].ToString();
 			}
 			returnValue.SetAnswerFeedbacks(right, wrong);
 
@@ -605,15 +605,15 @@ namespace QuizImport2
 			foreach (System.Collections.DictionaryEntry entry in _hashLabels)
 			{
 				right					= false;
-				if (_hashChoices.ContainsKey(entry.Key))
+				if (_hashScores.ContainsKey(entry.Key))
 				{
 					int isCorrectAnswer		= 0;
-					QuizUtilities.ParseHelpers.TryParseInt(_hashChoices[entry.Key].ToString(), out isCorrectAnswer);
+					QuizUtilities.ParseHelpers.TryParseInt(_hashScores[entry.Key].ToString(), out isCorrectAnswer);
 					if (isCorrectAnswer > 0) right			= true;
 				}
-				// A label with no matching answer text throws here, and ParseQuiz then drops the
+				// A label with no matching feedback throws here, and ParseQuiz then drops the
 				// whole record.
-				returnValue.AddAnswerChoice(entry.Value.ToString(), _hashCorrectAnswer[entry.Key].ToString(), right);
+				returnValue.AddAnswerChoice(entry.Value.ToString(), _hashFeedbacks[entry.Key].ToString(), right);
 			}
 
 			return returnValue;
