@@ -91,38 +91,38 @@ namespace QuizImport2
 				try
 				{
 					// Retrieves each field within it's own child node.
-					XmlNode oFields				= oRecord.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(1900));
-					String strTitle				= "";
-					String strType				= XmlAttributes.XmlAttributeReader.GetAttribute(oFields, global::Resources.StringTable.GI4DSKjtA(1916));
-					XmlNode oTitleNode			= oRecord.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(1930));
-					if(oTitleNode != null)
+					XmlNode oAnswer				= oRecord.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(1900));
+					String strStem				= "";
+					String strType				= XmlAttributes.XmlAttributeReader.GetAttribute(oAnswer, global::Resources.StringTable.GI4DSKjtA(1916));
+					XmlNode oContentNode			= oRecord.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(1930));
+					if(oContentNode != null)
 					{
-						// The record title comes first. The field title is appended after a
-						// separator only when the record title is not empty.
-						strTitle = oTitleNode.InnerText.Trim(delimiterChars);
-						oTitleNode = null;
+						// The record's text comes first. The answer's text is appended after a
+						// separator only when the record's text is not empty.
+						strStem = oContentNode.InnerText.Trim(delimiterChars);
+						oContentNode = null;
 					}
-					if (oFields != null)
-						oTitleNode = oFields.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(1948));
-					if(oTitleNode != null)
+					if (oAnswer != null)
+						oContentNode = oAnswer.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(1948));
+					if(oContentNode != null)
 					{
-						if(strTitle.Length > 0)
-							strTitle += global::Resources.StringTable.GI4DSKjtA(1966);
-						strTitle +=oTitleNode.InnerText.Trim(delimiterChars);
+						if(strStem.Length > 0)
+							strStem += global::Resources.StringTable.GI4DSKjtA(1966);
+						strStem +=oContentNode.InnerText.Trim(delimiterChars);
 					}
 
 					// Locate the XML nodes that denote whether something is a label, choice,
 					// or answer and put them into a collection.
-					XmlNodeList oFieldCollection	= null;
-					XmlNodeList oSiteFieldCollection = null;
-					if (oFields != null)
-						oFieldCollection			= oFields.SelectNodes(global::Resources.StringTable.GI4DSKjtA(1976));
+					XmlNodeList oChoices	= null;
+					XmlNodeList oOutcomes = null;
+					if (oAnswer != null)
+						oChoices			= oAnswer.SelectNodes(global::Resources.StringTable.GI4DSKjtA(1976));
 					if (oRecord != null)
-						oSiteFieldCollection		= oRecord.SelectNodes(global::Resources.StringTable.GI4DSKjtA(1992));
+						oOutcomes		= oRecord.SelectNodes(global::Resources.StringTable.GI4DSKjtA(1992));
 				
 					// This must run before any Create call. The Create methods read only the
 					// tables this call fills for the current record.
-					AssignXMLHashes(oFieldCollection, oSiteFieldCollection);
+					AssignXMLHashes(oChoices, oOutcomes);
 
 					// Create different objects depending on the value of the question type.
 					QuestionBase question;
@@ -131,56 +131,56 @@ namespace QuizImport2
 					if (strType == global::Resources.StringTable.GI4DSKjtA(2010) // Multiple Response
 						|| strType == global::Resources.StringTable.GI4DSKjtA(2018))
 					{
-						question	= CreatePartialQuestion(strTitle);
+						question	= CreatePartialQuestion(strStem);
 						section.AddQuestion(question);
 					}
 					else if (strType == global::Resources.StringTable.GI4DSKjtA(2038)) // Fill in the blanks
 					{
-						question	= CreatePartialCreditQuestion(strTitle);
+						question	= CreatePartialCreditQuestion(strStem);
 						section.AddQuestion(question);
 					}
 					else if (strType == global::Resources.StringTable.GI4DSKjtA(2048) // Multiple Choice
 						|| strType == global::Resources.StringTable.GI4DSKjtA(2056) // Image/Hot Spot
 						|| strType == global::Resources.StringTable.GI4DSKjtA(2076))
 					{
-						question	= CreateMultipleChoiceQuestion(strTitle);
+						question	= CreateMultipleChoiceQuestion(strStem);
 						section.AddQuestion(question);
 					}
 					else if (strType == global::Resources.StringTable.GI4DSKjtA(2084)) // True/False
 					{
-						question	= CreateTrueFalseQuestion(strTitle);
+						question	= CreateTrueFalseQuestion(strStem);
 						section.AddQuestion(question);
 					}
 					else if (strType == global::Resources.StringTable.GI4DSKjtA(2092)) // Essay
 					{
-						question	= CreateParagraphQuestion(strTitle);
+						question	= CreateParagraphQuestion(strStem);
 						section.AddQuestion(question);
 					}
 					else if (strType == global::Resources.StringTable.GI4DSKjtA(2106)) // Short Answer
 					{
-						question	= CreateShortAnswerQuestion(strTitle);
+						question	= CreateShortAnswerQuestion(strStem);
 						section.AddQuestion(question);
 					}
 					else if (strType == global::Resources.StringTable.GI4DSKjtA(2114) // Category/Ordering
 						|| strType == global::Resources.StringTable.GI4DSKjtA(2124))
 					{
-						question	= CreateMatchQuestion_MultipleChoice(strTitle);
+						question	= CreateMatchQuestion_MultipleChoice(strStem);
 						section.AddQuestion(question);
 					}
 					else if (strType == global::Resources.StringTable.GI4DSKjtA(2134)) // Matching
 					{
-						question	= CreateMatchQuestion_MultipleChoice2(strTitle);
+						question	= CreateMatchQuestion_MultipleChoice2(strStem);
 						section.AddQuestion(question);
 					}
 					else if (strType == global::Resources.StringTable.GI4DSKjtA(2144)) // Lecture Notes/Help
 					{
-						question	= CreateReadOnly(strTitle);
+						question	= CreateReadOnly(strStem);
 						section.AddQuestion(question);
 					}
 					else
 					{
 						// Deal with some times when the question format was not well.
-						question	= CreateMatchQuestion_Section(strTitle, strType);
+						question	= CreateMatchQuestion_Section(strStem, strType);
 						section.AddQuestion(question);
 					}
 
@@ -265,7 +265,7 @@ namespace QuizImport2
 				System.Collections.IDictionaryEnumerator myEnumerator = _hashOptions.GetEnumerator();
 				while(myEnumerator.MoveNext())
 				{
-					int intIsCorrect				= 0;
+					int intScore				= 0;
 					String strCorrect			="";
 					Question_MultipleChoice question = new Question_MultipleChoice();
 
@@ -277,19 +277,19 @@ namespace QuizImport2
 
 
 					//Flag the correct option																		
-					string[] strArray = (_hashConditions[myEnumerator.Key] != null) ? QuizUtilities.ParseHelpers.SplitNonEmpty(_hashConditions[myEnumerator.Key].ToString(), delimiterChars) : null;
+					string[] oConditions = (_hashConditions[myEnumerator.Key] != null) ? QuizUtilities.ParseHelpers.SplitNonEmpty(_hashConditions[myEnumerator.Key].ToString(), delimiterChars) : null;
 					// A field is flagged correct only when its score parses to a positive
 					// integer. The last quoted piece of its condition text is then the answer.
-					if ((strArray != null)
-						&& (strArray.Length > 0)
+					if ((oConditions != null)
+						&& (oConditions.Length > 0)
 						&& (_hashScores.ContainsKey(myEnumerator.Key))
 						&& (_hashScores[myEnumerator.Key] != null)
-						&& QuizUtilities.ParseHelpers.TryParseInt(_hashScores[myEnumerator.Key].ToString(), out intIsCorrect)
-						&& intIsCorrect > 0)
+						&& QuizUtilities.ParseHelpers.TryParseInt(_hashScores[myEnumerator.Key].ToString(), out intScore)
+						&& intScore > 0)
 					{
 						// The answer is trimmed, but the choice text is not. A choice with leading
 						// or trailing spaces never matches.
-						strCorrect = strArray[strArray.Length - 1].Trim();
+						strCorrect = oConditions[oConditions.Length - 1].Trim();
 					}
 					//Add Choices
 					foreach (Object o in ((ArrayList)myEnumerator.Value))
@@ -319,7 +319,7 @@ namespace QuizImport2
 			// Hides the class field; here the only split character is a double quote.
 			char[] delimiterChars = { '"'};
 			String correct					= "";
-			int intIsCorrect				= 0;
+			int intScore				= 0;
 			Question_MultipleChoice returnValue = new Question_MultipleChoice();
 			
 			try
@@ -332,18 +332,18 @@ namespace QuizImport2
 				{
 					// _hashConditions only has keys whose condition node existed, so fields without
 					// a condition are never considered.
-					string[] oExcel = QuizUtilities.ParseHelpers.SplitNonEmpty(entry.Value.ToString(), delimiterChars);
+					string[] oConditions = QuizUtilities.ParseHelpers.SplitNonEmpty(entry.Value.ToString(), delimiterChars);
 						
-					if ((oExcel != null) 
-						&& (oExcel.Length > 0) 
+					if ((oConditions != null) 
+						&& (oConditions.Length > 0) 
 						&& (_hashScores.ContainsKey(entry.Key))
 						&& (_hashScores[entry.Key] != null)
-						&& QuizUtilities.ParseHelpers.TryParseInt(_hashScores[entry.Key].ToString(), out intIsCorrect) 
-						&& intIsCorrect > 0)
+						&& QuizUtilities.ParseHelpers.TryParseInt(_hashScores[entry.Key].ToString(), out intScore) 
+						&& intScore > 0)
 					{
 						// When several fields qualify, the one seen last in unspecified Hashtable
 						// order wins.
-						correct						= oExcel[oExcel.Length-1].Trim();
+						correct						= oConditions[oConditions.Length-1].Trim();
 					}
 				}
 				
@@ -386,21 +386,21 @@ namespace QuizImport2
 
 				// Add answers
                 char[] delimiterChars = { '"' };
-                int intIsCorrect;
+                int intScore;
 
                 // Each correct field adds one accepted answer with its feedback.
                 foreach (System.Collections.DictionaryEntry entry in _hashConditions)
 				{
-					String[] oExcel			= QuizUtilities.ParseHelpers.SplitNonEmpty(entry.Value.ToString(), delimiterChars);
+					String[] oConditions			= QuizUtilities.ParseHelpers.SplitNonEmpty(entry.Value.ToString(), delimiterChars);
 					// Unlike the matching methods, this does not check for a null score. A
 					// null one throws, and the rest of the answers are lost.
-					if ((oExcel != null) 
-						&& (oExcel.Length > 0) 
+					if ((oConditions != null) 
+						&& (oConditions.Length > 0) 
 						&& (_hashScores.ContainsKey(entry.Key))
-						&& QuizUtilities.ParseHelpers.TryParseInt(_hashScores[entry.Key].ToString(), out intIsCorrect)
-						&& intIsCorrect > 0)
+						&& QuizUtilities.ParseHelpers.TryParseInt(_hashScores[entry.Key].ToString(), out intScore)
+						&& intScore > 0)
 					{
-						returnValue.AddCorrectAnswer(oExcel[oExcel.Length - 1], _hashFeedbacks[entry.Key].ToString());
+						returnValue.AddCorrectAnswer(oConditions[oConditions.Length - 1], _hashFeedbacks[entry.Key].ToString());
 					}
 				}
 
@@ -443,7 +443,7 @@ namespace QuizImport2
 		/// <summary>
 		/// Turns an array list of xml nodes into a hash of xml nodes
 		/// </summary>
-		private static void AssignXMLHashes(XmlNodeList oFieldCollection, XmlNodeList oSiteFieldCollection) 
+		private static void AssignXMLHashes(XmlNodeList oChoices, XmlNodeList oOutcomes) 
 		{
 				// Keys are cut at the first space so that site-field keys match the label keys.
 				char[] keyDelimiters = { ' ' };
@@ -460,38 +460,38 @@ namespace QuizImport2
 				_hashAdditionalContent		= new Hashtable();
 
 				//This collection is the XML Node elements used for the items in the question
-				if(oFieldCollection == null)
+				if(oChoices == null)
 					return;
 				
-				foreach (XmlNode node in oFieldCollection)
+				foreach (XmlNode node in oChoices)
 				{
 					// Hashtable.Add throws on a duplicate or null key. The catch below then ends
 					// the fill, keeping only the entries added so far.
 					_hashLabels.Add(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2534)), node.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(2542)).InnerText.Trim(delimiterChars));
 											
 					//Add multiple values to field
-					XmlNodeList listNodes		= node.SelectNodes(global::Resources.StringTable.GI4DSKjtA(2560));
-                    if (listNodes != null)
+					XmlNodeList optionNodes		= node.SelectNodes(global::Resources.StringTable.GI4DSKjtA(2560));
+                    if (optionNodes != null)
                     {
-                        ArrayList  mlist = new ArrayList();
-                        foreach (XmlNode nodelist in listNodes)
+                        ArrayList  options = new ArrayList();
+                        foreach (XmlNode optionNode in optionNodes)
                         {
-                            mlist.Add(nodelist.InnerText);
+                            options.Add(optionNode.InnerText);
                         }
 
                         // The list is stored even when empty, so a field with no list items still
                         // adds an empty choice group.
-                        _hashOptions.Add(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2576)), mlist);
-                        XmlNode codeNode         = node.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(2584));
-                        if (codeNode != null)
-                            _hashAdditionalContent.Add(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2602)), codeNode.InnerText.Trim(delimiterChars));
+                        _hashOptions.Add(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2576)), options);
+                        XmlNode contentNode         = node.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(2584));
+                        if (contentNode != null)
+                            _hashAdditionalContent.Add(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2602)), contentNode.InnerText.Trim(delimiterChars));
                     }
 				}
 					
-				if(oSiteFieldCollection == null)
+				if(oOutcomes == null)
 					return;
 
-				foreach (XmlNode node in oSiteFieldCollection)
+				foreach (XmlNode node in oOutcomes)
 				{
 					// Takes the first space-separated token of the attribute. An empty or missing
 					// attribute throws here and ends the fill.
@@ -502,11 +502,11 @@ namespace QuizImport2
                     // A missing answer node throws a NullReferenceException on InnerText, which
                     // stops the rest of the site fields.
                     _hashFeedbacks.Add(QuizUtilities.ParseHelpers.SplitNonEmpty(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2632)), keyDelimiters)[0], node.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(2640)).InnerText.Trim(delimiterChars));
-					XmlNode feedNode			= node.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(2658));
+					XmlNode conditionNode			= node.SelectSingleNode(global::Resources.StringTable.GI4DSKjtA(2658));
 					// The condition is optional. Only fields that have it take part in the
 					// quoted-answer lookups.
-					if (feedNode != null)
-                        _hashConditions.Add(QuizUtilities.ParseHelpers.SplitNonEmpty(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2680)), keyDelimiters)[0], feedNode.InnerText);
+					if (conditionNode != null)
+                        _hashConditions.Add(QuizUtilities.ParseHelpers.SplitNonEmpty(XmlAttributes.XmlAttributeReader.GetAttribute(node, global::Resources.StringTable.GI4DSKjtA(2680)), keyDelimiters)[0], conditionNode.InnerText);
 				}
                 
 			}
@@ -530,13 +530,13 @@ namespace QuizImport2
 			returnValue.SetMaximumChoices(_hashLabels.Count);
 	
 			//Adding answers to the question
-			int correct		= 0;
+			int score		= 0;
 			foreach (System.Collections.DictionaryEntry entry in _hashLabels)
 			{
                 // The parsed score becomes the credit for that answer. A missing or
                 // non-numeric value gives zero credit.
-                if (_hashScores.ContainsKey(entry.Key) && QuizUtilities.ParseHelpers.TryParseInt(_hashScores[entry.Key].ToString(), out correct))
-					returnValue.AddAnswerChoice(entry.Value.ToString(), new decimal(correct));
+                if (_hashScores.ContainsKey(entry.Key) && QuizUtilities.ParseHelpers.TryParseInt(_hashScores[entry.Key].ToString(), out score))
+					returnValue.AddAnswerChoice(entry.Value.ToString(), new decimal(score));
 				else
 					returnValue.AddAnswerChoice(entry.Value.ToString(), new decimal(0));
 			}
@@ -559,11 +559,11 @@ namespace QuizImport2
 			bool answer				= false;
 			foreach (System.Collections.DictionaryEntry entry in _hashScores)
 			{
-				int isCorrectAnswer;
+				int score;
 				// The parse result is ignored. A failed parse leaves zero, which counts as not
 				// correct.
-				QuizUtilities.ParseHelpers.TryParseInt(entry.Value.ToString(), out isCorrectAnswer);
-				if (isCorrectAnswer > 0) 
+				QuizUtilities.ParseHelpers.TryParseInt(entry.Value.ToString(), out score);
+				if (score > 0) 
 					if ((_hashLabels[entry.Key].ToString().Trim().StartsWith(global::Resources.StringTable.GI4DSKjtA(2510)))||(_hashLabels[entry.Key].ToString().Trim().StartsWith(global::Resources.StringTable.GI4DSKjtA(2516))))
 							answer					= true;
 			}
@@ -607,9 +607,9 @@ namespace QuizImport2
 				right					= false;
 				if (_hashScores.ContainsKey(entry.Key))
 				{
-					int isCorrectAnswer		= 0;
-					QuizUtilities.ParseHelpers.TryParseInt(_hashScores[entry.Key].ToString(), out isCorrectAnswer);
-					if (isCorrectAnswer > 0) right			= true;
+					int score		= 0;
+					QuizUtilities.ParseHelpers.TryParseInt(_hashScores[entry.Key].ToString(), out score);
+					if (score > 0) right			= true;
 				}
 				// A label with no matching feedback throws here, and ParseQuiz then drops the
 				// whole record.
