@@ -164,12 +164,12 @@ namespace QuizImport2
 					else if (strType == global::Resources.StringTable.GI4DSKjtA(2114) // Category/Ordering
 						|| strType == global::Resources.StringTable.GI4DSKjtA(2124))
 					{
-						question	= CreateMatchQuestion_MultipleChoice(strStem);
+						question	= CreateMultipleChoiceSection(strStem);
 						section.AddQuestion(question);
 					}
 					else if (strType == global::Resources.StringTable.GI4DSKjtA(2134)) // Matching
 					{
-						question	= CreateMatchQuestion_MultipleChoice2(strStem);
+						question	= CreateSingleMultipleChoiceQuestion(strStem);
 						section.AddQuestion(question);
 					}
 					else if (strType == global::Resources.StringTable.GI4DSKjtA(2144)) // Lecture Notes/Help
@@ -180,7 +180,7 @@ namespace QuizImport2
 					else
 					{
 						// Deal with some times when the question format was not well.
-						question	= CreateMatchQuestion_Section(strStem, strType);
+						question	= CreateUncategorizedExplanation(strStem, strType);
 						section.AddQuestion(question);
 					}
 
@@ -227,7 +227,7 @@ namespace QuizImport2
 		/// <summary>
 		/// Turns uncategorized items into explanation items
 		/// </summary>
-		private QuestionBase CreateMatchQuestion_Section(String strStem, String type)
+		private QuestionBase CreateUncategorizedExplanation(String strStem, String type)
 		{
 			Question_Explanation returnValue = new Question_Explanation();
 			
@@ -250,7 +250,7 @@ namespace QuizImport2
 		/// <summary>
 		/// Turns match questions into category segment
 		/// </summary>
-		private QuestionBase CreateMatchQuestion_MultipleChoice(String strStem)
+		private QuestionBase CreateMultipleChoiceSection(String strStem)
 		{
 			// Hides the class field; here the only split character is a double quote.
 			char[] delimiterChars = { '"'};
@@ -314,7 +314,7 @@ namespace QuizImport2
 		/// <summary>
 		/// Turns match questions into single multiple choice question
 		/// </summary>
-		private QuestionBase CreateMatchQuestion_MultipleChoice2(String strStem)
+		private QuestionBase CreateSingleMultipleChoiceQuestion(String strStem)
 		{
 			// Hides the class field; here the only split character is a double quote.
 			char[] delimiterChars = { '"'};
