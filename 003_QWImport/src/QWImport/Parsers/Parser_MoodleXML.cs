@@ -77,43 +77,43 @@ namespace QWImport.Parsers
 								// "Paris = 100".
 								lstAnswerChoices = lstGetAnswersMultipleChoice(node.SelectNodes("answer"), out lstAnswerFeedbacks, out lstCorrectAnswers);
 								question = partialcreditBuild(node);
-								section.AddQuestion(question as Question_PartialCredit);
+								section.AddQuestion(question);
 							}
 							else
 							{
 								question = multichoiceBuild(node);
-								section.AddQuestion(question as Question_MultipleChoice);
+								section.AddQuestion(question);
 							}
 							break;
 						case "truefalse": //TrueFalse
 							question = truefalseBuild(node);
-							section.AddQuestion(question as Question_TrueFalse);
+							section.AddQuestion(question);
 							break;
 						case "shortanswer": // ShortAnswer
 							question = shortanswerBuild(node);
-							section.AddQuestion(question as Question_ShortAnswer);
+							section.AddQuestion(question);
 							break;
 						case "match": // Match
 							question = matchBuild(node);
-							section.AddQuestion(question as Question_Matching);
+							section.AddQuestion(question);
 							break;
 						case "matching": // Matching
 							question = matchBuild(node);
-							section.AddQuestion(question as Question_Matching);
+							section.AddQuestion(question);
 							break;
 						case "cloze": //Cloze
 							break;
 						case "essay": // Essay
 							question = paragraphBuild(node);
-							section.AddQuestion(question as Question_Paragraph);
+							section.AddQuestion(question);
 							break;
 						case "numerical": // Numerical
 							question = shortanswerBuild(node); // Numbers will be converted into text.
-							section.AddQuestion(question as Question_ShortAnswer);
+							section.AddQuestion(question);
 							break;
 						case "description": // Explanation
 							question = explanationBuild(node);
-							section.AddQuestion(question as Question_Explanation);
+							section.AddQuestion(question);
 							break;
 						default:
 							break;
@@ -127,7 +127,7 @@ namespace QWImport.Parsers
 				ExceptionLog.vHandleException(ex);
 			}
 
-			quiz.AddQuestion(section as Question_Section);
+			quiz.AddQuestion(section);
 			return quiz;
 		} // end Parse_MoodleXML
 

@@ -99,48 +99,48 @@ namespace QWImport.Parsers
                         case "MR":
                         case "MR/Basic"://Multiple Response
                             quest = partialcreditBuild(sText);
-                            quest_sec.AddQuestion((Question_PartialCredit)quest);
+                            quest_sec.AddQuestion(quest);
                             break;
                         case "LKS"://LKS = Partial Credit
                             quest = partialcredit_oneanswerBuild(sText);
-                            quest_sec.AddQuestion((Question_PartialCredit)quest);
+                            quest_sec.AddQuestion(quest);
                             break;
                         case "MC":
                         case "MC/Basic":
                         case "YN":
                             quest = multichoiceBuild(sText);
-                            quest_sec.AddQuestion((Question_MultipleChoice)quest);
+                            quest_sec.AddQuestion(quest);
                             break;
                         case "TF"://True/False
                             quest = truefalseBuild(sText);
-                            quest_sec.AddQuestion((Question_TrueFalse)quest);
+                            quest_sec.AddQuestion(quest);
                             break;
                         case "ESSAY"://Essay/Paragraph
                             quest = paragraphBuild(sText);
-                            quest_sec.AddQuestion((Question_Paragraph)quest);
+                            quest_sec.AddQuestion(quest);
                             break;
                         case "TM"://Short Answer
                             quest = shortanswerBuild(sText);
-                            quest_sec.AddQuestion((Question_ShortAnswer)quest);
+                            quest_sec.AddQuestion(quest);
                             break;
                         case "MAT"://Match
                         case "SEL":
                             // MAT and SEL turn into a nested section with one multiple-choice
                             // question per CHOICE that has OPTION children.
                             quest = sectionofmultichoice_from_matBuild(sText);
-                            quest_sec.AddQuestion((Question_Section)quest);
+                            quest_sec.AddQuestion(quest);
                             break;
                         case "SAB"://Select all that apply
                             quest = multichoice_from_sabBuild(sText);
-                            quest_sec.AddQuestion((Question_MultipleChoice)quest);
+                            quest_sec.AddQuestion(quest);
                             break;
                         case "NULL":
                             quest = explanationBuild(sText);
-                            quest_sec.AddQuestion((Question_Explanation)quest);
+                            quest_sec.AddQuestion(quest);
                             break;
                         default:
                             quest = explanationBuild_unknown_type(sText, sQType);
-                            quest_sec.AddQuestion((Question_Explanation)quest);
+                            quest_sec.AddQuestion(quest);
                             break;
                     }
 
