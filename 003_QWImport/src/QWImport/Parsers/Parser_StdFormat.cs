@@ -78,10 +78,10 @@ namespace QWImport.Parsers
                     sType = ((String)lstPart[i]).Substring("Type:".Length).Trim();
                 else if (Regex.IsMatch((String)lstPart[i], REGEX_QUESTION_NUMBER))
                 {
-                    char[] arr_cTrim = { '.', ')' };
+                    char[] arr_cSep = { '.', ')' };
                     // Splits only at the first "." or ")". For "12) What is 2.5?" the number is 12
                     // and the text is "What is 2.5?".
-                    string[] arr_sQues = ((String)lstPart[i]).Split(arr_cTrim, 2);
+                    string[] arr_sQues = ((String)lstPart[i]).Split(arr_cSep, 2);
                     Utils.OtherUtils.TryParse(arr_sQues[0].Trim(), out iNumber);
                     sText = arr_sQues[1].Trim();
 
@@ -91,13 +91,13 @@ namespace QWImport.Parsers
                 }
                 else if (Regex.IsMatch((String)lstPart[i], REGEX_ANSWER))
                 {
-                    char[] arr_cTrim = { '.', ')' };
-                    string temp = "";
+                    char[] arr_cSep = { '.', ')' };
+                    string sAnswerLine = "";
                     if (((String)lstPart[i]).Trim().StartsWith("*"))
-                        temp = ((String)lstPart[i]).Trim().Substring(1);
+                        sAnswerLine = ((String)lstPart[i]).Trim().Substring(1);
                     else
-                        temp = ((String)lstPart[i]).Trim();
-                    string[] arr_sAns = temp.Split(arr_cTrim, 2);
+                        sAnswerLine = ((String)lstPart[i]).Trim();
+                    string[] arr_sAns = sAnswerLine.Split(arr_cSep, 2);
                     // Answer keys are stored lowercased, so "B" becomes "b". A letter repeated
                     // within one question makes Add throw.
                     arr_sAns[0] = arr_sAns[0].Trim().ToLower();
@@ -146,10 +146,10 @@ namespace QWImport.Parsers
                             if (dictAnswers.ContainsValue("true") || dictAnswers.ContainsValue("True") || dictAnswers.ContainsValue("T") || dictAnswers.ContainsValue("t"))
                                 section.AddQuestion(buildTrueFalse());
                             else
-                                section.AddQuestion(buildMutliChoice());
+                                section.AddQuestion(buildMultiChoice());
                         }
                         else
-                            section.AddQuestion(buildMutliChoice());
+                            section.AddQuestion(buildMultiChoice());
                     }
                     break;
                 case "P"://P - paragraph
@@ -207,7 +207,7 @@ namespace QWImport.Parsers
             else
             {
                 String sMaxChoices = sQtext.Substring(i + 1);
-                ((QuestionBase)q).AddQuestionText(sQtext.Substring(0, i).Trim());
+                q.AddQuestionText(sQtext.Substring(0, i).Trim());
                 i = sMaxChoices.IndexOf("Max{");
                 if (i > -1)
                 {
@@ -239,12 +239,12 @@ namespace QWImport.Parsers
             vAddTitleTextFeedback(q);
 
             ArrayList lstAnsSeq = new ArrayList();
-            char[] arr_cTrimQuotes = new char[] { ',' };
+            char[] arr_cCommas = new char[] { ',' };
              // Each answer is split on commas, and all the pieces are added in turn to a single
              // sequence.
              foreach (DictionaryEntry kvp in dictAnswers)
             {
-                string[] ansSeq = Utils.OtherUtils.arr_sSplit(kvp.Value.ToString(), arr_cTrimQuotes);
+                string[] ansSeq = Utils.OtherUtils.arr_sSplit(kvp.Value.ToString(), arr_cCommas);
                 foreach (string ansSeq1 in ansSeq)
                     lstAnsSeq.Add(ansSeq1);
             }
@@ -265,11 +265,11 @@ namespace QWImport.Parsers
             Question_Matching q = new Question_Matching();
             vAddTitleTextFeedback(q);
 
-            char[] arr_cTrim = { '=' };
+            char[] arr_cSep = { '=' };
             String[] arr_sMatch;
             foreach (DictionaryEntry kvp in dictAnswers)
             {
-                arr_sMatch = ((String)kvp.Value).Split(arr_cTrim, 2);
+                arr_sMatch = ((String)kvp.Value).Split(arr_cSep, 2);
 
                 // Answers without "=" are skipped. Only the first "=" splits the left and right
                 // sides of a pair.
@@ -298,7 +298,7 @@ namespace QWImport.Parsers
             return q;
         }
 
-        private Question_MultipleChoice buildMutliChoice()
+        private Question_MultipleChoice buildMultiChoice()
         {
             Question_MultipleChoice q = new Question_MultipleChoice();
             vAddTitleTextFeedback(q);
@@ -343,29 +343,29 @@ namespace QWImport.Parsers
         /// </summary>
         private void vGetParts(String txt)
         {
-            char[] arr_cTrim1 = { '\n', '\r' };
-            string[] arr_sLine1 = Utils.OtherUtils.arr_sSplit(txt, arr_cTrim1);
-            for (int i = 0; i < arr_sLine1.Length; i++)
+            char[] arr_cLineBreaks = { '\n', '\r' };
+            string[] arr_sLines = Utils.OtherUtils.arr_sSplit(txt, arr_cLineBreaks);
+            for (int i = 0; i < arr_sLines.Length; i++)
             {
-                if (!Utils.OtherUtils.IsNullOrEmpty(arr_sLine1[i]) && Regex.IsMatch(arr_sLine1[i], REGEX_QUESTION_NUMBER))
+                if (!Utils.OtherUtils.IsNullOrEmpty(arr_sLines[i]) && Regex.IsMatch(arr_sLines[i], REGEX_QUESTION_NUMBER))
                 {
                     ArrayList lstNewLine = new ArrayList();
-                    if (i - 2 > -1 && !Utils.OtherUtils.IsNullOrEmpty(arr_sLine1[i - 2]) && Regex.IsMatch(arr_sLine1[i - 2], REGEX_QUESTION_BEGIN))
-                        lstNewLine.Add(arr_sLine1[i - 2]);
+                    if (i - 2 > -1 && !Utils.OtherUtils.IsNullOrEmpty(arr_sLines[i - 2]) && Regex.IsMatch(arr_sLines[i - 2], REGEX_QUESTION_BEGIN))
+                        lstNewLine.Add(arr_sLines[i - 2]);
 
-                    if (i - 1 > -1 && !Utils.OtherUtils.IsNullOrEmpty(arr_sLine1[i - 1]) && Regex.IsMatch(arr_sLine1[i - 1], REGEX_QUESTION_BEGIN))
-                        lstNewLine.Add(arr_sLine1[i - 1]);
+                    if (i - 1 > -1 && !Utils.OtherUtils.IsNullOrEmpty(arr_sLines[i - 1]) && Regex.IsMatch(arr_sLines[i - 1], REGEX_QUESTION_BEGIN))
+                        lstNewLine.Add(arr_sLines[i - 1]);
 
-                    lstNewLine.Add(arr_sLine1[i]);
+                    lstNewLine.Add(arr_sLines[i]);
 
 
                     int j = i + 1;
                     while (true)
                     {
-                        if (j > arr_sLine1.Length - 1 || Utils.OtherUtils.IsNullOrEmpty(arr_sLine1[j]) || Regex.IsMatch(arr_sLine1[j], REGEX_QUESTION_BEGIN) || Regex.IsMatch(arr_sLine1[j], REGEX_QUESTION_NUMBER) || Regex.IsMatch(arr_sLine1[j], REGEX_ANSWERS_BEGIN))
+                        if (j > arr_sLines.Length - 1 || Utils.OtherUtils.IsNullOrEmpty(arr_sLines[j]) || Regex.IsMatch(arr_sLines[j], REGEX_QUESTION_BEGIN) || Regex.IsMatch(arr_sLines[j], REGEX_QUESTION_NUMBER) || Regex.IsMatch(arr_sLines[j], REGEX_ANSWERS_BEGIN))
                             break;
                         else
-                            lstNewLine.Add(arr_sLine1[j]);
+                            lstNewLine.Add(arr_sLines[j]);
 
                         ++j;
                     }
@@ -375,11 +375,11 @@ namespace QWImport.Parsers
                     // start the next part.
                     i = j - 1;
                 }
-                else if (!Utils.OtherUtils.IsNullOrEmpty(arr_sLine1[i]) && Regex.IsMatch(arr_sLine1[i], REGEX_ANSWERS_BEGIN))
+                else if (!Utils.OtherUtils.IsNullOrEmpty(arr_sLines[i]) && Regex.IsMatch(arr_sLines[i], REGEX_ANSWERS_BEGIN))
                 {
                     //copy rest to lstAnswers
-                    for (int j = i; j < arr_sLine1.Length; j++)
-                        lstAnswers.Add(arr_sLine1[j]);
+                    for (int j = i; j < arr_sLines.Length; j++)
+                        lstAnswers.Add(arr_sLines[j]);
                     break;
                 }
             }
@@ -392,13 +392,13 @@ namespace QWImport.Parsers
         private void vGetGlobalAnswers()
         {
             string[] arr_sAnswersGlobal;
-            char[] arr_cTrim = { '.', ')' };
+            char[] arr_cSep = { '.', ')' };
             int i = 0;
             foreach (string answer in lstAnswers)
             {
                 if (answer != null && answer != "" && Regex.IsMatch(answer, REGEX_QUESTION_NUMBER))
                 {
-                    arr_sAnswersGlobal = answer.Split(arr_cTrim, 2);
+                    arr_sAnswersGlobal = answer.Split(arr_cSep, 2);
                     if (arr_sAnswersGlobal.Length == 2 && Utils.OtherUtils.TryParse(arr_sAnswersGlobal[0], out i))
                         lstkvpGlobalAnswers.Add(new DictionaryEntry(i, arr_sAnswersGlobal[1].Trim()));
                 }
