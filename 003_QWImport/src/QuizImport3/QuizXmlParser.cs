@@ -313,10 +313,10 @@ namespace QuizImport3
                 }
                 else
                 {
-                    XmlNode node2 = questionNode.SelectSingleNode(StringTable.GI4DSKjtA(3344));
-                    if (node2 != null)
+                    XmlNode node = questionNode.SelectSingleNode(StringTable.GI4DSKjtA(3344));
+                    if (node != null)
                     {
-                        return node2.InnerText;
+                        return node.InnerText;
                     }
                 }
             }
@@ -386,14 +386,14 @@ namespace QuizImport3
                         noNegativeScore = false;
                     }
                 }
-                foreach (XmlNode node2 in opts)
+                foreach (XmlNode node in opts)
                 {
-                    string text = node2.SelectSingleNode(StringTable.GI4DSKjtA(3556)).InnerText.Trim(TrimChars);
+                    string text = node.SelectSingleNode(StringTable.GI4DSKjtA(3556)).InnerText.Trim(TrimChars);
                     // The score is converted to a string before it is checked. That string is
                     // later split on '=' and parsed again with decimal.Parse in
                     // CreatePartialCredit, so the format used here has to agree with that split
                     // and parse.
-                    string score = XmlAttributeReader.GetDecimalAttribute(node2, StringTable.GI4DSKjtA(3568), new decimal(0)).ToString();
+                    string score = XmlAttributeReader.GetDecimalAttribute(node, StringTable.GI4DSKjtA(3568), new decimal(0)).ToString();
                     if (score.StartsWith(StringTable.GI4DSKjtA(3588)) && noNegativeScore)
                     {
                         score = StringTable.GI4DSKjtA(3594);
@@ -402,7 +402,7 @@ namespace QuizImport3
                     // splits it back into text and score, so answerTexts does not hold plain
                     // option text for this type.
                     list.Add(string.Format(StringTable.GI4DSKjtA(3606), text, score));
-                    feedback.Add(node2.SelectSingleNode(StringTable.GI4DSKjtA(3628)).InnerText.Trim(TrimChars));
+                    feedback.Add(node.SelectSingleNode(StringTable.GI4DSKjtA(3628)).InnerText.Trim(TrimChars));
                 }
             }
             catch (Exception exception)
