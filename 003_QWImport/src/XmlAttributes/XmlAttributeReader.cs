@@ -18,11 +18,11 @@ namespace XmlAttributes
 		/// Returns null for a missing attribute, but a fixed string table value for a null node.
 		/// Callers therefore see different results for the two cases.
 		/// </summary>
-		public static string GetAttribute(XmlNode openNode, string attrName)
+		public static string GetAttribute(XmlNode node, string attrName)
 		{
-			if (openNode != null)
+			if (node != null)
 			{
-				XmlAttribute attribute = openNode.Attributes[attrName];
+				XmlAttribute attribute = node.Attributes[attrName];
 				if (attribute == null)
 					return null;
 				return attribute.Value;
@@ -35,10 +35,10 @@ namespace XmlAttributes
 		/// attribute. If the attribute does not exist or is
 		/// blank, returns the specified default value.
 		/// </summary>
-		public static bool GetBoolAttribute(XmlNode openNode, string attrName, bool defaultValue)
+		public static bool GetBoolAttribute(XmlNode node, string attrName, bool defaultValue)
 		{
 			// Unlike GetAttribute, a null node throws a NullReferenceException here.
-			XmlAttribute attribute = openNode.Attributes[attrName];
+			XmlAttribute attribute = node.Attributes[attrName];
 			if (attribute == null || attribute.Value.Length == 0)
 				return defaultValue;
 			// XmlConvert accepts only "true", "false", "1" and "0", and anything else throws a
@@ -51,9 +51,9 @@ namespace XmlAttributes
 		/// attribute. If the attribute does not exist or is
 		/// blank, returns the specified default value.
 		/// </summary>
-		public static int GetIntAttribute(XmlNode openNode, string attrName, int defaultValue)
+		public static int GetIntAttribute(XmlNode node, string attrName, int defaultValue)
 		{
-			XmlAttribute attribute = openNode.Attributes[attrName];
+			XmlAttribute attribute = node.Attributes[attrName];
 			if (attribute == null || attribute.Value.Length == 0)
 				return defaultValue;
 			// Parses with the invariant culture. Text that is not a number throws a
@@ -66,9 +66,9 @@ namespace XmlAttributes
 		/// attribute. If the attribute does not exist or is
 		/// blank, returns the specified default value.
 		/// </summary>
-		public static decimal GetDecimalAttribute(XmlNode openNode, string attrName, decimal defaultValue)
+		public static decimal GetDecimalAttribute(XmlNode node, string attrName, decimal defaultValue)
 		{
-			XmlAttribute attribute = openNode.Attributes[attrName];
+			XmlAttribute attribute = node.Attributes[attrName];
 			if (attribute == null || attribute.Value.Length == 0)
 				return defaultValue;
 			// Uses the invariant culture, so "1.5" parses but "1,5" throws a FormatException.
@@ -80,9 +80,9 @@ namespace XmlAttributes
 		/// attribute. If the attribute does not exist or is
 		/// blank, returns the specified default value.
 		/// </summary>
-		public static Type GetTypeAttribute(XmlNode openNode, string attrName, Type defaultValue)
+		public static Type GetTypeAttribute(XmlNode node, string attrName, Type defaultValue)
 		{
-			XmlAttribute attribute = openNode.Attributes[attrName];
+			XmlAttribute attribute = node.Attributes[attrName];
 			if (attribute == null || attribute.Value.Length == 0)
 				return defaultValue;
 			// Returns null, not the default value, when the named type cannot be found.
