@@ -326,29 +326,4 @@ namespace com.prividex.qti
             return layoutEngine.collectAccessibilityText();
         }
     }
-
-    [System.Serializable()]
-    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
-    public class andType : com.prividex.qti.parsing.PandType
-    {
-        public andType() : base()
-        {
-            System.ComponentModel.LicenseManager.Validate(typeof(andType));
-        }
-
-        public andType(andType node) : base(node)
-        {
-            System.ComponentModel.LicenseManager.Validate(typeof(andType));
-        }
-
-        public andType(System.Xml.XmlNode node) : base(node)
-        {
-            System.ComponentModel.LicenseManager.Validate(typeof(andType));
-        }
-
-        public andType(System.Xml.XmlDocument doc) : base(doc)
-        {
-            System.ComponentModel.LicenseManager.Validate(typeof(andType));
-        }
-    }
 }
