@@ -142,33 +142,4 @@ namespace com.prividex.qti
             return layoutEngine.collectAccessibilityText();
         }
     }
-
-    /// <summary>
-    /// Adds only licence checks around the parsed duration element, so all comparison behaviour
-    /// comes from the base class and the interface.
-    /// </summary>
-    [System.Serializable()]
-    [System.ComponentModel.LicenseProvider(typeof(global::Licensing.LicenseGuard))]
-    public class durgteType : com.prividex.qti.parsing.PdurgteType, com.prividex.qti.handlers.interfaces.DurationCompare
-    {
-        public durgteType() : base()
-        {
-            System.ComponentModel.LicenseManager.Validate(typeof(durgteType));
-        }
-
-        public durgteType(durgteType node) : base(node)
-        {
-            System.ComponentModel.LicenseManager.Validate(typeof(durgteType));
-        }
-
-        public durgteType(System.Xml.XmlNode node) : base(node)
-        {
-            System.ComponentModel.LicenseManager.Validate(typeof(durgteType));
-        }
-
-        public durgteType(System.Xml.XmlDocument doc) : base(doc)
-        {
-            System.ComponentModel.LicenseManager.Validate(typeof(durgteType));
-        }
-    }
 }
