@@ -11,18 +11,18 @@ namespace com.prividex.flash
 	[System.ComponentModel.LicenseProviderAttribute(typeof(global::Licensing.LicenseGuard))]
     public class ImageCache
 	{
-		private Hashtable ht;
-		private FileArchive ar;
-		private string td;
+		private Hashtable images;
+		private FileArchive fileArchive;
+		private string tempDirectory;
 		private int imageCounter;
 		public ImageCache(FileArchive archive, string tempDir)
 		{
 			System.ComponentModel.LicenseManager.Validate(System.Type.GetTypeFromHandle(xvEF5f8Z5mJTnww2cB.A1rpycXFUVISLv5iXg.e53w34m968awCm9P85taUZe(33554898)));
 			SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 			
-			ht = new Hashtable();
-			ar = archive;
-			td = tempDir;
+			images = new Hashtable();
+			fileArchive = archive;
+			tempDirectory = tempDir;
 			imageCounter = 0;
 		}
 		
@@ -34,8 +34,8 @@ namespace com.prividex.flash
 		{
 			try
 			{
-				if (!ht.ContainsKey(imageURI)) initAnImage(imageURI, quality);
-				return ((ImageXML) ht[imageURI]).Dimensions;
+				if (!images.ContainsKey(imageURI)) initAnImage(imageURI, quality);
+				return ((ImageXML) images[imageURI]).Dimensions;
 			}
 			catch (System.Exception e)
 			{
@@ -49,8 +49,8 @@ namespace com.prividex.flash
 		{
 			try
 			{
-				if (!ht.ContainsKey(imageURI)) initAnImage(imageURI, quality);
-				return ((ImageXML) ht[imageURI]).getXMLAsResource(resourceID, resCounter);
+				if (!images.ContainsKey(imageURI)) initAnImage(imageURI, quality);
+				return ((ImageXML) images[imageURI]).getXMLAsResource(resourceID, resCounter);
 			}
 			catch (System.Exception e)
 			{
@@ -65,15 +65,15 @@ namespace com.prividex.flash
 		/// </summary>
 		public virtual int getComponentID(string imageURI, string componentName)
 		{
-			return ((ImageXML) ht[imageURI]).getExportID(componentName);
+			return ((ImageXML) images[imageURI]).getExportID(componentName);
 		}
 		
-		private void  initAnImage(System.String newString, int quality)
+		private void  initAnImage(System.String imageURI, int quality)
 		{
 			// Incremented before use, so the first image gets 1 and each later image gets the next
 			// number.
 			imageCounter++;
-			ht[newString] = new ImageXML(newString, ar, td, imageCounter, quality);
+			images[imageURI] = new ImageXML(imageURI, fileArchive, tempDirectory, imageCounter, quality);
 		}
 	}
 }
