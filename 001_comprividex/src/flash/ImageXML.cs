@@ -40,8 +40,8 @@ namespace com.prividex.flash
 		{
 			int[] theDims = new int[2];
 			CompXmlNode root = new CompXmlNode(tempDirectory + libFileID + "/movie/root");
-			theDims[0] = ((System.Int32) System.Int32.Parse(root.get_FirstChild().get_Attributes().GetNamedItem("ux").get_Value()));
-			theDims[1] = ((System.Int32) System.Int32.Parse(root.get_FirstChild().get_Attributes().GetNamedItem("uy").get_Value()));
+			theDims[0] = System.Int32.Parse(root.get_FirstChild().get_Attributes().GetNamedItem("ux").get_Value());
+			theDims[1] = System.Int32.Parse(root.get_FirstChild().get_Attributes().GetNamedItem("uy").get_Value());
 			return theDims;
 		}
 		public ImageXML(System.String inFileName, FileArchive archive, System.String tempDir, int fileID, int theQuality)
@@ -60,11 +60,11 @@ namespace com.prividex.flash
 		}
 		public virtual int getExportID(System.String componentName)
 		{
-			System.String exportsID = (System.String) exportIDs[componentName];
+			System.String exportID = (System.String) exportIDs[componentName];
 			// Throws if componentName was never recorded, because the lookup then yields null and
 			// parsing it fails. Entries exist only after getXMLAsResource has taken the sprite
 			// path.
-			return System.Int32.Parse(exportsID);
+			return System.Int32.Parse(exportID);
 		}
 		public virtual System.String getXMLAsResource(int resourceID, ResourceCounter resCounter)
 		{
@@ -87,7 +87,7 @@ namespace com.prividex.flash
 			// This path needs root's first child to contain at least two children, with the second
 			// carrying a libid attribute.
 			root.get_FirstChild().get_FirstChild().get_NextSibling().get_Attributes().GetNamedItem("libid").set_Value(System.Convert.ToString(resourceID));
-			return ((System.String) root.get_FirstChild().get_FirstChild().get_NextSibling().getTheXMLAsString());
+			return root.get_FirstChild().get_FirstChild().get_NextSibling().getTheXMLAsString();
 		}
 		
 		private System.String getSoundXML(int resourceID)
@@ -137,15 +137,13 @@ namespace com.prividex.flash
 				return getDimsFromXML();
 			}
 			
-			int[] bogusdims;
 			if (fileName.ToLower().EndsWith("mp3"))
 			{
 				// No picture is made for this type, so a 1x1 size is recorded.
 				int[] unitDims = new int[2];
 				unitDims[0] = 1;
 				unitDims[1] = 1;
-				bogusdims = unitDims;
-				return bogusdims;
+				return unitDims;
 			}
 			
 			throw new System.Exception("Can't handle this file type: " + fileName);
@@ -166,9 +164,9 @@ namespace com.prividex.flash
 		public static sbyte[] getBytesFromFile(System.IO.FileInfo file)
 		{
 			System.IO.Stream inputFileStream = new System.IO.FileStream(file.FullName, System.IO.FileMode.Open, System.IO.FileAccess.Read);
-			long longPos = SupportClass.FileLength(file);
+			long fileLength = SupportClass.FileLength(file);
 			// Files over int.MaxValue bytes overflow this cast.
-			sbyte[] buf = new sbyte[(int)longPos];
+			sbyte[] buf = new sbyte[(int)fileLength];
 			int len = 0;
 			int sofar = 0;
 			// Reads until the buffer is full or the stream reports end-of-input. A file shorter
@@ -193,8 +191,8 @@ namespace com.prividex.flash
 			inStream = fileArchive.getInputStream(fileName);
 			image = com.anotherbigidea.compatibility.ImageConverter.getLosslessImageFromStream(inStream);
 			dims = new int[2];
-			dims[0] = (System.Int32) image.Width;
-			dims[1] = (System.Int32) image.Height;
+			dims[0] = image.Width;
+			dims[1] = image.Height;
 			
 			Movie movie = new Movie(dims[0], dims[1], 12, 5, null);
 			movie.appendFrame().placeSymbol(image, 0, 0);
@@ -226,7 +224,7 @@ namespace com.prividex.flash
 						{
 							// A payload that cannot be decoded is ignored. bitmapTags then keeps
 							// its earlier value, which may still be empty.
-							bitmapTags = Base64.decode(((System.String) child.get_FirstChild().get_Value()));
+							bitmapTags = Base64.decode(child.get_FirstChild().get_Value());
 						}
 						catch (System.Exception)
 						{
@@ -242,7 +240,7 @@ namespace com.prividex.flash
 							if (child.get_Attributes().GetNamedItem("fileID") != null && child.get_Attributes().GetNamedItem("fileID").get_Value().ToUpper().Equals(System.Convert.ToString(rootLibItemID).ToUpper()))
 							{
 								child.get_Attributes().RemoveNamedItem("fileID");
-								byte[] nextSet = Base64.decode(((System.String) child.get_FirstChild().get_FirstChild().get_Value()));
+								byte[] nextSet = Base64.decode(child.get_FirstChild().get_FirstChild().get_Value());
 								// The JPEGTables data is merged with the last BitsJPEG payload by
 								// dropping two bytes from each end at the join. The total is the
 								// sum of both lengths minus 4. For example, 10 and 20 bytes give
@@ -337,7 +335,7 @@ namespace com.prividex.flash
 					{
 						System.Console.Out.WriteLine("We have libArgs");
 						System.String previous = child.get_Attributes().GetNamedItem("libArgs").get_Value();
-						System.String newPrev = replaceIfBaseSpriteBool(previous, "" + theMapper.getBaseSpriteNumber());
+						System.String newPrev = replaceBaseSpriteNumber(previous, "" + theMapper.getBaseSpriteNumber());
 						child.get_Attributes().GetNamedItem("libArgs").set_Value(newPrev);
 					}
 				}
@@ -370,7 +368,7 @@ namespace com.prividex.flash
 					{
 						System.Console.Out.WriteLine("We have a base sprite num");
 						System.String previous = child.get_FirstChild().get_Value();
-						System.String newPrev = replaceIfBaseSpriteBool(previous, "" + theMapper.getBaseSpriteNumber());
+						System.String newPrev = replaceBaseSpriteNumber(previous, "" + theMapper.getBaseSpriteNumber());
 						child.get_FirstChild().set_Value(newPrev);
 					}
 				}
@@ -380,23 +378,23 @@ namespace com.prividex.flash
 			}
 		}
 		
-		private System.String replaceIfBaseSpriteBool(System.String string1, System.String string2)
+		private System.String replaceBaseSpriteNumber(System.String text, System.String baseSpriteNumber)
 		{
-			if (string1.ToUpper().Equals(("_baseSpriteNumber").ToUpper()))
-				return string2;
+			if (text.ToUpper().Equals(("_baseSpriteNumber").ToUpper()))
+				return baseSpriteNumber;
 			
-			int indexOfWrite = string1.IndexOf("_baseSpriteNumber");
-			int sizeString1 = string1.Length;
-			// Cuts out the marker and the next 5 characters, then inserts string2. The marker is
-			// 17 characters long, so 12 of them stay after the new value. For
+			int indexOfWrite = text.IndexOf("_baseSpriteNumber");
+			int textLength = text.Length;
+			// Cuts out the marker and the next 5 characters, then inserts baseSpriteNumber. The
+			// marker is 17 characters long, so 12 of them stay after the new value. For
 			// "a_baseSpriteNumberb" with "7" the result is "a7SpriteNumberb". This assumes the
 			// marker is present: if it is missing, indexOfWrite is -1 and Substring throws.
-			System.Text.StringBuilder endString = new System.Text.StringBuilder(string1.Substring(0, indexOfWrite) + "" + string2 + string1.Substring(indexOfWrite + 5, sizeString1 - (indexOfWrite + 5)));
-			System.String stupidNewString = endString.ToString();
+			System.Text.StringBuilder endString = new System.Text.StringBuilder(text.Substring(0, indexOfWrite) + "" + baseSpriteNumber + text.Substring(indexOfWrite + 5, textLength - (indexOfWrite + 5)));
+			System.String result = endString.ToString();
 			System.Console.Out.WriteLine("Produced...");
-			System.Console.Out.WriteLine("-------PREVIOUS: " + string1);
-			System.Console.Out.WriteLine("----- NEW: " + stupidNewString);
-			return stupidNewString;
+			System.Console.Out.WriteLine("-------PREVIOUS: " + text);
+			System.Console.Out.WriteLine("----- NEW: " + result);
+			return result;
 		}
 		
 		private void remapShowFrames(CompXmlNode tree, CharacterIDMapper theMapper)
