@@ -110,10 +110,8 @@ namespace com.prividex.flash.text
                 TextFormat formatSoFar = null;
                 while (textFormats.Count > 0 && singleLine.notFull())
                 {
-                    System.Object tempObject;
-                    tempObject = textFormats[0];
+                    TextFormat theFormat = (TextFormat) textFormats[0];
                     textFormats.RemoveAt(0);
-                    TextFormat theFormat = (TextFormat) tempObject;
                     formatSoFar = singleLine.add(theFormat, theFontLoader.getFont(theFormat.Font, theFormat.Bold, theFormat.Italic, theFormat.Subscript, theFormat.Superscript));
                 }
                 // The format returned by the single line once it fills up is the leftover part of
@@ -124,10 +122,8 @@ namespace com.prividex.flash.text
             }
             while (textFormats.Count > 0)
             {
-                System.Object tempObject_2;
-                tempObject_2 = textFormats[0];
+                TextFormat theFormat = (TextFormat) textFormats[0];
                 textFormats.RemoveAt(0);
-                TextFormat theFormat = (TextFormat) tempObject_2;
                 multiLine.add(theFormat, theFontLoader.getFont(theFormat.Font, theFormat.Bold, theFormat.Italic, theFormat.Subscript, theFormat.Superscript));
             }
         }
