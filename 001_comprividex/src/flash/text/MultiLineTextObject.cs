@@ -210,17 +210,17 @@ namespace com.prividex.flash.text
 		private TextFormat splitUpLineByCharacters(TextFormat nextTextFormat, CompFontDefinition theFontDefinition)
 		{
 			
-			SupportClass.Tokenizer intk;
-			string nextLFTToken;
+			SupportClass.Tokenizer tokenizer;
+			string nextToken;
 			
 			// Delimiters are returned as tokens, so spaces, tabs and carriage returns each pass
 			// through the fit logic one at a time.
-			intk = new SupportClass.Tokenizer(nextTextFormat.Text, DELIMITERS, true);
+			tokenizer = new SupportClass.Tokenizer(nextTextFormat.Text, DELIMITERS, true);
 
-			while (intk.HasMoreTokens())
+			while (tokenizer.HasMoreTokens())
 			{
-				nextLFTToken = intk.NextToken();
-				addTextStreamToken(nextLFTToken, nextTextFormat, theFontDefinition);
+				nextToken = tokenizer.NextToken();
+				addTextStreamToken(nextToken, nextTextFormat, theFontDefinition);
 			}
 			
 			return null;
@@ -230,7 +230,7 @@ namespace com.prividex.flash.text
 		{
 			
 			// figure out the size
-			double size = ((double) theFontDefinition.getPointSizeMod() * (double) theTextFormat.Size) + lineSpacing;
+			double size = (theFontDefinition.getPointSizeMod() * (double) theTextFormat.Size) + lineSpacing;
 			
 			if (theToken.Equals(HTMLEscaper.STR_CR))
 			{
@@ -268,33 +268,33 @@ namespace com.prividex.flash.text
 				
 				// split it up
 				
-				char[] newString = theToken.ToCharArray();
+				char[] characters = theToken.ToCharArray();
 				
 				// Places characters one by one, wrapping whenever the next one overflows; a space
 				// at a wrap is dropped and the indent reset to zero.
-				for (int i = 0; i < newString.Length; i++)
+				for (int i = 0; i < characters.Length; i++)
 				{
 					
 					double charLength = 0;
-					charLength = theFontDefinition.getWidthOfText(newString[i], theTextFormat.Size);
+					charLength = theFontDefinition.getWidthOfText(characters[i], theTextFormat.Size);
 					
 					// character fits and still room
 					
 					if (currentIndent + charLength <= width - sideBorders)
 					{
 						increaseCurrentIndent(charLength);
-						addTokenToString(newString[i], size);
+						addTokenToString(characters[i], size);
 					}
 					else
 					{
 						
 						addHardWrap(size);
 						
-						if (newString[i] == ' ')
+						if (characters[i] == ' ')
 							setCurrentIndent(0);
 						else
 						{
-							addTokenToString(newString[i], size);
+							addTokenToString(characters[i], size);
 							setCurrentIndent(charLength);
 						}
 					}
@@ -352,9 +352,8 @@ namespace com.prividex.flash.text
 		
 		private void  setLineHeight(double theSize)
 		{
-			Object holdSize = lineHeights[lineHeights.Count - 1];
+			double realHeightBefore = (double) lineHeights[lineHeights.Count - 1];
 			lineHeights.RemoveAt(lineHeights.Count - 1);
-			double realHeightBefore = (double) holdSize;
 			lineHeights.Add(theSize);
 			// Adjusts the total height by the difference only, so raising a line from 10 to 14
 			// adds 4.
@@ -378,11 +377,9 @@ namespace com.prividex.flash.text
 		
 		private void  addTokenToString(char theToken, double theSize)
 		{
-			char[] temp_char_array;
-			char[] tempAux = new char[1];
-			tempAux[0] = theToken;
-			temp_char_array = tempAux;
-			addTokenToString(new string(temp_char_array), theSize);
+			char[] tokenChars = new char[1];
+			tokenChars[0] = theToken;
+			addTokenToString(new string(tokenChars), theSize);
 		}
 
 		public virtual string showasset(bool selectable, ResourceCounter myCounter, ArrayList gTagList)
