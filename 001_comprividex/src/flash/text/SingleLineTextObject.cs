@@ -140,10 +140,10 @@ namespace com.prividex.flash.text
 		{
 			private void  InitBlock(SingleLineTextObject enclosingInstance)
 			{
-				enclosingOBJSingLine = enclosingInstance;
+				this.enclosingInstance = enclosingInstance;
 			}
 			
-			private SingleLineTextObject enclosingOBJSingLine;
+			private SingleLineTextObject enclosingInstance;
 			
 			public SingleLineFullException(SingleLineTextObject enclosingInstance)
 			{
@@ -154,7 +154,7 @@ namespace com.prividex.flash.text
 			{
 				get
 				{
-					return enclosingOBJSingLine;
+					return enclosingInstance;
 				}
 			}
 		}
