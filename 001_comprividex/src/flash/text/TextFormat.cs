@@ -44,7 +44,7 @@ namespace com.prividex.flash.text
 		protected internal bool selectable;
 		protected internal bool subscript;
 		protected internal bool superscript;
-		protected internal bool readonly_Renamed;
+		protected internal bool readOnly;
 		protected internal bool multiline;
 		protected internal bool numbersonly;
 		protected internal string text;
@@ -110,7 +110,7 @@ namespace com.prividex.flash.text
 					flashName = "textBox" + firstFlashID;
 				}
 				ArrayList retval = new ArrayList();
-				string showText = this.readonly_Renamed ? "<show-text>true</show-text>" : "<show-text>false</show-text>";
+				string showText = this.readOnly ? "<show-text>true</show-text>" : "<show-text>false</show-text>";
 				int fontCSSID = 0;
 				// For embedded fonts, includeFont writes the font definition only the first time.
 				// The following getFontID then finds the ID it registered.
@@ -126,12 +126,12 @@ namespace com.prividex.flash.text
 					this.layout.addTag("<embeddedFont id=\"" + fontCSSID + "\"><bold>" + (this.bold ? "true" : "") + (this.italic ? "true" : "") + "</italic><sans-serif>" + HTMLEscaper.escape(this.font) + "</sans-serif></embeddedFont>");
 
 				}
-				this.layout.addTag("<css id=\"" + firstFlashID + "\"><identifier>" + fontCSSID + "</identifier><size>" + this.size + "</size><indentation>" + this.indentation + "</indentation><linespacing>" + this.linespacing + "</linespacing><initialvalue>" + (readonly_Renamed ? HTMLEscaper.escape(initialValue) : "") + "</initialvalue><align>" + this.alignment.ToLower() + "</align><x>" + (boxWidth + extraWidth) + "</x><y>" + boxHeight + "</y><selectable>" + (selectable ? "true" : "false") + "</selectable><border>" + (border ? "true" : "false") + "</border><charset>" + showText + "</charset><embedded>" + (!embed ? "true" : "false") + "</embedded><multiline>" + (multiline ? "true" : "false") + "</multiline><password>" + (passwordField ? "true" : "false") + "</password><readonly>" + (readonly_Renamed ? "true" : "false") + "</readonly><r>" + red + "</r><g>" + green + "</g><b>" + blue + "</b><a>" + alpha + "</a></css>");
+				this.layout.addTag("<css id=\"" + firstFlashID + "\"><identifier>" + fontCSSID + "</identifier><size>" + this.size + "</size><indentation>" + this.indentation + "</indentation><linespacing>" + this.linespacing + "</linespacing><initialvalue>" + (readOnly ? HTMLEscaper.escape(initialValue) : "") + "</initialvalue><align>" + this.alignment.ToLower() + "</align><x>" + (boxWidth + extraWidth) + "</x><y>" + boxHeight + "</y><selectable>" + (selectable ? "true" : "false") + "</selectable><border>" + (border ? "true" : "false") + "</border><charset>" + showText + "</charset><embedded>" + (!embed ? "true" : "false") + "</embedded><multiline>" + (multiline ? "true" : "false") + "</multiline><password>" + (passwordField ? "true" : "false") + "</password><readonly>" + (readOnly ? "true" : "false") + "</readonly><r>" + red + "</r><g>" + green + "</g><b>" + blue + "</b><a>" + alpha + "</a></css>");
 				retval.Add(value: "" + firstFlashID + "" + firstFlashID + "" + flashName + "" + boxX + "" + boxY + "" + flashName + "" + firstFlashID + "");
 				retval.Add(value: "" + flashName + "" + background + "" + ColorTranslator.FromHtml(backgroundColor).ToArgb() + "" + border + "" + ColorTranslator.FromHtml(borderColor).ToArgb() + "" + maxChars + "" + passwordField + "");
 				// Only editable boxes produce a registration entry, so read-only text never
 				// carries a resp ID.
-				if (!readonly_Renamed)
+				if (!readOnly)
 				{
 					retval.Add(value: QuestionRegistrationDetails);
 				}
@@ -776,7 +776,7 @@ namespace com.prividex.flash.text
 		{
 			border = false;
 			background = false;
-			readonly_Renamed = true;
+			readOnly = true;
 			multiline = true;
 			backgroundColor = "16576043";
 			borderColor = "16513792";
@@ -873,7 +873,7 @@ namespace com.prividex.flash.text
 			background = theBackground;
 			this.borderColor = borderColor;
 			this.backgroundColor = backgroundColor;
-			this.readonly_Renamed = theReadOnly;
+			this.readOnly = theReadOnly;
 			this.selectable = theSelectable;
 			this.numbersonly = numbersOnly;
 			inputEncoding = ASCII_US;
@@ -1187,7 +1187,7 @@ namespace com.prividex.flash.text
 			txtClone.target = this.target;
 			txtClone.text = this.text;
 			txtClone.border = this.border;
-			txtClone.readonly_Renamed = this.readonly_Renamed;
+			txtClone.readOnly = this.readOnly;
 			txtClone.multiline = this.multiline;
 			txtClone.background = this.background;
 			txtClone.backgroundColor = this.backgroundColor;
@@ -1240,7 +1240,7 @@ namespace com.prividex.flash.text
 			classMethodMethodObjects[34] = ", border :";
 			classMethodMethodObjects[35] = this.border;
 			classMethodMethodObjects[36] = ", readonly :";
-			classMethodMethodObjects[37] = this.readonly_Renamed;
+			classMethodMethodObjects[37] = this.readOnly;
 			classMethodMethodObjects[38] = ", multiline :";
 			classMethodMethodObjects[39] = this.multiline;
 			classMethodMethodObjects[40] = ", background :";
