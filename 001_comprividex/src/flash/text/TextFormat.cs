@@ -720,7 +720,7 @@ namespace com.prividex.flash.text
 			  ,new int[] {8211,8226}
 			  };
 
-			mappings[15] = new int[][]{
+			mappings[ISO_8859_15] = new int[][]{
 			  new int[] {32,126}
 			  ,new int[] {160,163}
 			  ,new int[] {165}
@@ -989,7 +989,7 @@ namespace com.prividex.flash.text
 			// These defaults apply when the font is not embedded: 1.5 em per line, and an average
 			// character width of 0.6 × size.
 			double quantityEm = 1.5;
-			double getWidthOfText = this.size * 0.6;
+			double charWidth = this.size * 0.6;
 			if (this.embed)
 			{
 				if (this.embedCharset)
@@ -1001,12 +1001,12 @@ namespace com.prividex.flash.text
 				// boxes use the font's average width.
 				if (passwordField)
 				{
-					getWidthOfText = localLayout.FontTracker.getFont(this.font, bold, italic, subscript, superscript).getWidthOfText("M", this.size);
+					charWidth = localLayout.FontTracker.getFont(this.font, bold, italic, subscript, superscript).getWidthOfText("M", this.size);
 
 				}
 				else
 				{
-					getWidthOfText = localLayout.FontTracker.getFont(this.font, bold, italic, subscript, superscript).getAverageWidth(this.size);
+					charWidth = localLayout.FontTracker.getFont(this.font, bold, italic, subscript, superscript).getAverageWidth(this.size);
 				}
 			}
 			this.layout = localLayout;
@@ -1020,7 +1020,7 @@ namespace com.prividex.flash.text
 			}
 			else
 			{
-				boxWidth = columns * getWidthOfText + horizontalPadding;
+				boxWidth = columns * charWidth + horizontalPadding;
 			}
 			if (pixelheight > 0)
 			{
@@ -1042,10 +1042,10 @@ namespace com.prividex.flash.text
 			{
 				multiline = false;
 			}
-			com.prividex.utils.Rectangle getPlacement = localLayout.getPlacement(boxAlignment, false, boxWidth, boxHeight, inX0, inY0);
+			com.prividex.utils.Rectangle placement = localLayout.getPlacement(boxAlignment, false, boxWidth, boxHeight, inX0, inY0);
 			// Shifts the box right by half the horizontal padding, 2 px with the default of 4.
-			boxX = getPlacement.X + horizontalPadding / 2.0;
-			boxY = getPlacement.Y;
+			boxX = placement.X + horizontalPadding / 2.0;
+			boxY = placement.Y;
 		}
 		/// <summary>
 		/// Tags are added at the front, so the outermost order is link, u, i, b. endHTML closes
@@ -1055,7 +1055,7 @@ namespace com.prividex.flash.text
 		public virtual string startHTML()
 		{
 			string styleTags;
-			int getSize;
+			int fontSize;
 			string textFontName;
 			styleTags = "";
 			if (bold)
@@ -1076,11 +1076,11 @@ namespace com.prividex.flash.text
 			{
 				styleTags = "<a href=\"" + href + "\" target=\"" + target + "\">" + styleTags;
 			}
-			getSize = size;
+			fontSize = size;
 			if (subscript || superscript)
 			{
 				// Integer division is used, so size 12 gives 8 and size 13 also gives 8.
-				getSize = size * 2 / 3;
+				fontSize = size * 2 / 3;
 			}
 			textFontName = "<font face=\"" + font;
 			if (subscript)
@@ -1091,7 +1091,7 @@ namespace com.prividex.flash.text
 			{
 				textFontName = "<sup>" + textFontName;
 			}
-			return "" + textFontName + "<font size=\"" + getSize + "\" color=\"" + ColorAsRGBString + "\">" + styleTags;
+			return "" + textFontName + "<font size=\"" + fontSize + "\" color=\"" + ColorAsRGBString + "\">" + styleTags;
 		}
 		public virtual string endHTML()
 		{
@@ -1154,9 +1154,9 @@ namespace com.prividex.flash.text
 			int id = this.layout.FontTracker.getFontID(this.font, bold, italic, subscript, superscript);
 			if (id == 0)
 			{
-				CompFontDefinition incl = this.layout.FontTracker.getFont(this.font, bold, italic, subscript, superscript);
+				CompFontDefinition fontDefinition = this.layout.FontTracker.getFont(this.font, bold, italic, subscript, superscript);
 				id = this.layout.ResourceCounter.newID();
-				this.layout.addTag(incl.getXMLForFont(id));
+				this.layout.addTag(fontDefinition.getXMLForFont(id));
 			}
 			return id;
 		}
