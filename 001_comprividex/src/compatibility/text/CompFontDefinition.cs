@@ -232,13 +232,11 @@ namespace com.prividex.compatibility.text
         {
             // The cache is keyed by the decimal text of the code, not by the character itself, so
             // CharsAsArrayList yields strings of digits.
-            System.String temp_key = System.Convert.ToString(charCode);
-            if (!this.characterWidthCache.ContainsKey(temp_key))
-                this.characterWidthCache[temp_key] = (double)CompFontDefinition.mySingleInstanceOfFontUtilities.GetTextSize(this.gdiFont, System.Convert.ToString((char) charCode));
+            System.String key = System.Convert.ToString(charCode);
+            if (!this.characterWidthCache.ContainsKey(key))
+                this.characterWidthCache[key] = CompFontDefinition.mySingleInstanceOfFontUtilities.GetTextSize(this.gdiFont, System.Convert.ToString((char) charCode));
             
-            double temp_object;
-            temp_object = (double) this.characterWidthCache[temp_key];
-            return temp_object;
+            return (double) this.characterWidthCache[key];
         }
 
         public virtual System.String getXMLForFont(int theID)
