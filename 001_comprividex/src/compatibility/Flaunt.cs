@@ -49,19 +49,19 @@ namespace com.prividex.compatibility
 			
 			// The uncompressed SWF goes to a sibling file with ".X.swf" appended; compressSWF
 			// reads it back and deletes it.
-			System.IO.BufferedStream readFileArchive = new System.IO.BufferedStream(new System.IO.FileStream(outFileName + ".X.swf", System.IO.FileMode.Create));
+			System.IO.BufferedStream uncompressedSwf = new System.IO.BufferedStream(new System.IO.FileStream(outFileName + ".X.swf", System.IO.FileMode.Create));
 			
 			//ensure temp dir is created
-			System.IO.FileInfo t = new System.IO.FileInfo(tempFilesDir);
+			System.IO.FileInfo tempFolder = new System.IO.FileInfo(tempFilesDir);
 			// Both checks are needed because the path may already exist as a file, and creating a
 			// directory over a file would fail.
-			if (!System.IO.File.Exists(t.FullName) && !System.IO.Directory.Exists(t.FullName))
-				System.IO.Directory.CreateDirectory(t.FullName);
+			if (!System.IO.File.Exists(tempFolder.FullName) && !System.IO.Directory.Exists(tempFolder.FullName))
+				System.IO.Directory.CreateDirectory(tempFolder.FullName);
 			// A random suffix from 0 to 99999 lets separate runs use separate working folders,
 			// though two runs can still draw the same number.
-			t = new System.IO.FileInfo(t.FullName + System.IO.Path.DirectorySeparatorChar + "jumbled_" + ((int) (SupportClass.Random.NextDouble() * 100000)));
-			if (!System.IO.File.Exists(t.FullName) && !System.IO.Directory.Exists(t.FullName))
-				System.IO.Directory.CreateDirectory(t.FullName);
+			tempFolder = new System.IO.FileInfo(tempFolder.FullName + System.IO.Path.DirectorySeparatorChar + "jumbled_" + ((int) (SupportClass.Random.NextDouble() * 100000)));
+			if (!System.IO.File.Exists(tempFolder.FullName) && !System.IO.Directory.Exists(tempFolder.FullName))
+				System.IO.Directory.CreateDirectory(tempFolder.FullName);
 			
 			bool actionScript3Enabled = true;
 			// Only the text "false", in any case, turns this off; any other value leaves it on.
@@ -82,13 +82,13 @@ namespace com.prividex.compatibility
 			bool performCompression = true;
 			try
 			{
-				com.prividex.FlashAssessmentWrapper.writeSWFOutputStream(sourceFA, readFileArchive, t.FullName + System.IO.Path.DirectorySeparatorChar + "jumbledFileArchive.file", "xml", "scp", "assessment_asiinput.asimf", System.IO.Path.DirectorySeparatorChar + "i" + System.IO.Path.DirectorySeparatorChar + "global.xml", "profiles" + System.IO.Path.DirectorySeparatorChar, actionScript3Enabled, eventPublisher, "", recycleOn, false, isTrial, isBasic);
+				com.prividex.FlashAssessmentWrapper.writeSWFOutputStream(sourceFA, uncompressedSwf, tempFolder.FullName + System.IO.Path.DirectorySeparatorChar + "jumbledFileArchive.file", "xml", "scp", "assessment_asiinput.asimf", System.IO.Path.DirectorySeparatorChar + "i" + System.IO.Path.DirectorySeparatorChar + "global.xml", "profiles" + System.IO.Path.DirectorySeparatorChar, actionScript3Enabled, eventPublisher, "", recycleOn, false, isTrial, isBasic);
 			}
 			finally
 			{
 				// The stream is closed even if writing fails, so the file handle is released
 				// before compression reopens the file.
-				readFileArchive.Close();
+				uncompressedSwf.Close();
 			}
 			
 			if (performCompression)
@@ -112,45 +112,45 @@ namespace com.prividex.compatibility
 			// ".X.swf" file is left as it is.
 			if (com.prividex.platformservices.LicenseMessageServerService.getCompressionLevel() == 12)
 			{
-				System.IO.FileStream readFileArchive = null;
-				System.IO.FileStream writeFileArchive = null;
-				ICSharpCode.SharpZipLib.Zip.Compression.Streams.DeflaterOutputStream writem = null;
+				System.IO.FileStream uncompressedFile = null;
+				System.IO.FileStream compressedFile = null;
+				ICSharpCode.SharpZipLib.Zip.Compression.Streams.DeflaterOutputStream deflaterStream = null;
 				try
 				{
-					readFileArchive = new System.IO.FileStream(fileName + ".X.swf", System.IO.FileMode.Open);
+					uncompressedFile = new System.IO.FileStream(fileName + ".X.swf", System.IO.FileMode.Open);
 					
 					// The 8-byte SWF header stays uncompressed; changing its first byte to 'C'
 					// marks the body that follows as deflated.
-					byte[] fourLargestOffsets = new byte[8];
-					readFileArchive.Read(fourLargestOffsets, 0, 8);
-					fourLargestOffsets[0] = 67; // 'C'
-					writeFileArchive = new System.IO.FileStream(fileName, System.IO.FileMode.Create);
-					writeFileArchive.Write(fourLargestOffsets, 0, 8);
-					writem = new ICSharpCode.SharpZipLib.Zip.Compression.Streams.DeflaterOutputStream(writeFileArchive, new ICSharpCode.SharpZipLib.Zip.Compression.Deflater(ICSharpCode.SharpZipLib.Zip.Compression.Deflater.BEST_COMPRESSION, false));
+					byte[] header = new byte[8];
+					uncompressedFile.Read(header, 0, 8);
+					header[0] = 67; // 'C'
+					compressedFile = new System.IO.FileStream(fileName, System.IO.FileMode.Create);
+					compressedFile.Write(header, 0, 8);
+					deflaterStream = new ICSharpCode.SharpZipLib.Zip.Compression.Streams.DeflaterOutputStream(compressedFile, new ICSharpCode.SharpZipLib.Zip.Compression.Deflater(ICSharpCode.SharpZipLib.Zip.Compression.Deflater.BEST_COMPRESSION, false));
 					int counter = 8;
 					// The cast to int limits this loop to files under 2 GB.
-					int archiveFileLength = (int) (readFileArchive.Length);
+					int uncompressedLength = (int) (uncompressedFile.Length);
 					while (true)
 					{
 						// One static buffer is shared by all calls, so the lock keeps concurrent
 						// compressions from overwriting each other's data.
 						lock (compressionBuffer)
 						{
-							if (counter > archiveFileLength)
+							if (counter > uncompressedLength)
 							{
 								break;
 							}
 							// Example: with length 250008, full chunks are copied at counters 8
 							// and 100008, then 50000 bytes at counter 200008.
-							if (archiveFileLength >= counter + BUFFER_SIZE)
+							if (uncompressedLength >= counter + BUFFER_SIZE)
 							{
-								readFileArchive.Read(compressionBuffer, 0, BUFFER_SIZE);
-								writem.Write(compressionBuffer, 0, BUFFER_SIZE);
+								uncompressedFile.Read(compressionBuffer, 0, BUFFER_SIZE);
+								deflaterStream.Write(compressionBuffer, 0, BUFFER_SIZE);
 							}
 							else
 							{
-								readFileArchive.Read(compressionBuffer, 0, archiveFileLength - counter);
-								writem.Write(compressionBuffer, 0, archiveFileLength - counter);
+								uncompressedFile.Read(compressionBuffer, 0, uncompressedLength - counter);
+								deflaterStream.Write(compressionBuffer, 0, uncompressedLength - counter);
 							}
 							counter += BUFFER_SIZE;
 						}
@@ -158,12 +158,12 @@ namespace com.prividex.compatibility
 				}
 				finally
 				{
-					if (readFileArchive != null)
-						readFileArchive.Close();
-					if (writem != null)
-						writem.Close();
-					if (writeFileArchive != null)
-						writeFileArchive.Close();
+					if (uncompressedFile != null)
+						uncompressedFile.Close();
+					if (deflaterStream != null)
+						deflaterStream.Close();
+					if (compressedFile != null)
+						compressedFile.Close();
 					// The temporary uncompressed file is deleted even when compression throws.
 					System.IO.File.Delete(fileName + ".X.swf");
 				}
