@@ -28,23 +28,20 @@ namespace com.prividex
             // depend on the machine's locale.
             Thread.CurrentThread.CurrentCulture = new CultureInfo("en");
             LayoutCollection localLayout = new LayoutCollection();
-            System.String in_Renamed = testDoc;
-            System.String inFont = inFontFile;
-            System.String obj = objectBank;
             cq_qtiasiv1p2Doc doc = new cq_qtiasiv1p2Doc();
 			statusMessage.WriteLine("opening assessment");
             System.Xml.XmlNode rawAssessment;
 			System.IO.Stream st = null;
 			try
 			{
-				st = fileStore.getInputStream(in_Renamed);
+				st = fileStore.getInputStream(testDoc);
 				rawAssessment = doc.load(st);
 				rawAssessment.Normalize();
 			}
 			catch (System.Exception ex)
 			{
 				statusMessage.WriteLine(ex.StackTrace);
-				statusMessage.WriteLine("Unable to read selected assessment " + in_Renamed + ", try another.");
+				statusMessage.WriteLine("Unable to read selected assessment " + testDoc + ", try another.");
 				statusMessage.WriteLine("FLASH CREATION FAILED");
 				throw ex;
 			}
@@ -60,7 +57,7 @@ namespace com.prividex
             if (rawAssessment.Name.ToUpper().Equals("asi".ToUpper()))
 			{
                 rawAssessment = rawAssessment.FirstChild;
-                while (Convert.ToInt16(rawAssessment.NodeType) != ((short)System.Xml.XmlNodeType.Element))
+                while (rawAssessment.NodeType != System.Xml.XmlNodeType.Element)
                     rawAssessment = rawAssessment.NextSibling;
             }
 			assessmentType assessment = null;
@@ -68,12 +65,12 @@ namespace com.prividex
                 assessment = new assessmentType(rawAssessment); 
             else
 			{
-				statusMessage.WriteLine("Assessment file " + in_Renamed + " could not be read, it does not appear to be in QTI format.");
+				statusMessage.WriteLine("Assessment file " + testDoc + " could not be read, it does not appear to be in QTI format.");
 				statusMessage.WriteLine("FLASH CREATION FAILED");
-				throw new System.SystemException("Assessment file " + in_Renamed + " could not be read, it does not appear to be in QTI format.");
+				throw new System.SystemException("Assessment file " + testDoc + " could not be read, it does not appear to be in QTI format.");
 			}
 			statusMessage.WriteLine("Add QTI styling");
-			localLayout.initialise(fileStore, view, language, tempDir, inFont);
+			localLayout.initialise(fileStore, view, language, tempDir, inFontFile);
 			statusMessage.WriteLine("Process layout");
 			try
 			{
@@ -92,7 +89,7 @@ namespace com.prividex
 			// skipped.
 			try
 			{
-				obTxts = fileStore.getInputStream(obj);
+				obTxts = fileStore.getInputStream(objectBank);
 				
 			}
 			catch (System.Exception)
