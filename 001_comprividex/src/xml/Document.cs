@@ -21,18 +21,18 @@ namespace com.prividex.xml
         /// </summary>
         private class ParseErrorHandler : XmlSaxErrorHandler
         {
-            public virtual void warning(System.Xml.XmlException exception_Renamed_Field)
+            public virtual void warning(System.Xml.XmlException exception)
             {
             }
 
-            public virtual void error(System.Xml.XmlException exception_Renamed_Field)
+            public virtual void error(System.Xml.XmlException exception)
             {
-                throw new XmlException(exception_Renamed_Field);
+                throw new XmlException(exception);
             }
 
-            public virtual void fatalError(System.Xml.XmlException exception_Renamed_Field)
+            public virtual void fatalError(System.Xml.XmlException exception)
             {
-                throw new XmlException(exception_Renamed_Field);
+                throw new XmlException(exception);
             }
 
             public ParseErrorHandler()
@@ -63,9 +63,9 @@ namespace com.prividex.xml
                             builder = new XmlDocument();
                         return builder;
                     }
-                    catch (XmlException exception_Renamed_Field)
+                    catch (XmlException exception)
                     {
-                        throw new XmlException(exception_Renamed_Field);
+                        throw new XmlException(exception);
                     }
                 }
             }
@@ -160,11 +160,8 @@ namespace com.prividex.xml
             try
             {
                 TransformerSupport xformFactory = TransformerSupport.NewInstance();
-                TransformerSupport transformer;
-                TransformerSupport tempTransformer;
-                tempTransformer = TransformerSupport.NewTransform(xformFactory);
-                tempTransformer.Load(new GenericSourceSupport(xslFilename));
-                transformer = tempTransformer;
+                TransformerSupport transformer = TransformerSupport.NewTransform(xformFactory);
+                transformer.Load(new GenericSourceSupport(xslFilename));
                 System.Xml.XmlDocument resultDocument = new System.Xml.XmlDocument();
                 DomResultSupport result = new DomResultSupport(resultDocument);
                 transformer.DoTransform(new DomSourceSupport(node.domNode), result);
@@ -179,13 +176,13 @@ namespace com.prividex.xml
         protected internal virtual void finalizeRootElement(Node root)
         {
             // Look if this is the root element
-            if (Convert.ToInt16(root.domNode.ParentNode.NodeType) == ((short)System.Xml.XmlNodeType.DocumentFragment))
+            if (root.domNode.ParentNode.NodeType == System.Xml.XmlNodeType.DocumentFragment)
             {
                 // ConvertToRootElement with given name and namespace
                 if (rootElementName == null || rootElementName.Equals(""))
                     throw new XmlException("No root element name has been specified for this document.");
-                System.Xml.XmlDocument insertionPoint = (System.Xml.XmlDocument)new System.Xml.XmlDocument();
-                System.Xml.XmlElement replacement = (System.Xml.XmlElement) insertionPoint.CreateElement(rootElementName, namespaceURI);
+                System.Xml.XmlDocument insertionPoint = new System.Xml.XmlDocument();
+                System.Xml.XmlElement replacement = insertionPoint.CreateElement(rootElementName, namespaceURI);
                 root.cloneInto(replacement);
                 insertionPoint.AppendChild(replacement);
                 
