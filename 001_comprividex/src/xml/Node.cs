@@ -473,20 +473,20 @@ namespace com.prividex.xml
             XmlElement sourceNode = (XmlElement)srcNode.domNode;
 
             //Initialize values, attributes from the original node
-            XmlDocument sourceOwnerDocument = newNode.OwnerDocument;
+            XmlDocument targetDocument = newNode.OwnerDocument;
 
             //Copy all child nodes
-            System.Xml.XmlNodeList attributes = sourceNode.ChildNodes;
-            int count = attributes.Count;
+            System.Xml.XmlNodeList children = sourceNode.ChildNodes;
+            int count = children.Count;
             for (int i = 0; i < count; i++)
-                newNode.AppendChild(sourceOwnerDocument.ImportNode(attributes.Item(i), true));
+                newNode.AppendChild(targetDocument.ImportNode(children.Item(i), true));
 
             //Copy all attributes
             System.Xml.XmlNamedNodeMap attributesMap = sourceNode.Attributes;
             System.Xml.XmlNamedNodeMap newAttributesMap = newNode.Attributes;
             count = attributesMap.Count;
             for (int i = 0; i < count; i++)
-                newAttributesMap.SetNamedItem((System.Xml.XmlAttribute)sourceOwnerDocument.ImportNode(attributesMap.Item(i), false));
+                newAttributesMap.SetNamedItem((System.Xml.XmlAttribute)targetDocument.ImportNode(attributesMap.Item(i), false));
 
             return newNode;
         }
