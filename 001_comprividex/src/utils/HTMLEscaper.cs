@@ -96,7 +96,7 @@ namespace com.prividex.utils
 		/// </summary>
 		public static System.String escape(System.String nonHTMLsrc)
 		{
-			if ((System.Object) nonHTMLsrc == null)
+			if (nonHTMLsrc == null)
 			{
 				return "";
 			}
@@ -125,21 +125,21 @@ namespace com.prividex.utils
 		{
 			SYQK229WCoYPb7fE05.WLvktvR2YySjvTVkQR.SLV0fFIsptsZtjvFft17();
 			//* will hold the chars of escapePairs[][0] as a string
-			System.Text.StringBuilder storehere = new System.Text.StringBuilder();
+			System.Text.StringBuilder searchChars = new System.Text.StringBuilder();
 			//* will hold the array length
-			int _arrlen = HTMLEscaper.escapePairs.Length;
-			replacements = new string[_arrlen];
+			int pairCount = HTMLEscaper.escapePairs.Length;
+			replacements = new string[pairCount];
 			
 			int i;
-			for (i = 0; i < _arrlen; i++)
+			for (i = 0; i < pairCount; i++)
 			{
 				//* loop through escapePairs prepping searchset '[x][0]'
-				storehere.Append(HTMLEscaper.escapePairs[i][0]);
+				searchChars.Append(HTMLEscaper.escapePairs[i][0]);
 				replacements[i] = "&" + HTMLEscaper.escapePairs[i][1] + ";";
 			}
 		
 			//* hold our seekables as escapePairs[][0]
-			HTMLEscaper.searchSet = storehere.ToString();
+			HTMLEscaper.searchSet = searchChars.ToString();
 		}
 
 		public HTMLEscaper()
