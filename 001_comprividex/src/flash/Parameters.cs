@@ -20,21 +20,21 @@ namespace com.prividex.flash
             if (flashVars == null || flashVars.ToUpper().Equals("".ToUpper()))
                 return parameters;
             
-            char[] tmpc = new char[1];
+            char[] separator = new char[1];
             
-            tmpc[0] = '&';
-            System.String[] p = Util.splitString(flashVars, tmpc);
+            separator[0] = '&';
+            System.String[] pairs = Util.splitString(flashVars, separator);
             
-            tmpc[0] = '=';
-            for (int i = 0; i < p.Length; i++)
+            separator[0] = '=';
+            for (int i = 0; i < pairs.Length; i++)
             {
-                System.String[] p2 = Util.splitString(p[i], tmpc);
+                System.String[] pair = Util.splitString(pairs[i], separator);
                 // A pair with no '=' has no value at index 1. The resulting exception is caught, a
                 // message is printed and the pair is skipped, so the remaining pairs are still
                 // parsed.
                 try
                 {
-                    parameters[Util.urlDecode(p2[0])] = Util.urlDecode(p2[1]);
+                    parameters[Util.urlDecode(pair[0])] = Util.urlDecode(pair[1]);
                 }
                 catch (System.Exception)
                 {
