@@ -25,7 +25,7 @@ namespace com.prividex.flash {
 			flashID = inFlashID;
 		}		
 		
-		public virtual int includeImage(string oldImage, int imageWidth, int imageHeight, int quality) {
+		public virtual int includeImage(string imageURI, int imageWidth, int imageHeight, int quality) {
 		    
 			int imageID;
 			int bitmapID;
@@ -33,19 +33,19 @@ namespace com.prividex.flash {
 
 			// A path already seen returns its first id and adds no tags, so calling this twice for
 			// one image adds no second definition.
-			if (imageIDs.ContainsKey(oldImage))
-				return (int)imageIDs[oldImage];
+			if (imageIDs.ContainsKey(imageURI))
+				return (int)imageIDs[imageURI];
 
 			imageID = idCounter.newID();
 
 		    // The path is lowered before the test, so a second test against upper case can never
 		    // match; the first test alone covers every case.
-		    if (oldImage.ToLower().EndsWith(("swf")) ||
-		        oldImage.ToLower().EndsWith(("SWF")))
+		    if (imageURI.ToLower().EndsWith(("swf")) ||
+		        imageURI.ToLower().EndsWith(("SWF")))
 		    {
 		        // A movie clip is defined under the image id and placed with depth equal to that
 		        // id, taking only one id from the counter.
-		        tagList.Add(imageCache.getImageXML(oldImage, imageID, flashID, quality));
+		        tagList.Add(imageCache.getImageXML(imageURI, imageID, flashID, quality));
                 tagList.Add(("<place_object depth=\"") + imageID
                                + ("\" id=\"") + imageID
                                + ("\" />"));
@@ -57,7 +57,7 @@ namespace com.prividex.flash {
 		        // and the depth 7.
 		        bitmapID = idCounter.newID();
 
-                tagList.Add(imageCache.getImageXML(oldImage, bitmapID, flashID, quality));
+                tagList.Add(imageCache.getImageXML(imageURI, bitmapID, flashID, quality));
 
                 // The four lines walk the edge of a rectangle from the origin and back, so the
                 // shape covers exactly width by height and is filled with the bitmap.
@@ -98,23 +98,23 @@ namespace com.prividex.flash {
 
 		    // Stored only after all tags are added; if the image cache throws, nothing is stored
 		    // and a later call tries the path again.
-		    imageIDs[oldImage] = imageID;
+		    imageIDs[imageURI] = imageID;
 
 			return imageID;
 		}
     	
-		public virtual int includeComponent(string oldImage, string componentName) {
-			if (imageIDs.ContainsKey(oldImage))
-				return (int)imageIDs[oldImage];
+		public virtual int includeComponent(string imageURI, string componentName) {
+			if (imageIDs.ContainsKey(imageURI))
+				return (int)imageIDs[imageURI];
 			
-			int newImage = idCounter.newID();
+			int definitionID = idCounter.newID();
 
-			tagList.Add(imageCache.getImageXML(oldImage, newImage, flashID, 100));
+			tagList.Add(imageCache.getImageXML(imageURI, definitionID, flashID, 100));
 			
 			// The id stored and returned is the component id from the cache, not the id used for
 			// the definition, so later calls for this path get the component id.
-			int componentID = imageCache.getComponentID(oldImage, componentName);
-			imageIDs[oldImage] = componentID;
+			int componentID = imageCache.getComponentID(imageURI, componentName);
+			imageIDs[imageURI] = componentID;
 
 			return componentID;
 		}
@@ -122,8 +122,8 @@ namespace com.prividex.flash {
 		/// <summary>
 		/// The sizes are cut toward zero, not rounded; for example 99.9 becomes 99.
 		/// </summary>
-		public virtual int includeImage(string oldImage, double imW, double imH, int quality) {
-			return includeImage(oldImage, (int)imW, (int) imH, quality);
+		public virtual int includeImage(string imageURI, double imW, double imH, int quality) {
+			return includeImage(imageURI, (int)imW, (int) imH, quality);
 		}
 	}
 }
