@@ -192,11 +192,11 @@ namespace FUtilities
 			double lastX = 0;
 			double lastY = 0;
 			currentX = currentY = 0; 
-			double xTrans = 0;
+			double yTrans = 0;
 			// Offset added to MoveTo y values only; relative LineTo and CurveTo values are not
 			// shifted.
-			if (subscript) xTrans = 16;
-			else if (superscript) xTrans = -32;
+			if (subscript) yTrans = 16;
+			else if (superscript) yTrans = -32;
 		
 			firstPoint = new POINTFX(); 
 
@@ -330,7 +330,7 @@ namespace FUtilities
 
 							lastX = currentX = dxx;
 							lastY = currentY = dyy;
-							sb.Append(string.Format( @"<MoveTo x=""{0}"" y=""{1}"" />", DecToStr(dxx), DecToStr(dyy+xTrans) ));
+							sb.Append(string.Format( @"<MoveTo x=""{0}"" y=""{1}"" />", DecToStr(dxx), DecToStr(dyy+yTrans) ));
 
 							int thisCurve = pol + (int)polyHeader.cb;
 							
@@ -374,11 +374,11 @@ namespace FUtilities
 										sb.Append(string.Format( @"<LineTo x=""{0}"" y=""{1}"" />", DecToStr(xc), DecToStr(yc + 0)));
 									}
 								}
-								else RecurseDrawCurves(poly, pp,  sb, xTrans); 
+								else RecurseDrawCurves(poly, pp,  sb, yTrans); 
 							}								
 						
 							// close with straight line
-							CloseOutline( firstPoint, lastX, lastY, sb, xTrans);
+							CloseOutline( firstPoint, lastX, lastY, sb, yTrans);
 							
 						}
 					}
@@ -398,7 +398,7 @@ namespace FUtilities
 			return sb.ToString();
 		}
 		
-		private void RecurseDrawCurves(POINTFX[] poly, POINTFX p2, StringBuilder sb, double xTrans)
+		private void RecurseDrawCurves(POINTFX[] poly, POINTFX p2, StringBuilder sb, double yTrans)
 		{
 			// Each pass takes one control point; the end point is either the next point, for the
 			// last pair, or the midpoint of two control points in a row.
@@ -421,19 +421,19 @@ namespace FUtilities
 					P3.y = MeanFixed(p1.y, P3.y );
 				} 
 
-				double aa = Fixed2DoubleROUND(Fixed2Double(p1.x ));
-				double ab = Fixed2DoubleROUNDY(-Fixed2Double(p1.y ));
-				double dex = Fixed2DoubleROUND(Fixed2Double(P3.x )); 
-				double dey = Fixed2DoubleROUNDY(-Fixed2Double(P3.y ));
+				double controlX = Fixed2DoubleROUND(Fixed2Double(p1.x ));
+				double controlY = Fixed2DoubleROUNDY(-Fixed2Double(p1.y ));
+				double endX = Fixed2DoubleROUND(Fixed2Double(P3.x )); 
+				double endY = Fixed2DoubleROUNDY(-Fixed2Double(P3.y ));
 
 				// CurveTo gives the control point relative to the pen and the anchor relative to
 				// the control point.
-				double anchorX = dex - aa;
-				double anchorY = dey - ab;
-				double ax = aa - currentX;
-				double ay = ab - currentY;
-				currentX = dex; 
-				currentY = dey;
+				double anchorX = endX - controlX;
+				double anchorY = endY - controlY;
+				double ax = controlX - currentX;
+				double ay = controlY - currentY;
+				currentX = endX; 
+				currentY = endY;
 
 				sb.Append(string.Format( @"<CurveTo x=""{0}"" y=""{1}"" dx=""{2}"" dy=""{3}"" />" 
 					, DecToStr(ax), DecToStr(ay + 0), DecToStr(anchorX), DecToStr(anchorY + 0)  
@@ -442,7 +442,7 @@ namespace FUtilities
 			} 
 		} 
 
-		private void CloseOutline( POINTFX ptsListFirst, double lastX, double lastY, StringBuilder sb, double xTrans)
+		private void CloseOutline( POINTFX ptsListFirst, double lastX, double lastY, StringBuilder sb, double yTrans)
 		{
 			double xPrevious = Fixed2DoubleROUND(Fixed2Double(ptsListFirst.x ));
 			double yPrevious = Fixed2DoubleROUNDY(-Fixed2Double(ptsListFirst.y ));
