@@ -650,8 +650,7 @@ namespace com.prividex.qti.parsing
 		/// </summary>
 		public virtual com.prividex.xml.types.SchemaString getclass2At(int index)
 		{
-			com.prividex.xml.types.SchemaString value_JavaDoc = new com.prividex.xml.types.SchemaString(com.prividex.xml.Node.getDomNodeValue(getDomChildAt(0, null, "class", index)));
-			return value_JavaDoc;
+			return new com.prividex.xml.types.SchemaString(com.prividex.xml.Node.getDomNodeValue(getDomChildAt(0, null, "class", index)));
 		}
 		
 		/// <summary>
