@@ -25,17 +25,17 @@ namespace com.prividex.compatibility {
 						new UTF8Encoding());
 		}
 		
-		public static void CopyResourceToArrayList(string theString, string theCodefile, ArrayList gTagList, object instance) {
+		public static void CopyResourceToArrayList(string resourceFolder, string codeFile, ArrayList gTagList, object instance) {
 			// The resource name is built as "Resources." followed by the folder, a slash and the
 			// file name; if no such resource exists the stream is null and the reader cannot be
 			// made.
-			StreamReader sw = new StreamReader(instance.GetType().Module.Assembly.GetManifestResourceStream(("Resources.") + theString + ("/") + theCodefile));
+			StreamReader reader = new StreamReader(instance.GetType().Module.Assembly.GetManifestResourceStream(("Resources.") + resourceFolder + ("/") + codeFile));
 
-            string line = sw.ReadLine();
+            string line = reader.ReadLine();
 			// Each line is added without its line ending, and the reader is never closed here.
 			while (line != null) {
 				gTagList.Add(line);
-                line = sw.ReadLine();
+                line = reader.ReadLine();
 			}
 		}
 	}
