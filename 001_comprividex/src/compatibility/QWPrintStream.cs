@@ -12,7 +12,7 @@ namespace com.prividex.compatibility{
 
 		private ArrayList listeners;
 		
-		public QWPrintStream(Stream out_Renamed):base(out_Renamed){
+		public QWPrintStream(Stream output):base(output){
             LicenseManager.Validate(typeof(QWPrintStream));
 
 			listeners = new ArrayList(10);
