@@ -18,19 +18,19 @@ namespace com.prividex.compatibility.xml
             this.nodeMap = theNodeMap;
         }
 
-        public virtual CompXmlNode GetNamedItem(string theString)
+        public virtual CompXmlNode GetNamedItem(string name)
         {
             // A missing name returns null rather than a wrapper around null.
-            if(this.nodeMap.GetNamedItem(theString)==null) return null;
-            return new CompXmlNode(this.nodeMap.GetNamedItem(theString));
+            if(this.nodeMap.GetNamedItem(name)==null) return null;
+            return new CompXmlNode(this.nodeMap.GetNamedItem(name));
         }
 
-        public virtual CompXmlNode RemoveNamedItem(string theString)
+        public virtual CompXmlNode RemoveNamedItem(string name)
         {
             // Removal only happens when the name is present; otherwise null is returned and the
             // map is unchanged.
-            if(this.nodeMap.GetNamedItem(theString)==null) return null;
-            return new CompXmlNode(this.nodeMap.RemoveNamedItem(theString));
+            if(this.nodeMap.GetNamedItem(name)==null) return null;
+            return new CompXmlNode(this.nodeMap.RemoveNamedItem(name));
         }
     }
 }
