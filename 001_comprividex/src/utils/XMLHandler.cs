@@ -27,9 +27,9 @@ namespace com.prividex.utils
         /// </summary>
         public static XmlNode getNodeFromBufferedReader(StreamReader aReader)
         {
-            XmlSourceSupport xsi = new XmlSourceSupport(aReader);
+            XmlSourceSupport source = new XmlSourceSupport(aReader);
             XmlDocument doc = new XmlDocument();
-            XmlDocument d = SupportClass.ParseDocument(doc, xsi);
+            XmlDocument d = SupportClass.ParseDocument(doc, source);
             XmlElement e = d.DocumentElement;
             // Null document element means the parse produced no root, and this line then throws.
             return e.ParentNode;
