@@ -134,11 +134,11 @@ namespace com.prividex
 			statusMessage.WriteLine("Generate required flash output files.");
 			try
 			{
-				System.String tempSwfFile = tempDir + "Flaunt.xml";
+				System.String tempXmlFile = tempDir + "Flaunt.xml";
 				// The tag XML is written to a fixed file name in tempDir, so two runs that share a
 				// tempDir overwrite each other's intermediate file.
 				CQFileWriter.writeTextToFile(tempDir + "Flaunt.xml", localLayout.Tags);
-				ConverterClass.xml2swfStream(tempSwfFile, swfOutputStream);
+				ConverterClass.xml2swfStream(tempXmlFile, swfOutputStream);
 			}
 			catch (System.Exception ex)
 			{
