@@ -64,9 +64,9 @@ namespace com.prividex.utils.@file {
 		}
 		public virtual System.Collections.ArrayList listFilesAsArrayList() {
 			ArrayList theArray = new ArrayList();
-			FileInfo[] temp = listFiles();
-			for (int i=0; i<temp.Length; i++)
-				theArray.Add(temp[i]);
+			FileInfo[] files = listFiles();
+			for (int i=0; i<files.Length; i++)
+				theArray.Add(files[i]);
 			return theArray;
 		}
 
