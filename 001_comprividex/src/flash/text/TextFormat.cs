@@ -44,7 +44,7 @@ namespace com.prividex.flash.text
 		protected internal bool selectable;
 		protected internal bool subscript;
 		protected internal bool superscript;
-		protected internal bool readonly_Renamed;
+		protected internal bool readOnly;
 		protected internal bool multiline;
 		protected internal bool numbersonly;
 		protected internal string text;
@@ -110,7 +110,7 @@ namespace com.prividex.flash.text
 					flashName = "textBox" + firstFlashID;
 				}
 				ArrayList retval = new ArrayList();
-				string showText = this.readonly_Renamed ? "<show-text>true</show-text>" : "<show-text>false</show-text>";
+				string showText = this.readOnly ? "<show-text>true</show-text>" : "<show-text>false</show-text>";
 				int fontCSSID = 0;
 				// For embedded fonts, includeFont writes the font definition only the first time.
 				// The following getFontID then finds the ID it registered.
@@ -126,12 +126,12 @@ namespace com.prividex.flash.text
 					this.layout.addTag("<embeddedFont id=\"" + fontCSSID + "\"><bold>" + (this.bold ? "true" : "") + (this.italic ? "true" : "") + "</italic><sans-serif>" + HTMLEscaper.escape(this.font) + "</sans-serif></embeddedFont>");
 
 				}
-				this.layout.addTag("<css id=\"" + firstFlashID + "\"><identifier>" + fontCSSID + "</identifier><size>" + this.size + "</size><indentation>" + this.indentation + "</indentation><linespacing>" + this.linespacing + "</linespacing><initialvalue>" + (readonly_Renamed ? HTMLEscaper.escape(initialValue) : "") + "</initialvalue><align>" + this.alignment.ToLower() + "</align><x>" + (boxWidth + extraWidth) + "</x><y>" + boxHeight + "</y><selectable>" + (selectable ? "true" : "false") + "</selectable><border>" + (border ? "true" : "false") + "</border><charset>" + showText + "</charset><embedded>" + (!embed ? "true" : "false") + "</embedded><multiline>" + (multiline ? "true" : "false") + "</multiline><password>" + (passwordField ? "true" : "false") + "</password><readonly>" + (readonly_Renamed ? "true" : "false") + "</readonly><r>" + red + "</r><g>" + green + "</g><b>" + blue + "</b><a>" + alpha + "</a></css>");
+				this.layout.addTag("<css id=\"" + firstFlashID + "\"><identifier>" + fontCSSID + "</identifier><size>" + this.size + "</size><indentation>" + this.indentation + "</indentation><linespacing>" + this.linespacing + "</linespacing><initialvalue>" + (readOnly ? HTMLEscaper.escape(initialValue) : "") + "</initialvalue><align>" + this.alignment.ToLower() + "</align><x>" + (boxWidth + extraWidth) + "</x><y>" + boxHeight + "</y><selectable>" + (selectable ? "true" : "false") + "</selectable><border>" + (border ? "true" : "false") + "</border><charset>" + showText + "</charset><embedded>" + (!embed ? "true" : "false") + "</embedded><multiline>" + (multiline ? "true" : "false") + "</multiline><password>" + (passwordField ? "true" : "false") + "</password><readonly>" + (readOnly ? "true" : "false") + "</readonly><r>" + red + "</r><g>" + green + "</g><b>" + blue + "</b><a>" + alpha + "</a></css>");
 				retval.Add(value: "" + firstFlashID + "" + firstFlashID + "" + flashName + "" + boxX + "" + boxY + "" + flashName + "" + firstFlashID + "");
 				retval.Add(value: "" + flashName + "" + background + "" + ColorTranslator.FromHtml(backgroundColor).ToArgb() + "" + border + "" + ColorTranslator.FromHtml(borderColor).ToArgb() + "" + maxChars + "" + passwordField + "");
 				// Only editable boxes produce a registration entry, so read-only text never
 				// carries a resp ID.
-				if (!readonly_Renamed)
+				if (!readOnly)
 				{
 					retval.Add(value: QuestionRegistrationDetails);
 				}
@@ -720,7 +720,7 @@ namespace com.prividex.flash.text
 			  ,new int[] {8211,8226}
 			  };
 
-			mappings[15] = new int[][]{
+			mappings[ISO_8859_15] = new int[][]{
 			  new int[] {32,126}
 			  ,new int[] {160,163}
 			  ,new int[] {165}
@@ -776,7 +776,7 @@ namespace com.prividex.flash.text
 		{
 			border = false;
 			background = false;
-			readonly_Renamed = true;
+			readOnly = true;
 			multiline = true;
 			backgroundColor = "16576043";
 			borderColor = "16513792";
@@ -873,7 +873,7 @@ namespace com.prividex.flash.text
 			background = theBackground;
 			this.borderColor = borderColor;
 			this.backgroundColor = backgroundColor;
-			this.readonly_Renamed = theReadOnly;
+			this.readOnly = theReadOnly;
 			this.selectable = theSelectable;
 			this.numbersonly = numbersOnly;
 			inputEncoding = ASCII_US;
@@ -989,7 +989,7 @@ namespace com.prividex.flash.text
 			// These defaults apply when the font is not embedded: 1.5 em per line, and an average
 			// character width of 0.6 × size.
 			double quantityEm = 1.5;
-			double getWidthOfText = this.size * 0.6;
+			double charWidth = this.size * 0.6;
 			if (this.embed)
 			{
 				if (this.embedCharset)
@@ -1001,12 +1001,12 @@ namespace com.prividex.flash.text
 				// boxes use the font's average width.
 				if (passwordField)
 				{
-					getWidthOfText = localLayout.FontTracker.getFont(this.font, bold, italic, subscript, superscript).getWidthOfText("M", this.size);
+					charWidth = localLayout.FontTracker.getFont(this.font, bold, italic, subscript, superscript).getWidthOfText("M", this.size);
 
 				}
 				else
 				{
-					getWidthOfText = localLayout.FontTracker.getFont(this.font, bold, italic, subscript, superscript).getAverageWidth(this.size);
+					charWidth = localLayout.FontTracker.getFont(this.font, bold, italic, subscript, superscript).getAverageWidth(this.size);
 				}
 			}
 			this.layout = localLayout;
@@ -1020,7 +1020,7 @@ namespace com.prividex.flash.text
 			}
 			else
 			{
-				boxWidth = columns * getWidthOfText + horizontalPadding;
+				boxWidth = columns * charWidth + horizontalPadding;
 			}
 			if (pixelheight > 0)
 			{
@@ -1042,10 +1042,10 @@ namespace com.prividex.flash.text
 			{
 				multiline = false;
 			}
-			com.prividex.utils.Rectangle getPlacement = localLayout.getPlacement(boxAlignment, false, boxWidth, boxHeight, inX0, inY0);
+			com.prividex.utils.Rectangle placement = localLayout.getPlacement(boxAlignment, false, boxWidth, boxHeight, inX0, inY0);
 			// Shifts the box right by half the horizontal padding, 2 px with the default of 4.
-			boxX = getPlacement.X + horizontalPadding / 2.0;
-			boxY = getPlacement.Y;
+			boxX = placement.X + horizontalPadding / 2.0;
+			boxY = placement.Y;
 		}
 		/// <summary>
 		/// Tags are added at the front, so the outermost order is link, u, i, b. endHTML closes
@@ -1055,7 +1055,7 @@ namespace com.prividex.flash.text
 		public virtual string startHTML()
 		{
 			string styleTags;
-			int getSize;
+			int fontSize;
 			string textFontName;
 			styleTags = "";
 			if (bold)
@@ -1076,11 +1076,11 @@ namespace com.prividex.flash.text
 			{
 				styleTags = "<a href=\"" + href + "\" target=\"" + target + "\">" + styleTags;
 			}
-			getSize = size;
+			fontSize = size;
 			if (subscript || superscript)
 			{
 				// Integer division is used, so size 12 gives 8 and size 13 also gives 8.
-				getSize = size * 2 / 3;
+				fontSize = size * 2 / 3;
 			}
 			textFontName = "<font face=\"" + font;
 			if (subscript)
@@ -1091,7 +1091,7 @@ namespace com.prividex.flash.text
 			{
 				textFontName = "<sup>" + textFontName;
 			}
-			return "" + textFontName + "<font size=\"" + getSize + "\" color=\"" + ColorAsRGBString + "\">" + styleTags;
+			return "" + textFontName + "<font size=\"" + fontSize + "\" color=\"" + ColorAsRGBString + "\">" + styleTags;
 		}
 		public virtual string endHTML()
 		{
@@ -1154,9 +1154,9 @@ namespace com.prividex.flash.text
 			int id = this.layout.FontTracker.getFontID(this.font, bold, italic, subscript, superscript);
 			if (id == 0)
 			{
-				CompFontDefinition incl = this.layout.FontTracker.getFont(this.font, bold, italic, subscript, superscript);
+				CompFontDefinition fontDefinition = this.layout.FontTracker.getFont(this.font, bold, italic, subscript, superscript);
 				id = this.layout.ResourceCounter.newID();
-				this.layout.addTag(incl.getXMLForFont(id));
+				this.layout.addTag(fontDefinition.getXMLForFont(id));
 			}
 			return id;
 		}
@@ -1187,7 +1187,7 @@ namespace com.prividex.flash.text
 			txtClone.target = this.target;
 			txtClone.text = this.text;
 			txtClone.border = this.border;
-			txtClone.readonly_Renamed = this.readonly_Renamed;
+			txtClone.readOnly = this.readOnly;
 			txtClone.multiline = this.multiline;
 			txtClone.background = this.background;
 			txtClone.backgroundColor = this.backgroundColor;
@@ -1201,61 +1201,61 @@ namespace com.prividex.flash.text
 		}
 		public override string ToString()
 		{
-			object[] classMethodMethodObjects;
-			classMethodMethodObjects = new object[52];
-			classMethodMethodObjects[0] = "alignment :";
-			classMethodMethodObjects[1] = this.text;
-			classMethodMethodObjects[2] = ", alignment :";
-			classMethodMethodObjects[3] = this.alignment;
-			classMethodMethodObjects[4] = ", alpha :";
-			classMethodMethodObjects[5] = this.alpha;
-			classMethodMethodObjects[6] = ", blue :";
-			classMethodMethodObjects[7] = this.blue;
-			classMethodMethodObjects[8] = ", bold :";
-			classMethodMethodObjects[9] = this.bold;
-			classMethodMethodObjects[10] = ", color :";
-			classMethodMethodObjects[11] = this.color;
-			classMethodMethodObjects[12] = ", flashName :";
-			classMethodMethodObjects[13] = this.flashName;
-			classMethodMethodObjects[14] = ", font :";
-			classMethodMethodObjects[15] = this.font;
-			classMethodMethodObjects[16] = ", green :";
-			classMethodMethodObjects[17] = this.green;
-			classMethodMethodObjects[18] = ", href :";
-			classMethodMethodObjects[19] = this.href;
-			classMethodMethodObjects[20] = ", italic :";
-			classMethodMethodObjects[21] = this.italic;
-			classMethodMethodObjects[22] = ", linespacing :";
-			classMethodMethodObjects[23] = this.linespacing;
-			classMethodMethodObjects[24] = ", red :";
-			classMethodMethodObjects[25] = this.red;
-			classMethodMethodObjects[26] = ", selectable :";
-			classMethodMethodObjects[27] = this.selectable;
-			classMethodMethodObjects[28] = ", size :";
-			classMethodMethodObjects[29] = this.size;
-			classMethodMethodObjects[30] = ", underline :";
-			classMethodMethodObjects[31] = this.underline;
-			classMethodMethodObjects[32] = ", target :";
-			classMethodMethodObjects[33] = this.target;
-			classMethodMethodObjects[34] = ", border :";
-			classMethodMethodObjects[35] = this.border;
-			classMethodMethodObjects[36] = ", readonly :";
-			classMethodMethodObjects[37] = this.readonly_Renamed;
-			classMethodMethodObjects[38] = ", multiline :";
-			classMethodMethodObjects[39] = this.multiline;
-			classMethodMethodObjects[40] = ", background :";
-			classMethodMethodObjects[41] = this.background;
-			classMethodMethodObjects[42] = ", backgroundColor :";
-			classMethodMethodObjects[43] = this.backgroundColor;
-			classMethodMethodObjects[44] = ", borderColor :";
-			classMethodMethodObjects[45] = this.borderColor;
-			classMethodMethodObjects[46] = ", maxChars :";
-			classMethodMethodObjects[47] = this.maxChars;
-			classMethodMethodObjects[48] = ", passwordField :";
-			classMethodMethodObjects[49] = this.passwordField;
-			classMethodMethodObjects[50] = ", colorString";
-			classMethodMethodObjects[51] = this.colorString;
-			return string.Concat(classMethodMethodObjects);
+			object[] parts;
+			parts = new object[52];
+			parts[0] = "alignment :";
+			parts[1] = this.text;
+			parts[2] = ", alignment :";
+			parts[3] = this.alignment;
+			parts[4] = ", alpha :";
+			parts[5] = this.alpha;
+			parts[6] = ", blue :";
+			parts[7] = this.blue;
+			parts[8] = ", bold :";
+			parts[9] = this.bold;
+			parts[10] = ", color :";
+			parts[11] = this.color;
+			parts[12] = ", flashName :";
+			parts[13] = this.flashName;
+			parts[14] = ", font :";
+			parts[15] = this.font;
+			parts[16] = ", green :";
+			parts[17] = this.green;
+			parts[18] = ", href :";
+			parts[19] = this.href;
+			parts[20] = ", italic :";
+			parts[21] = this.italic;
+			parts[22] = ", linespacing :";
+			parts[23] = this.linespacing;
+			parts[24] = ", red :";
+			parts[25] = this.red;
+			parts[26] = ", selectable :";
+			parts[27] = this.selectable;
+			parts[28] = ", size :";
+			parts[29] = this.size;
+			parts[30] = ", underline :";
+			parts[31] = this.underline;
+			parts[32] = ", target :";
+			parts[33] = this.target;
+			parts[34] = ", border :";
+			parts[35] = this.border;
+			parts[36] = ", readonly :";
+			parts[37] = this.readOnly;
+			parts[38] = ", multiline :";
+			parts[39] = this.multiline;
+			parts[40] = ", background :";
+			parts[41] = this.background;
+			parts[42] = ", backgroundColor :";
+			parts[43] = this.backgroundColor;
+			parts[44] = ", borderColor :";
+			parts[45] = this.borderColor;
+			parts[46] = ", maxChars :";
+			parts[47] = this.maxChars;
+			parts[48] = ", passwordField :";
+			parts[49] = this.passwordField;
+			parts[50] = ", colorString";
+			parts[51] = this.colorString;
+			return string.Concat(parts);
 		}
 	}
 }
