@@ -125,7 +125,7 @@ namespace com.prividex.compatibility.xml
 					// The leading space keeps each attribute apart from the tag name and from the
 					// previous attribute, e.g. <a x="1" y="2">.
 					for (int i = 0; i < atts.Count; i++)
-						theString = theString + " " + atts.Item(i).Name + "=\"" + System.Security.SecurityElement.Escape(atts.Item(i).Value) + "\"";
+						theString = theString + " " + atts.Item(i).Name + "=\"" + com.prividex.utils.HTMLEscaper.escape(atts.Item(i).Value) + "\"";
 					System.Text.StringBuilder newString = new System.Text.StringBuilder("" + "<" + node.Name + theString + ">");
 					XmlNodeList theNodeList = node.ChildNodes;
 					// Recursion handles nested children; the depth follows the depth of the tree.
@@ -156,7 +156,7 @@ namespace com.prividex.compatibility.xml
 				
 				
 				case XmlNodeType.Text: 
-					return System.Security.SecurityElement.Escape(node.Value);
+					return com.prividex.utils.HTMLEscaper.escape(node.Value);
 				
 
 				default:
