@@ -52,15 +52,15 @@ namespace FUtilities
 		public int     otmsUnderscoreSize;
 		public int     otmsUnderscorePosition;
 		/// <summary>
-		/// Declared as ANSI strings, so they marshal as single-byte character text.
+		/// Offsets of the name strings from the start of the record, held in pointer-sized fields.
 		/// </summary>
-		[MarshalAs(UnmanagedType.LPStr)] 
-		public string     otmpFamilyName;
-		[MarshalAs(UnmanagedType.LPStr)] 
-		public string     otmpFaceName;
-		[MarshalAs(UnmanagedType.LPStr)] 
-		public string     otmpStyleName;
-		[MarshalAs(UnmanagedType.LPStr)] 
-		public string     otmpFullName;
+		[MarshalAs(UnmanagedType.SysInt)] 
+		public System.IntPtr     otmpFamilyName;
+		[MarshalAs(UnmanagedType.SysInt)] 
+		public System.IntPtr     otmpFaceName;
+		[MarshalAs(UnmanagedType.SysInt)] 
+		public System.IntPtr     otmpStyleName;
+		[MarshalAs(UnmanagedType.SysInt)] 
+		public System.IntPtr     otmpFullName;
 	}
 }

@@ -11,7 +11,7 @@ namespace FlauntRuntime
 {
     /// <summary>
     /// Static helper that hands byte arrays to q.ffXi6gBnJ under a shared lock. Results come back
-    /// through the static Result field rather than a return value.
+    /// through the static Result field, which is reset and read under the same lock.
     /// </summary>
     internal class PayloadProcessor
     {
@@ -59,18 +59,17 @@ namespace FlauntRuntime
         /// </summary>
         public static System.Byte[] Process(System.Byte[] data)
         {
-            // Resets Result first so a previous call's output is not returned again.
-            Result = new System.Byte[0];
             lock (q.cMc6KB3sYt)
             {
+                // Resets Result first so a previous call's output is not returned again.
+                Result = new System.Byte[0];
                 new q().ffXi6gBnJ(null,
                     System.Type.GetTypeFromHandle(A1rpycXFUVISLv5iXg.e53w34m968awCm9P85taUZe(33554984)), null, true,
                     false, false, false, "", "", data, false, false, true);
-            }
 
-            // Read after the lock is released, so the value comes from the shared field rather
-            // than a local copy.
-            return Result;
+                // Read before the lock is released, so no other caller's call can replace it.
+                return Result;
+            }
         }
     }
 }
