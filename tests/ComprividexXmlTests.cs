@@ -51,4 +51,16 @@ public class ComprividexXmlTests
 		Assert.Same(item.DomNode, comment.DomNode.ParentNode);
 		Assert.Equal("new", item.getqticomment().Value.asString());
 	}
+
+	[Fact]
+	public void FeedbackReservesItsAreaUnlessItsReserveAttributeSaysNo()
+	{
+		TestLicence.Grant();
+		Assert.True(new assessfeedbackType(Parse("<assessfeedback reservearea='yes'/>")).AreaReserved);
+		Assert.False(new assessfeedbackType(Parse("<assessfeedback reservearea='no'/>")).AreaReserved);
+		Assert.True(new sectionfeedbackType(Parse("<sectionfeedback reservearea='yes'/>")).AreaReserved);
+		Assert.False(new sectionfeedbackType(Parse("<sectionfeedback reservearea='no'/>")).AreaReserved);
+		Assert.True(new itemfeedbackType(Parse("<itemfeedback reservearea='yes'/>")).AreaReserved);
+		Assert.False(new itemfeedbackType(Parse("<itemfeedback reservearea='no'/>")).AreaReserved);
+	}
 }

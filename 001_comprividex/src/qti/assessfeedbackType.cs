@@ -98,14 +98,14 @@ namespace com.prividex.qti
         }
 
         /// <summary>
-        /// The area counts as reserved unless there is a reserve_area child whose text is "false",
-        /// compared without case, so a missing child still reserves it.
+        /// The area counts as reserved unless there is a reservearea attribute whose text is "no",
+        /// compared without case, so a missing attribute still reserves it.
         /// </summary>
         public virtual bool AreaReserved
         {
             get
             {
-                if ((this.getreserveareaCount() > 0) && (this.getreservearea().asString().ToUpper().Equals("false".ToUpper()))) return false;
+                if ((this.getreserveareaCount() > 0) && (this.getreservearea().asString().ToUpper().Equals("no".ToUpper()))) return false;
                 return true;
             }
 
@@ -290,17 +290,17 @@ namespace com.prividex.qti
         }
 
         /// <summary>
-        /// Counts reserve_area children; getreservearea() reads index 0, so callers check this
+        /// Counts reservearea attributes; getreservearea() reads index 0, so callers check this
         /// count first.
         /// </summary>
         public virtual int getreserveareaCount()
         {
-            return this.getDomChildCount(0, null, "reserve_area");
+            return this.getDomChildCount(0, null, "reservearea");
         }
 
         public virtual com.prividex.xml.types.SchemaString getreserveareaAt(int index)
         {
-            return new com.prividex.xml.types.SchemaString(com.prividex.xml.Node.getDomNodeValue(this.getDomChildAt(0, null, "reserve_area", index)));
+            return new com.prividex.xml.types.SchemaString(com.prividex.xml.Node.getDomNodeValue(this.getDomChildAt(0, null, "reservearea", index)));
         }
 
         public virtual com.prividex.xml.types.SchemaString getreservearea()

@@ -50,7 +50,7 @@ public class itemfeedbackType  : PitemfeedbackType, FeedbackType, Renderable
 	/// </summary>
 	public virtual ArrayList FlashHide{get{ArrayList arrayList=new ArrayList(); if(!mainEmpty) arrayList.Add("ExternalInterface.call(\"renderScreenArea\",this,"+depth+",0);"); if(!answerEmpty) arrayList.Add("ExternalInterface.call(\"renderScreenArea\",this,"+depth+",1);"); if(!checkEmpty) arrayList.Add("ExternalInterface.call(\"renderScreenArea\",this,"+depth+",2);"); return arrayList;}}
 	public virtual bool Empty { get { if (mainEmpty && answerEmpty && checkEmpty) return true; return false; } }
-	public virtual bool AreaReserved { get { if (getreserveareaCount() > 0 && getreservearea().asString().ToUpper().Equals("YES")) return false; return true; } }
+	public virtual bool AreaReserved { get { if (getreserveareaCount() > 0 && getreservearea().asString().ToUpper().Equals("NO")) return false; return true; } }
 
 	/// <summary>
 	/// These members index mainEngines[0]. When layout built no main engine, the list is empty and

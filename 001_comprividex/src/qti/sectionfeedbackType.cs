@@ -73,7 +73,7 @@ namespace com.prividex.qti
 		{
 			get
 			{
-				if (getreserveareaCount() > 0 && getreservearea().asString().ToUpper().Equals("AREA".ToUpper()))
+				if (getreserveareaCount() > 0 && getreservearea().asString().ToUpper().Equals("no".ToUpper()))
 					return false;
 				return true;
 			}
@@ -147,11 +147,11 @@ namespace com.prividex.qti
 		
 		public virtual int getreserveareaCount()
 		{
-			return getDomChildCount(0, null, "reserveArea");
+			return getDomChildCount(0, null, "reservearea");
 		}
 		public virtual SchemaString getreserveareaAt(int index)
 		{
-			return new SchemaString(com.prividex.xml.Node.getDomNodeValue(getDomChildAt(0, null, "reserveArea", index)));
+			return new SchemaString(com.prividex.xml.Node.getDomNodeValue(getDomChildAt(0, null, "reservearea", index)));
 		}
 		public virtual SchemaString getreservearea()
 		{
