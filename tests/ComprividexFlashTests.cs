@@ -2,6 +2,7 @@ using System.Collections;
 using System.IO;
 using com.prividex.compatibility;
 using com.prividex.compatibility.text;
+using com.prividex.flash;
 using com.prividex.flash.xmlutils;
 using com.prividex.utils.file;
 using Xunit;
@@ -63,6 +64,27 @@ public class ComprividexFlashTests
 		string actions = File.ReadAllText(Path.Combine(dir, "actions.xml"));
 		Assert.Contains("version=\"6\"", actions);
 		Assert.Contains("<tag code=\"77\"", actions);
+		Assert.EndsWith("</script_block>\n", actions);
+	}
+
+	[Fact]
+	public void PicturesAndSoundsConvertInTheirOwnTempFolders()
+	{
+		TestLicence.Grant();
+		string dir = NewFolder("media");
+		using (System.Drawing.Bitmap picture = new System.Drawing.Bitmap(40, 30))
+			picture.Save(Path.Combine(dir, "media", "pic.jpg"), System.Drawing.Imaging.ImageFormat.Jpeg);
+		byte[] mp3 = new byte[2 * 417];
+		for (int frame = 0; frame < mp3.Length; frame += 417)
+		{
+			mp3[frame] = 0xFF; // MPEG 1 layer 3, 128 kbit/s, 44.1 kHz
+			mp3[frame + 1] = 0xFB;
+			mp3[frame + 2] = 0x90;
+		}
+		File.WriteAllBytes(Path.Combine(dir, "media", "tune.mp3"), mp3);
+		ImageCache cache = new ImageCache(new DirectoryArchive(dir), Path.Combine(dir, "temp") + Path.DirectorySeparatorChar);
+		Assert.Equal(new int[] { 40, 30 }, cache.getImageDimensions("media/pic.jpg", 100));
+		Assert.Contains("<definesound id = '3001'", cache.getImageXML("media/tune.mp3", 3001, new ResourceCounter(), 100));
 	}
 
 	[Fact]

@@ -55,7 +55,8 @@ namespace com.prividex.flash
 			libFileID = fileID;
 			quality = theQuality;
 			// Conversion happens inside the constructor, so the temp directory and the archive
-			// entry must be ready before construction.
+			// entry must be ready before construction. The movie folder of this file is made here.
+			System.IO.Directory.CreateDirectory(tempDirectory + libFileID + "/movie");
 			dimensions = convertFile();
 		}
 		public virtual int getExportID(System.String componentName)
@@ -69,14 +70,14 @@ namespace com.prividex.flash
 		public virtual System.String getXMLAsResource(int resourceID, ResourceCounter resCounter)
 		{
 			CompXmlNode root;
-			// Files ending in "mp3" are rebuilt as sprites from image.xml. Only "wav" files become
+			// Files ending in "wav" are rebuilt as sprites from image.xml. Only "mp3" files become
 			// sound definitions. Every other type patches the libid attribute of the converted
 			// root movie.
-			if (fileName.ToLower().EndsWith("mp3"))
+			if (fileName.ToLower().EndsWith("wav"))
 			{
 				return getSpriteXML(tempDirectory + libFileID + "/image.xml", resourceID, resCounter);
 			}
-			else if (fileName.ToLower().EndsWith("wav"))
+			else if (fileName.ToLower().EndsWith("mp3"))
 			{
 				return getSoundXML(resourceID);
 			}
@@ -127,7 +128,7 @@ namespace com.prividex.flash
 			else if (fileName.ToLower().EndsWith("jpg"))
 			{
 				int[] dims = makeLosslessMovie();
-				XMLHandler.makeXMLforSWF(tempDirectory + libFileID + "/image.xml", tempDirectory + libFileID + "/movie/root");
+				XMLHandler.makeXMLforSWF(tempDirectory + libFileID + "/movie/root.swf", tempDirectory + libFileID + "/movie/root");
 				return dims;
 			}
 			else if (fileName.ToLower().EndsWith("jpeg"))
@@ -267,10 +268,9 @@ namespace com.prividex.flash
 						}
 						else if (currChildName.ToUpper().Equals(("movie").ToUpper()))
 						{
-							// Maps each exported symbol's id to its symbol string, which
-							// getExportID later parses as a number. A repeated id overwrites the
-							// earlier entry.
-							exportIDs[child.get_FirstChild().get_Attributes().GetNamedItem("id").get_Value()] = child.get_FirstChild().get_Attributes().GetNamedItem("symbol").get_Value();
+							// Maps each exported symbol's name to its id, which getExportID later
+							// parses as a number. A repeated name overwrites the earlier entry.
+							exportIDs[child.get_FirstChild().get_Attributes().GetNamedItem("symbol").get_Value()] = child.get_FirstChild().get_Attributes().GetNamedItem("id").get_Value();
 						}
 						output.Append(child.getTheXMLAsString());
 					}
@@ -348,10 +348,9 @@ namespace com.prividex.flash
 					child.get_Attributes().GetNamedItem("actionsoffset").set_Value(System.Convert.ToString(theMapper.getDisplayCharBasedOn(System.Int32.Parse(child.get_Attributes().GetNamedItem("actionsoffset").get_Value()))));
 					for (CompXmlNode grandchild = child.get_FirstChild(); grandchild != null; grandchild = grandchild.get_NextSibling())
 					{
-						// Every grandchild gets the remapped spriteID of the first child, not its
-						// own value. Each grandchild must carry a "spriteID" attribute, or the
-						// call throws.
-						grandchild.get_Attributes().GetNamedItem("spriteID").set_Value(System.Convert.ToString(theMapper.getDisplayCharBasedOn(System.Int32.Parse(child.get_FirstChild().get_Attributes().GetNamedItem("spriteID").get_Value()))));
+						// Every grandchild gets its own spriteID remapped. Each grandchild must
+						// carry a "spriteID" attribute, or the call throws.
+						grandchild.get_Attributes().GetNamedItem("spriteID").set_Value(System.Convert.ToString(theMapper.getDisplayCharBasedOn(System.Int32.Parse(grandchild.get_Attributes().GetNamedItem("spriteID").get_Value()))));
 					}
 				}
 				else if (childName.ToUpper().Equals(("MetadataFirstPass").ToUpper()))
@@ -385,11 +384,10 @@ namespace com.prividex.flash
 			
 			int indexOfWrite = text.IndexOf("_baseSpriteNumber");
 			int textLength = text.Length;
-			// Cuts out the marker and the next 5 characters, then inserts baseSpriteNumber. The
-			// marker is 17 characters long, so 12 of them stay after the new value. For
-			// "a_baseSpriteNumberb" with "7" the result is "a7SpriteNumberb". This assumes the
-			// marker is present: if it is missing, indexOfWrite is -1 and Substring throws.
-			System.Text.StringBuilder endString = new System.Text.StringBuilder(text.Substring(0, indexOfWrite) + "" + baseSpriteNumber + text.Substring(indexOfWrite + 5, textLength - (indexOfWrite + 5)));
+			// Cuts out the 17-character marker, then inserts baseSpriteNumber. For
+			// "a_baseSpriteNumberb" with "7" the result is "a7b". This assumes the marker is
+			// present: if it is missing, indexOfWrite is -1 and Substring throws.
+			System.Text.StringBuilder endString = new System.Text.StringBuilder(text.Substring(0, indexOfWrite) + "" + baseSpriteNumber + text.Substring(indexOfWrite + 17, textLength - (indexOfWrite + 17)));
 			System.String result = endString.ToString();
 			System.Console.Out.WriteLine("Produced...");
 			System.Console.Out.WriteLine("-------PREVIOUS: " + text);

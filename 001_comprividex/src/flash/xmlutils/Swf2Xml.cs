@@ -23,6 +23,7 @@ namespace com.prividex.flash.xmlutils
 			CompXmlNode topLevel = new CompXmlNode(inputSWFName + ".Files/tags.xmls.xml");
 			StreamWriter sw = new StreamWriter(new StreamWriter(new FileStream(outputXMLName + ".xml", System.IO.FileMode.Create), System.Text.Encoding.GetEncoding("iso-8859-1")).BaseStream, new StreamWriter(new FileStream(outputXMLName + ".order.xml", System.IO.FileMode.Create), System.Text.Encoding.GetEncoding("utf-8")).Encoding);
 			CompNodeList kids = topLevel.get_FirstChild().get_ChildNodes();
+			bool inScriptBlock = false;
 			for (int i = 0; i < kids.get_Count(); i++)
 			{
 				CompXmlNode kid = kids.get_ItemOf(i);
@@ -35,8 +36,9 @@ namespace com.prividex.flash.xmlutils
 				{
 					sw.Write(kid.getTheXMLAsString());
 					// The script_block opening tag is written straight after the header, so
-					// anything written later falls inside it.
+					// anything written later falls inside it, until it is closed at the end.
 					sw.Write("\n\t<script_block>\n");
+					inScriptBlock = true;
 				}
 				else if (name.ToUpper().Equals("FRAME".ToUpper()))
 				{
@@ -49,6 +51,8 @@ namespace com.prividex.flash.xmlutils
 					}
 				}
 			}
+			if (inScriptBlock)
+				sw.Write("\t</script_block>\n");
 			// Closing the writer flushes the output file.
 			sw.Close();
 		}
