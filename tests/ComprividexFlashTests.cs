@@ -1,8 +1,11 @@
 using System.Collections;
 using System.IO;
+using System.Xml;
 using com.prividex.compatibility;
 using com.prividex.compatibility.text;
+using com.prividex.flash.text;
 using com.prividex.flash.xmlutils;
+using com.prividex.qti.style;
 using com.prividex.utils.file;
 using Xunit;
 
@@ -75,5 +78,38 @@ public class ComprividexFlashTests
 		ArrayList sheets = archive.getFilesFromDirectory("css", ".css");
 		using (StreamReader sheet = new StreamReader(archive.getInputStream((string) sheets[0])))
 			Assert.Equal("<cascadingstyles/>", sheet.ReadToEnd());
+	}
+
+	class SubscriptBoldRun : TextFormat
+	{
+		public SubscriptBoldRun()
+		{
+			font = "_sans";
+			size = 12;
+			alignment = "Left";
+			bold = true;
+			subscript = true;
+		}
+	}
+
+	[Fact]
+	public void TextRunMarkupAndItsBoxTagsAreWellFormed()
+	{
+		TestLicence.Grant();
+		SubscriptBoldRun run = new SubscriptBoldRun();
+		XmlDocument html = new XmlDocument();
+		html.LoadXml(run.startHTML() + "x" + run.endHTML());
+		Assert.Equal("x", html.SelectSingleNode("/sub/font[@face='_sans']/font[@size='8']/b").InnerText);
+
+		LayoutCollection layout = new LayoutCollection();
+		layout.initialise(null, "", "en", Path.GetTempPath(), "");
+		run.prepareFont(layout);
+		run.Embed = false;
+		Assert.NotEmpty(run.FlashShow);
+		foreach (string tag in layout.TagList)
+			new XmlDocument().LoadXml(tag);
+		Assert.Contains("<bold>true</bold><italic></italic>", layout.Tags);
+		Assert.Contains("<embedded>false</embedded>", layout.Tags);
+		Assert.Contains(TextFormat.charsetMappings[TextFormat.ISO_8859_8], range => range[0] <= 0x5D0 && 0x5D0 <= range[range.Length - 1]);
 	}
 }

@@ -25,7 +25,7 @@ namespace com.prividex.flash.text
 		public const int ISO_8859_10 = 10;
 		public const int ISO_8859_11 = 11;
 		public const int ISO_8859_13 = 13;
-		public const int ISO_8859_14 = 15;
+		public const int ISO_8859_14 = 14;
 		public const int ISO_8859_15 = 15;
 		public const int BIG_5 = 21;
 		public const int SHIFT_JIS = 22;
@@ -123,10 +123,10 @@ namespace com.prividex.flash.text
 				else
 				{
 					fontCSSID = this.layout.newID();
-					this.layout.addTag("<embeddedFont id=\"" + fontCSSID + "\"><bold>" + (this.bold ? "true" : "") + (this.italic ? "true" : "") + "</italic><sans-serif>" + HTMLEscaper.escape(this.font) + "</sans-serif></embeddedFont>");
+					this.layout.addTag("<embeddedFont id=\"" + fontCSSID + "\"><bold>" + (this.bold ? "true" : "") + "</bold><italic>" + (this.italic ? "true" : "") + "</italic><sans-serif>" + HTMLEscaper.escape(this.font) + "</sans-serif></embeddedFont>");
 
 				}
-				this.layout.addTag("<css id=\"" + firstFlashID + "\"><identifier>" + fontCSSID + "</identifier><size>" + this.size + "</size><indentation>" + this.indentation + "</indentation><linespacing>" + this.linespacing + "</linespacing><initialvalue>" + (readOnly ? HTMLEscaper.escape(initialValue) : "") + "</initialvalue><align>" + this.alignment.ToLower() + "</align><x>" + (boxWidth + extraWidth) + "</x><y>" + boxHeight + "</y><selectable>" + (selectable ? "true" : "false") + "</selectable><border>" + (border ? "true" : "false") + "</border><charset>" + showText + "</charset><embedded>" + (!embed ? "true" : "false") + "</embedded><multiline>" + (multiline ? "true" : "false") + "</multiline><password>" + (passwordField ? "true" : "false") + "</password><readonly>" + (readOnly ? "true" : "false") + "</readonly><r>" + red + "</r><g>" + green + "</g><b>" + blue + "</b><a>" + alpha + "</a></css>");
+				this.layout.addTag("<css id=\"" + firstFlashID + "\"><identifier>" + fontCSSID + "</identifier><size>" + this.size + "</size><indentation>" + this.indentation + "</indentation><linespacing>" + this.linespacing + "</linespacing><initialvalue>" + (readOnly ? HTMLEscaper.escape(initialValue) : "") + "</initialvalue><align>" + this.alignment.ToLower() + "</align><x>" + (boxWidth + extraWidth) + "</x><y>" + boxHeight + "</y><selectable>" + (selectable ? "true" : "false") + "</selectable><border>" + (border ? "true" : "false") + "</border><charset>" + showText + "</charset><embedded>" + (embed ? "true" : "false") + "</embedded><multiline>" + (multiline ? "true" : "false") + "</multiline><password>" + (passwordField ? "true" : "false") + "</password><readonly>" + (readOnly ? "true" : "false") + "</readonly><r>" + red + "</r><g>" + green + "</g><b>" + blue + "</b><a>" + alpha + "</a></css>");
 				retval.Add(value: "" + firstFlashID + "" + firstFlashID + "" + flashName + "" + boxX + "" + boxY + "" + flashName + "" + firstFlashID + "");
 				retval.Add(value: "" + flashName + "" + background + "" + ColorTranslator.FromHtml(backgroundColor).ToArgb() + "" + border + "" + ColorTranslator.FromHtml(borderColor).ToArgb() + "" + maxChars + "" + passwordField + "");
 				// Only editable boxes produce a registration entry, so read-only text never
@@ -573,14 +573,14 @@ namespace com.prividex.flash.text
 
 			mappings[ISO_8859_8] = new int[][]{
 			  new int[] {32,126}
-			  ,new int[] {160,207}
-			  ,new int[] {209,220}
-			  ,new int[] {223,239}
-			  ,new int[] {241,252}
-			  ,new int[] {255}
-			  ,new int[] {286,287}
-			  ,new int[] {304,305}
-			  ,new int[] {350,351}
+			  ,new int[] {160}
+			  ,new int[] {162,169}
+			  ,new int[] {171,185}
+			  ,new int[] {187,190}
+			  ,new int[] {215}
+			  ,new int[] {247}
+			  ,new int[] {1488,1514}
+			  ,new int[] {8206,8207}
 			  ,new int[] {8211,8226}
 			  };
 
@@ -1048,9 +1048,9 @@ namespace com.prividex.flash.text
 			boxY = placement.Y;
 		}
 		/// <summary>
-		/// Tags are added at the front, so the outermost order is link, u, i, b. endHTML closes
-		/// them in the reverse order, b, i, u, link, which keeps the nesting balanced. The two
-		/// methods must change together.
+		/// Tags are added at the front, so the outermost order is sub or sup, font face, font size,
+		/// link, u, i, b. endHTML closes them in the reverse order, which keeps the nesting
+		/// balanced. The two methods must change together.
 		/// </summary>
 		public virtual string startHTML()
 		{
@@ -1082,7 +1082,7 @@ namespace com.prividex.flash.text
 				// Integer division is used, so size 12 gives 8 and size 13 also gives 8.
 				fontSize = size * 2 / 3;
 			}
-			textFontName = "<font face=\"" + font;
+			textFontName = "<font face=\"" + font + "\">";
 			if (subscript)
 			{
 				textFontName = "<sub>" + textFontName;
@@ -1112,7 +1112,7 @@ namespace com.prividex.flash.text
 			{
 				retval += "</a>";
 			}
-			return retval + "</font>";
+			return retval + "</font></font>" + (subscript ? "</sub>" : superscript ? "</sup>" : "");
 		}
 		/// <summary>
 		/// Moves the box after layout. Later reads of FlashShow, LowestPoint and the rectangles use
