@@ -16,14 +16,25 @@ public class ComprividexQtiTests
 	[InlineData("<questestinterop><item ident=\"I1\"><presentation/></item></questestinterop>")]
 	[InlineData("<section ident=\"S1\"><item ident=\"I1\"><presentation/></item></section>")]
 	[InlineData("<questestinterop><item ident=\"I1\" title=\"a &lt; b\"><presentation><material><mattext>1 &amp; 2</mattext></material></presentation></item></questestinterop>")]
+	[InlineData("<questestinterop><item ident=\"I1\"><presentation><material><mattext>caf\u00e9 \u03b1\u03b2</mattext></material></presentation></item></questestinterop>")]
+	[InlineData("<item ident=\"I1\"><presentation/></item>")]
+	[InlineData("<?xml version=\"1.0\"?><item ident=\"I1\"><presentation/></item>")]
+	[InlineData("<assessment ident=\"A1\"><section ident=\"S1\"><item ident=\"I1\"/></section></assessment>")]
+	[InlineData("<questestinterop><qticomment>c</qticomment><assessment ident=\"A1\"><section ident=\"S1\"><item ident=\"I1\"/></section></assessment></questestinterop>")]
+	[InlineData("<questestinterop><section ident=\"S1\"><item ident=\"I0\"/></section><section ident=\"S2\"><item ident=\"I1\"/></section></questestinterop>")]
+	[InlineData("<questestinterop><item ident=\"I1\"><duration/><presentation/></item></questestinterop>")]
 	public void ImportDocPutsTheItemInAnAssessmentAndASection(string qti)
 	{
 		TestLicence.Grant();
 		MemoryStream output = new MemoryStream();
 		QTIImporter.importDoc(Utf8(qti), output, false, false);
 		XmlDocument result = new XmlDocument();
-		result.LoadXml(Encoding.ASCII.GetString(output.ToArray()));
-		Assert.NotNull(result.SelectSingleNode("/assessment/section/item[@ident='I1']"));
+		result.Load(new MemoryStream(output.ToArray()));
+		XmlNode item = result.SelectSingleNode("/assessment/section/item[@ident='I1']");
+		Assert.NotNull(item);
+		XmlDocument source = new XmlDocument();
+		source.LoadXml(qti);
+		Assert.Equal(source.SelectSingleNode("//item[@ident='I1']").InnerText, item.InnerText);
 	}
 
 	[Fact]

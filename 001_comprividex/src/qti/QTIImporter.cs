@@ -112,15 +112,15 @@ namespace com.prividex.qti
 					theNode=theNode.NextSibling;
 			}
 			//find (first) QTI ASI ident node
-			while (! (theNode.Name.ToUpper().Equals("QUESTESTINTEROP".ToUpper()) || theNode.Name.ToUpper().Equals("SECTION".ToUpper()) || theNode.Name.ToUpper().Equals("ITEM".ToUpper())))
+			while (! (theNode.Name.ToUpper().Equals("QUESTESTINTEROP".ToUpper()) || theNode.Name.ToUpper().Equals("ASSESSMENT".ToUpper()) || theNode.Name.ToUpper().Equals("SECTION".ToUpper()) || theNode.Name.ToUpper().Equals("ITEM".ToUpper())))
 			{
 				theNode = theNode.NextSibling;
 			}
-			//move into questestinterop to its first section, item or assessment
+			//move into questestinterop to its first section, item or assessment, past its qticomment
 			if (theNode.Name.ToUpper().Equals("QUESTESTINTEROP".ToUpper()))
 			{
 				theNode=theNode.FirstChild;
-				while(Convert.ToInt16(theNode.NodeType) != 1)
+				while(Convert.ToInt16(theNode.NodeType) != 1 || theNode.Name.ToUpper().Equals("QTICOMMENT".ToUpper()))
 					theNode=theNode.NextSibling;
 			}
 
@@ -195,9 +195,9 @@ namespace com.prividex.qti
 			{
 				System.IO.StreamWriter myOut = new System.IO.StreamWriter(myOutputStream, System.Text.Encoding.GetEncoding("ISO-8859-1"));
 				System.IO.StreamWriter myOut_noMath = new System.IO.StreamWriter(myOutputStream, System.Text.Encoding.GetEncoding("ASCII"));
-				// All writing goes through out_, which uses the ASCII encoding taken from
-				// myOut_noMath.
-				out_ = new System.IO.StreamWriter(myOut.BaseStream, myOut_noMath.Encoding);
+				// All writing goes through out_, in UTF-8 without a byte order mark: the encoding
+				// the XML declaration below implies, and one that keeps every character of the text.
+				out_ = new System.IO.StreamWriter(myOut.BaseStream, new System.Text.UTF8Encoding(false));
 			}
 			catch (System.IO.IOException e)
 			{
@@ -312,22 +312,28 @@ namespace com.prividex.qti
 		}
 		
 		/// <summary>
-		/// Moves the node under a new assessment, which is then appended as the last child of the
-		/// old parent.
+		/// Moves the node, and every sibling after it, under a new assessment, which is then
+		/// appended as the last child of the old parent.
 		/// </summary>
 		public static System.Xml.XmlElement addAssessment(System.Xml.XmlNode sectionNode, System.Xml.XmlDocument document)
 		{
 			System.Xml.XmlNode parentNode = sectionNode.ParentNode;
 			System.Xml.XmlElement assessmentNode = document.CreateElement("assessment");
 			assessmentNode.SetAttribute("ident", startMessage());
-			assessmentNode.AppendChild(sectionNode);
+			while (sectionNode != null)
+			{
+				System.Xml.XmlNode nextNode = sectionNode.NextSibling;
+				assessmentNode.AppendChild(sectionNode);
+				sectionNode = nextNode;
+			}
 			parentNode.AppendChild(assessmentNode);
 			return assessmentNode;
 		}
 		
 		/// <summary>
 		/// Every sibling of the given node, the node itself included, is deep-copied into the new
-		/// section. The original nodes stay in place beside the new assessment.
+		/// section. The original nodes stay in place beside the new assessment. An item that is the
+		/// document's root is moved into the section instead, and the assessment becomes the root.
 		/// </summary>
 		public static System.Xml.XmlElement addAssessmentAndSection(System.Xml.XmlNode itemNode, System.Xml.XmlDocument document)
 		{
@@ -341,10 +347,13 @@ namespace com.prividex.qti
 			System.Xml.XmlNode parentNode = itemNode.ParentNode;
 			System.Xml.XmlNodeList elements = parentNode.ChildNodes;
 			int inum = elements.Count;
-			for (int i = 0; i < inum; i++)
-			{
-				sectionNode.AppendChild(elements.Item(i).CloneNode(true));
-			}
+			if (parentNode == document)
+				sectionNode.AppendChild(itemNode);
+			else
+				for (int i = 0; i < inum; i++)
+				{
+					sectionNode.AppendChild(elements.Item(i).CloneNode(true));
+				}
 			parentNode.AppendChild(assessmentNode);
 			return assessmentNode;
 		}
@@ -362,6 +371,8 @@ namespace com.prividex.qti
 				System.Xml.XmlNode theChildNode = k.Item(i);
 				if (theChildNode.Name.ToUpper().Equals("DURATION".ToUpper()))
 				{
+					if (theChildNode.FirstChild == null)
+						continue; // an empty duration has nothing to repair
 					System.String originalDuration = theChildNode.FirstChild.Value;
 					try
 					{
