@@ -99,15 +99,24 @@ public class QWImportTests
 	}
 
 	// The description question is written as an explanation, and the questions after it still are.
+	// Answer and subquestion texts keep their "=", and an answer without feedback gets an empty one.
 	[Fact]
 	public void MoodleXmlBecomesAQuiz()
 	{
 		string moodle = "<quiz><question type='multichoice'><name><text>Sum</text></name><questiontext format='html'><text>2 + 2 = ?</text></questiontext>"
 			+ "<answer fraction='100'><text>4</text><feedback><text>Right</text></feedback></answer><answer fraction='0'><text>5</text><feedback><text>No</text></feedback></answer></question>"
+			+ "<question type='multichoice'><name><text>Sky</text></name><questiontext><text>Colour of the sky?</text></questiontext>"
+			+ "<answer fraction='100'><text>Blue</text></answer><answer fraction='0'><text>Green</text><feedback><text>No</text></feedback></answer></question>"
+			+ "<question type='multichoice'><name><text>Roots</text></name><questiontext><text>Which hold?</text></questiontext>"
+			+ "<answer fraction='0'><text>z = 4</text></answer><answer fraction='50'><text>x = 2</text><feedback><text>Yes</text></feedback></answer>"
+			+ "<answer fraction='50'><text>y = 3</text><feedback><text>Yes</text></feedback></answer></question>"
+			+ "<question type='matching'><name><text>Terms</text></name><questiontext><text>Name it</text></questiontext>"
+			+ "<subquestion><text>a + b = c</text><answer><text>Sum</text></answer></subquestion><subquestion><text>Equals</text><answer><text>=</text></answer></subquestion></question>"
 			+ "<question type='description'><name><text>Note</text></name><questiontext><text>Read this.</text></questiontext></question>"
 			+ "<question type='matching'><name><text>Pairs</text></name><questiontext><text>Match</text></questiontext>"
 			+ "<subquestion><text>Cat</text><answer><text>Meow</text></answer></subquestion></question></quiz>";
-		Assert.Equal("QUESTION_MULTIPLE_CHOICE 2 + 2 = ?: *4/Right 5/No\nQUESTION_EXPLANATION Read this.:\nQUESTION_MATCHING Match: Cat/Meow\n",
+		Assert.Equal("QUESTION_MULTIPLE_CHOICE 2 + 2 = ?: *4/Right 5/No\nQUESTION_MULTIPLE_CHOICE Colour of the sky?: *Blue/ Green/No\n"
+			+ "QUESTION_PARTIAL_CREDIT Which hold?: z = 4/-100 *x = 2/50 *y = 3/50\nQUESTION_MATCHING Name it: a + b = c/Sum Equals/=\nQUESTION_EXPLANATION Read this.:\nQUESTION_MATCHING Match: Cat/Meow\n",
 			Import(Write(".xml", moodle)));
 	}
 

@@ -64,6 +64,10 @@ public class TelrelorTests
 		XmlDocument doc = Load(path);
 		Assert.Equal("Ann", doc.SelectSingleNode("/quiz/properties/property[@name='Author']").InnerText);
 		Assert.Equal("Capitals:QUESTION_MULTIPLE_CHOICE Planet:QUESTION_SHORT_ANSWER Sky:QUESTION_TRUE_FALSE ", Types(doc));
+		// Without properties the quiz is still written, with none.
+		path = Path.GetTempFileName();
+		Assert.True(new TELRELOR.Writers.QwzWriter().Save(path, NewQuiz(), null));
+		Assert.Equal(0, Load(path).SelectNodes("/quiz/properties/property").Count);
 	}
 
 	// A true/false question formats only once: the second save logs the failure and writes it

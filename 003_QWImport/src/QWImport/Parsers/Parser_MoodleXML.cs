@@ -55,7 +55,7 @@ namespace QWImport.Parsers
 				foreach (XmlNode node in nodeList)
 				{
 					string typestring = Utils.XmlHelper.sGetAttribute(node, "type");
-					// Matching types read subquestion pairs as "left = right" strings. All other
+					// Matching types read subquestion pairs as { left, right } arrays. All other
 					// types fill the three parallel lists from answer elements.
 					if (typestring != "match" && typestring != "matching")
 						lstAnswerChoices = lstGetAnswers(node.SelectNodes("answer"), out lstAnswerFeedbacks, out lstCorrectAnswers);
@@ -146,18 +146,15 @@ namespace QWImport.Parsers
 		}
 
 		/// <summary>
-		/// Each choice splits on '=' into a left and right side, e.g. "Cat = Meow" becomes ("Cat",
-		/// "Meow").
+		/// Each choice is a { left, right } pair, e.g. { "Cat", "Meow" }.
 		/// </summary>
 		private Question_Matching matchBuild(XmlNode xNode)
 		{
 			Question_Matching question = new Question_Matching();
 			vSetTitleAndText(xNode, question);
 
-			char[] sep = { '=' };
-			foreach (string strMatch in lstAnswerChoices)
+			foreach (string[] matchArray in lstAnswerChoices)
 			{
-				string[] matchArray = Utils.OtherUtils.arr_sSplit(strMatch, sep);
 				question.AddMatchingPair(matchArray[0].Trim(), matchArray[1].Trim());
 			}
 			return question;
@@ -210,14 +207,14 @@ namespace QWImport.Parsers
 			// The maximum number of choices is the total count of answers, not just the correct
 			// ones.
 			question.SetMaximumChoices(lstAnswerChoices.Count);
-			char[] sep = { '=' };
 			foreach (string strChoice in lstAnswerChoices)
 			{
-				string[] choiceArray = Utils.OtherUtils.arr_sSplit(strChoice, sep);
-				// The weight text came from decimal.ToString in the current culture, so parsing it
-				// in the same culture reads it back, e.g. "-100" becomes -100.
-				decimal weight = decimal.Parse(choiceArray[1].Trim());
-				question.AddAnswerChoice(choiceArray[0].Trim(), weight);
+				// The weight follows the last '=', as the text may hold '=' itself. It came from
+				// decimal.ToString in the current culture, so parsing it in the same culture reads
+				// it back, e.g. "-100" becomes -100.
+				int iSep = strChoice.LastIndexOf('=');
+				decimal weight = decimal.Parse(strChoice.Substring(iSep + 1).Trim());
+				question.AddAnswerChoice(strChoice.Substring(0, iSep).Trim(), weight);
 			}
 			return question;
 		}
@@ -292,7 +289,8 @@ namespace QWImport.Parsers
 		}
 
 		/// <summary>
-		/// An answer with no fraction attribute defaults to 0 and so counts as incorrect.
+		/// An answer with no fraction attribute defaults to 0 and so counts as incorrect. An answer
+		/// without feedback gets an empty one.
 		/// </summary>
 		private static ArrayList lstGetAnswers(XmlNodeList xNodeList, out ArrayList lstFeedbacks, out ArrayList lstCorrectAnswers)
 		{
@@ -309,7 +307,8 @@ namespace QWImport.Parsers
 				foreach (XmlNode xChildNode in xNodeList)
 				{
 					lstAnswers.Add(xChildNode.SelectSingleNode("text").InnerText.Trim(arr_cTrim));
-					lstFeedbacks.Add(xChildNode.SelectSingleNode("feedback/text").InnerText.Trim(arr_cTrim));
+					XmlNode xFeedback = xChildNode.SelectSingleNode("feedback/text");
+					lstFeedbacks.Add(xFeedback != null ? xFeedback.InnerText.Trim(arr_cTrim) : "");
 					// Any positive fraction, e.g. 50, marks the answer as correct.
 					if (Utils.XmlHelper.dGetAttributeValue(xChildNode, "fraction", 0) > 0)
 						lstCorrectAnswers.Add(true);
@@ -357,7 +356,8 @@ namespace QWImport.Parsers
 						answerweight = "-100";
                     }
                     lstAnswers.Add(string.Format("{0} = {1}", answertext, answerweight));
-					lstFeedbacks.Add(xChildNode.SelectSingleNode("feedback/text").InnerText.Trim(arr_cTrim));
+					XmlNode xFeedback = xChildNode.SelectSingleNode("feedback/text");
+					lstFeedbacks.Add(xFeedback != null ? xFeedback.InnerText.Trim(arr_cTrim) : "");
 				}
 			}
 			catch (Exception ex)
@@ -368,7 +368,7 @@ namespace QWImport.Parsers
 		}
 
 		/// <summary>
-		/// Produces "subquestion = answer" strings that matchBuild later splits on '='.
+		/// Produces { subquestion, answer } pairs for matchBuild.
 		/// </summary>
 		private static ArrayList lstGetMatchingQuestionAnswers(XmlNodeList xNodeSubquestionList)
 		{
@@ -385,7 +385,7 @@ namespace QWImport.Parsers
 					string match1 = xSubquestion.SelectSingleNode("text").InnerText.Trim(arr_cTrim);
 					string match2 = xSubquestion.SelectSingleNode("answer/text").InnerText.Trim(arr_cTrim);
 
-					lstAnswers.Add(string.Format("{0} = {1}", match1, match2));
+					lstAnswers.Add(new string[] { match1, match2 });
 					iOrder++;
 				}
 				return lstAnswers;
