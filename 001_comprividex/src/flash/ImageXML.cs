@@ -122,7 +122,7 @@ namespace com.prividex.flash
 			if (fileName.ToLower().EndsWith("swf") || fileName.ToLower().EndsWith("flv"))
 			{
 				int[] dims = makeImageMovie();
-				XMLHandler.makeXMLforSWF(tempDirectory + libFileID + "/movie/root", tempDirectory + libFileID + "/movie");
+				XMLHandler.makeXMLforSWF(tempDirectory + libFileID + "/movie/root.swf", tempDirectory + libFileID + "/movie/root");
 				return dims;
 			}
 			else if (fileName.ToLower().EndsWith("jpg"))
