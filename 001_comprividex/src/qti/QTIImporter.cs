@@ -194,7 +194,6 @@ namespace com.prividex.qti
 			try
 			{
 				System.IO.StreamWriter myOut = new System.IO.StreamWriter(myOutputStream, System.Text.Encoding.GetEncoding("ISO-8859-1"));
-				System.IO.StreamWriter myOut_noMath = new System.IO.StreamWriter(myOutputStream, System.Text.Encoding.GetEncoding("ASCII"));
 				// All writing goes through out_, in UTF-8 without a byte order mark: the encoding
 				// the XML declaration below implies, and one that keeps every character of the text.
 				out_ = new System.IO.StreamWriter(myOut.BaseStream, new System.Text.UTF8Encoding(false));
